@@ -1,0 +1,67 @@
+using System.Windows.Forms;
+using EvnoVex.Classes;
+
+namespace EvnoVex.Components
+{
+    /// <summary>
+    /// A CheckBox with a designer component container.
+    /// </summary>
+    public class RenbevikCheckBox : CheckBox
+	{
+        #region Deðiþkenler
+		#endregion
+
+        #region Methodlar
+
+        public RenbevikCheckBox()
+        {
+            InitializeComponent();
+            // Only the parameterless constructor sets the flat style. The container constructor
+            // keeps the default style.
+            this.FlatStyle = FlatStyle.Flat;
+        }
+        public RenbevikCheckBox(System.ComponentModel.IContainer container)
+        {
+            container.Add(this);
+            InitializeComponent();
+        }
+        #endregion
+
+        #region Event Handling
+		#endregion
+        
+        #region Visual Studio Ãœreten Kod
+        
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+        #endregion
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace EvnoVex.Form.Layout
+{
+    /// <summary>
+    /// Adds no members of its own, so it behaves exactly like EbosModulForm.
+    /// </summary>
+    public class EbosFormLayout : EbosModulForm
+    {
+
+
+
+
+    }
+}
