@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using AutoSms.Business;
 using AutoSms.Classes;
+using EvnoVex.Classes;
 using AutoSms.Settings;
 using System.Threading;
 

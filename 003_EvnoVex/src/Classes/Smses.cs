@@ -38,6 +38,10 @@ namespace EvnoVex.Classes
         /// batch until SendSms clears it. The reklamvar, mersisno and iletisimno arguments are not
         /// stored.
         /// </summary>
+        public void Add(string Number, string Body)
+        {
+            Add(Number, Body, false, "", "");
+        }
         public void Add(string Number, string Body, bool reklamvar, string mersisno, string iletisimno)
         {
             if (dtSms.Rows.Count == 0)

@@ -1,8 +1,4 @@
 using System;
-using Microsoft.VisualStudio.Shell.Interop;
-using EDP = EnvDTE80;
-using DataDynamics.ActiveReports.Toolbox;
-using DataDynamics.ActiveReports.VS;
 using ToolboxTabID = System.Int32;
 using PkgTabID = System.Int32;
 
