@@ -350,10 +350,10 @@ namespace AutoSms
                                                         _Data.InsertEmail(m_strDonemDb,
                                                             m_dtEmail.DefaultView[j]["StudentNumber"],
                                                             m_dtEmail.DefaultView[j]["EmailContent"],
-                                                            m_dtEmail.DefaultView[j]["SubjectContent"],
                                                             m_dtEmail.DefaultView[j]["ToMail"],
                                                             m_dtEmail.DefaultView[j]["FromMail"],
                                                             m_dtEmail.DefaultView[j]["EmailType"],
+                                                            m_dtEmail.DefaultView[j]["SubjectContent"],
                                                             m_dtEmail.DefaultView[j]["Gone"]);
                                                     }
                                                     m_dtEmail.Rows.Clear();
@@ -710,7 +710,7 @@ namespace AutoSms
                                 {
                                     if (dvPeoples[i][field].ToString() != "" && dvPeoples[i][field].ToString() != "<~~>")
                                     {
-                                        strTelp = dvPeoples[i]["Gsm"].ToString();
+                                        strTelp = dvPeoples[i][field].ToString();
                                         AddMessageToDb(strSms, strTelp, stNntmbr, strMsgType);
                                     }
                                 }

@@ -33,15 +33,16 @@ namespace EvnoVex.Classes
 
         public DataTable dtSms = new DataTable();
 
+        public void Add(string Number, string Body)
+        {
+            Add(Number, Body, false, "", "");
+        }
+
         /// <summary>
         /// The table is rebuilt only when it has no rows, so repeated calls keep adding to the same
         /// batch until SendSms clears it. The reklamvar, mersisno and iletisimno arguments are not
         /// stored.
         /// </summary>
-        public void Add(string Number, string Body)
-        {
-            Add(Number, Body, false, "", "");
-        }
         public void Add(string Number, string Body, bool reklamvar, string mersisno, string iletisimno)
         {
             if (dtSms.Rows.Count == 0)
