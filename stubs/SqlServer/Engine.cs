@@ -117,6 +117,23 @@ sealed class Engine
 
     public int Proc(string name, List<Param> ps)
     {
+        if (name.EndsWith("sp_procedure_params_100_managed]", StringComparison.OrdinalIgnoreCase) || name.EndsWith("sp_procedure_params_100_managed", StringComparison.OrdinalIgnoreCase))
+        {
+            string pname = (string)ps.First(p => p.Name.Equals("@procedure_name", StringComparison.OrdinalIgnoreCase)).Value;
+            var psrc = Scalar("SELECT src FROM __proc WHERE name = @p0", pname) as string ?? "";
+            var head = Regex.Split(psrc, @"\bAS\s*$|\bAS\b(?=\s+(SELECT|UPDATE|INSERT|DELETE|BEGIN|SET|IF|DECLARE|RETURN))", RegexOptions.IgnoreCase | RegexOptions.Multiline)[0];
+            var map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase) { ["bigint"] = 0, ["bit"] = 2, ["datetime"] = 4, ["decimal"] = 5, ["float"] = 6, ["int"] = 8, ["money"] = 9, ["nvarchar"] = 12, ["varchar"] = 22, ["smallint"] = 16, ["tinyint"] = 20, ["smalldatetime"] = 15, ["image"] = 7, ["varbinary"] = 21 };
+            var rows = new List<object[]> { new object[] { "@RETURN_VALUE", 4L, 8L, null, 10L, 0L } };
+            foreach (Match m in Regex.Matches(head, @"(@\w+)\s+(?:AS\s+)?(\w+)\s*(?:\((\w+)(?:\s*,\s*(\d+))?\))?([^,]*)", RegexOptions.IgnoreCase))
+            {
+                bool output = Regex.IsMatch(m.Groups[5].Value, @"\bOUT(PUT)?\b", RegexOptions.IgnoreCase);
+                object len = m.Groups[3].Success ? (m.Groups[3].Value.Equals("max", StringComparison.OrdinalIgnoreCase) ? -1L : long.Parse(m.Groups[3].Value)) : null;
+                rows.Add(new object[] { m.Groups[1].Value, output ? 2L : 1L, (long)(map.TryGetValue(m.Groups[2].Value, out var t) ? t : 23), len, 0L, m.Groups[4].Success ? long.Parse(m.Groups[4].Value) : 0L });
+            }
+            Out.Add(new Table(new List<(string, TType)> { ("PARAMETER_NAME", new TType("nvarchar", 128)), ("PARAMETER_TYPE", new TType("smallint")), ("MANAGED_DATA_TYPE", new TType("smallint")), ("CHARACTER_MAXIMUM_LENGTH", new TType("int")), ("NUMERIC_PRECISION", new TType("smallint")), ("NUMERIC_SCALE", new TType("smallint")) }, rows));
+            Out.Add(new Done(rows.Count, 0xC1));
+            return 0;
+        }
         var nt = Tokenize(name); int k = 0; name = NameAt(nt, ref k);
         if (!(Scalar("SELECT src FROM __proc WHERE name = @p0", name) is string src))
         {
