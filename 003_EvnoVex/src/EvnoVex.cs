@@ -8,9 +8,9 @@ namespace EvnoVex
     /// Module entry for the SMS tool. The constructor fixes its host, name, code, image and config
     /// key.
     /// </summary>
-    public class EvnoVex:Module
+    public class EvnoVexModule:Module
     {
-        public EvnoVex()
+        public EvnoVexModule()
         {
             this._HostID = HostGroup.Instance.GetInstance("RenbevikServices").HostId;
             this.RenbevikConfigKey = "";

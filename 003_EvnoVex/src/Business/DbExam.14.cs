@@ -1,9 +1,6 @@
 namespace EvnoVex.Business
 {
     using EvnoVex;
-    using EvnoVex.Beans;
-    using EvnoVex.Common;
-    using EvnoVex.Utils;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using EvnoVex.Resources;
 
 namespace EvnoVex.Business
 {

@@ -11,7 +11,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace EvnoVex.Business
 {
-	[System.ComponentModel.DesignTimeVisible(false)]
 	public partial class DbExam : System.ComponentModel.Component
 	{
 		#region Define Variables

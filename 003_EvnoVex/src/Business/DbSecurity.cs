@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using EvnoVex.Classes;
-using EvnoVex.Controls;
 using EvnoVex.Forms;
 using EvnoVex.Properties;
 using System.Windows.Forms;
@@ -105,7 +104,7 @@ namespace EvnoVex.Business
             SqlConnection myCon;
             // One connection is shared by every adapter; each adapter opens and closes it around
             // its own call.
-            myCon = new SqlConnection(TermProcess.GetConnectionString(Settings.Default.ManagerDb, 0));
+            myCon = new SqlConnection(TermProcess.GetConnectionString(Properties.Settings.Default.ManagerDb, 0));
             daForms.SelectCommand.Connection = myCon;
             daSecurity.SelectCommand.Connection = myCon;
             daSecurity.InsertCommand.Connection = myCon;
@@ -149,7 +148,7 @@ namespace EvnoVex.Business
             try
             {
                 DbService service = new DbService();
-                using (SqlConnection openCon = service.GetSysConnection(Settings.Default.ManagerDb))
+                using (SqlConnection openCon = service.GetSysConnection(Properties.Settings.Default.ManagerDb))
                 {
                     openCon.Open();
 
@@ -185,7 +184,7 @@ namespace EvnoVex.Business
                 // can succeed. Zero or several users may match.
                 string strEncodedPass = myCrypto.GetEncoded(strPass);
                 DbService service = new DbService();
-                using (SqlConnection openCon = service.GetSysConnection(Settings.Default.ManagerDb))
+                using (SqlConnection openCon = service.GetSysConnection(Properties.Settings.Default.ManagerDb))
                 {
                     openCon.Open();
                     string comStr = "SELECT SmsOperatoru, SmsUserName, SmsUserPass, BeniHatirla FROM Users WHERE UserPassword = @UserPassword";
@@ -221,7 +220,7 @@ namespace EvnoVex.Business
             {
                 int result;
                 DbService service = new DbService();
-                using (SqlConnection openCon = service.GetSysConnection(Settings.Default.ManagerDb))
+                using (SqlConnection openCon = service.GetSysConnection(Properties.Settings.Default.ManagerDb))
                 {
                     openCon.Open();
 

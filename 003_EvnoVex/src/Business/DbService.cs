@@ -393,7 +393,7 @@ namespace EvnoVex.Business
             this.bindsService = new BindingSource(this.components);
             this.dsService.BeginInit();
             this.Service.BeginInit();
-            this.bindsService.BeginInit();
+            ((ISupportInitialize)this.bindsService).BeginInit();
             this.sqlSelectCommand1.CommandText = "dbo.ListService";
             this.sqlSelectCommand1.CommandType = CommandType.StoredProcedure;
             this.sqlSelectCommand1.Connection = this.sqlConnection1;
@@ -429,7 +429,7 @@ namespace EvnoVex.Business
             this.bindsService.DataSource = this.dsService;
             this.dsService.EndInit();
             this.Service.EndInit();
-            this.bindsService.EndInit();
+            ((ISupportInitialize)this.bindsService).EndInit();
         }
     }
 }

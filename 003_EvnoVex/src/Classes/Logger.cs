@@ -41,7 +41,7 @@ namespace EvnoVex.Classes
                 try
                 {
                     //Logu veritabanına ekle.
-                    int intFirmCode = Convert.ToInt32(Settings.Default.FirmCode);
+                    int intFirmCode = Convert.ToInt32(Properties.Settings.Default.FirmCode);
                     DateTime CreatedDate = DateTime.Now;
                     
                     // Each sink has its own try, so a failed service call still reaches the event

@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using EvnoVex.Business;
 using System.Windows.Forms;
 
 namespace EvnoVex.Classes

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using EvnoVex.Business;
 using System.Windows.Forms;
 
 namespace EvnoVex.Classes

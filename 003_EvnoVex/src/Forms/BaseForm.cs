@@ -119,6 +119,7 @@ namespace EvnoVex.Forms
 
         protected override void OnShown(EventArgs e)
         {
+            m_Analyser = new ClassAnalyser(this);
             base.OnShown(e);
         }
 

@@ -21,19 +21,19 @@ namespace EvnoVex.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InputBox));
-            this.pnlMessage = new EvnoVex.Components.EbosPanel(this.components);
-            this.txtInput = new EvnoVex.Components.EbosTextBox(this.components);
-            this.lblInput = new EvnoVex.Components.EbosLabel(this.components);
-            this.chkPrivate = new EvnoVex.Components.EbosCheckBox(this.components);
-            this.ebosPanel1 = new EvnoVex.Components.EbosPanel(this.components);
-            this.lblTitle = new EvnoVex.Components.EbosLabel(this.components);
-            this.ebosPanel2 = new EvnoVex.Components.EbosPanel(this.components);
-            this.btn1 = new EvnoVex.Components.EbosButton(this.components);
-            this.btn2 = new EvnoVex.Components.EbosButton(this.components);
-            this.btn3 = new EvnoVex.Components.EbosButton(this.components);
+            this.pnlMessage = new EvnoVex.Components.RenbevikPanel(this.components);
+            this.txtInput = new EvnoVex.Components.RenbevikTextBox(this.components);
+            this.lblInput = new EvnoVex.Components.RenbevikLabel(this.components);
+            this.chkPrivate = new EvnoVex.Components.RenbevikCheckBox(this.components);
+            this.renbevikPanel1 = new EvnoVex.Components.RenbevikPanel(this.components);
+            this.lblTitle = new EvnoVex.Components.RenbevikLabel(this.components);
+            this.renbevikPanel2 = new EvnoVex.Components.RenbevikPanel(this.components);
+            this.btn1 = new EvnoVex.Components.RenbevikButton(this.components);
+            this.btn2 = new EvnoVex.Components.RenbevikButton(this.components);
+            this.btn3 = new EvnoVex.Components.RenbevikButton(this.components);
             this.pnlMessage.SuspendLayout();
-            this.ebosPanel1.SuspendLayout();
-            this.ebosPanel2.SuspendLayout();
+            this.renbevikPanel1.SuspendLayout();
+            this.renbevikPanel2.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlMessage
@@ -49,7 +49,7 @@ namespace EvnoVex.Forms
             this.pnlMessage.ModulID = 0;
             this.pnlMessage.Name = "pnlMessage";
             this.pnlMessage.Padding = new System.Windows.Forms.Padding(3);
-            this.pnlMessage.PanelType = EvnoVex.Components.EbosPanel.PanelTypes.MainPanel;
+            this.pnlMessage.PanelType = EvnoVex.Components.RenbevikPanel.PanelTypes.MainPanel;
             this.pnlMessage.Size = new System.Drawing.Size(355, 106);
             this.pnlMessage.TabIndex = 0;
             // 
@@ -71,7 +71,7 @@ namespace EvnoVex.Forms
             // 
             // lblInput
             // 
-            this.lblInput.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
+            this.lblInput.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
             this.lblInput.Location = new System.Drawing.Point(16, 19);
             this.lblInput.Name = "lblInput";
             this.lblInput.Size = new System.Drawing.Size(125, 52);
@@ -89,26 +89,26 @@ namespace EvnoVex.Forms
             this.chkPrivate.Text = "Bu kayıtlar gizli kalsın";
             this.chkPrivate.UseVisualStyleBackColor = true;
             // 
-            // ebosPanel1
+            // renbevikPanel1
             // 
-            this.ebosPanel1.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ebosPanel1.Controls.Add(this.lblTitle);
-            this.ebosPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.ebosPanel1.HostID = 0;
-            this.ebosPanel1.Location = new System.Drawing.Point(0, 0);
-            this.ebosPanel1.ModulID = 0;
-            this.ebosPanel1.Name = "ebosPanel1";
-            this.ebosPanel1.Padding = new System.Windows.Forms.Padding(3);
-            this.ebosPanel1.PanelType = EvnoVex.Components.EbosPanel.PanelTypes.MainPanel;
-            this.ebosPanel1.Size = new System.Drawing.Size(355, 36);
-            this.ebosPanel1.TabIndex = 3;
+            this.renbevikPanel1.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.renbevikPanel1.Controls.Add(this.lblTitle);
+            this.renbevikPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.renbevikPanel1.HostID = 0;
+            this.renbevikPanel1.Location = new System.Drawing.Point(0, 0);
+            this.renbevikPanel1.ModulID = 0;
+            this.renbevikPanel1.Name = "renbevikPanel1";
+            this.renbevikPanel1.Padding = new System.Windows.Forms.Padding(3);
+            this.renbevikPanel1.PanelType = EvnoVex.Components.RenbevikPanel.PanelTypes.MainPanel;
+            this.renbevikPanel1.Size = new System.Drawing.Size(355, 36);
+            this.renbevikPanel1.TabIndex = 3;
             // 
             // lblTitle
             // 
             this.lblTitle.BackColor = System.Drawing.Color.LightSteelBlue;
             this.lblTitle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblTitle.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.lblTitle.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
+            this.lblTitle.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.Size(349, 30);
@@ -117,21 +117,21 @@ namespace EvnoVex.Forms
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblTitle_MouseDown);
             // 
-            // ebosPanel2
+            // renbevikPanel2
             // 
-            this.ebosPanel2.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ebosPanel2.Controls.Add(this.btn1);
-            this.ebosPanel2.Controls.Add(this.btn2);
-            this.ebosPanel2.Controls.Add(this.btn3);
-            this.ebosPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ebosPanel2.HostID = 0;
-            this.ebosPanel2.Location = new System.Drawing.Point(0, 142);
-            this.ebosPanel2.ModulID = 0;
-            this.ebosPanel2.Name = "ebosPanel2";
-            this.ebosPanel2.Padding = new System.Windows.Forms.Padding(3);
-            this.ebosPanel2.PanelType = EvnoVex.Components.EbosPanel.PanelTypes.CommandPanel;
-            this.ebosPanel2.Size = new System.Drawing.Size(355, 30);
-            this.ebosPanel2.TabIndex = 1;
+            this.renbevikPanel2.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.renbevikPanel2.Controls.Add(this.btn1);
+            this.renbevikPanel2.Controls.Add(this.btn2);
+            this.renbevikPanel2.Controls.Add(this.btn3);
+            this.renbevikPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.renbevikPanel2.HostID = 0;
+            this.renbevikPanel2.Location = new System.Drawing.Point(0, 142);
+            this.renbevikPanel2.ModulID = 0;
+            this.renbevikPanel2.Name = "renbevikPanel2";
+            this.renbevikPanel2.Padding = new System.Windows.Forms.Padding(3);
+            this.renbevikPanel2.PanelType = EvnoVex.Components.RenbevikPanel.PanelTypes.CommandPanel;
+            this.renbevikPanel2.Size = new System.Drawing.Size(355, 30);
+            this.renbevikPanel2.TabIndex = 1;
             // 
             // btn1
             // 
@@ -201,31 +201,31 @@ namespace EvnoVex.Forms
             this.BackColor = System.Drawing.Color.LightSteelBlue;
             this.ClientSize = new System.Drawing.Size(355, 172);
             this.Controls.Add(this.pnlMessage);
-            this.Controls.Add(this.ebosPanel1);
-            this.Controls.Add(this.ebosPanel2);
+            this.Controls.Add(this.renbevikPanel1);
+            this.Controls.Add(this.renbevikPanel2);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "InputBox";
             this.Text = "Veri Girişi";
             this.pnlMessage.ResumeLayout(false);
             this.pnlMessage.PerformLayout();
-            this.ebosPanel1.ResumeLayout(false);
-            this.ebosPanel2.ResumeLayout(false);
+            this.renbevikPanel1.ResumeLayout(false);
+            this.renbevikPanel2.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private EvnoVex.Components.EbosButton btn2;
-        private EvnoVex.Components.EbosButton btn3;
-        private EvnoVex.Components.EbosLabel lblTitle;
-        private EvnoVex.Components.EbosPanel ebosPanel1;
-        private EvnoVex.Components.EbosPanel pnlMessage;
-        private EvnoVex.Components.EbosButton btn1;
-        private EvnoVex.Components.EbosPanel ebosPanel2;
-        private EvnoVex.Components.EbosTextBox txtInput;
-        private EvnoVex.Components.EbosLabel lblInput;
-        private EvnoVex.Components.EbosCheckBox chkPrivate;
+        private EvnoVex.Components.RenbevikButton btn2;
+        private EvnoVex.Components.RenbevikButton btn3;
+        private EvnoVex.Components.RenbevikLabel lblTitle;
+        private EvnoVex.Components.RenbevikPanel renbevikPanel1;
+        private EvnoVex.Components.RenbevikPanel pnlMessage;
+        private EvnoVex.Components.RenbevikButton btn1;
+        private EvnoVex.Components.RenbevikPanel renbevikPanel2;
+        private EvnoVex.Components.RenbevikTextBox txtInput;
+        private EvnoVex.Components.RenbevikLabel lblInput;
+        private EvnoVex.Components.RenbevikCheckBox chkPrivate;
     }
 }

@@ -315,7 +315,7 @@ namespace EvnoVex.Forms
             // All three buttons share this handler. The Tag set in SetButtons decides the result,
             // which is stored in the static field so the static Show methods can read it after the
             // constructor returns.
-            m_BtnResult = (InputBoxButtonResult)((EbosButton)sender).Tag;
+            m_BtnResult = (InputBoxButtonResult)((RenbevikButton)sender).Tag;
             this.Close();
         }
     }

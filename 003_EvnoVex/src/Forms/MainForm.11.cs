@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using EvnoVex.Classes;
 using EvnoVex.Components;
-using EvnoVex.AppClasses;
 using EvnoVex.Business;
 
 namespace EvnoVex.Forms

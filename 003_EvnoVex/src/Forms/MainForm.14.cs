@@ -8,20 +8,12 @@ namespace EvnoVex.Forms
     using EvnoVex.Business;
     using EvnoVex.Classes;
     using EvnoVex.Components;
-    using EvnoVex.Localization;
-    using EvnoVex.LocalizationForms;
     using SyntaxHighlighter;
     using DataGridView = System.Windows.Forms.DataGridView;
-    using DataGridViewAutoSizeColumnModes = System.Windows.Forms.DataGridViewAutoSizeColumnModes;
     using DataGridViewContentAlignment = System.Windows.Forms.DataGridViewContentAlignment;
 
     public partial class MainForm : BaseForm
     {
-        DbSms _DbSms;
-        string[] argAlanAdi;
-        private DataTable m_dtExcel;
-        private DataTable m_dtAlanAdi;
-        private bool m_bKontrol;
 
         private void btnListStatus_Click(object sender, EventArgs e)
         {
@@ -693,69 +685,9 @@ namespace EvnoVex.Forms
 
         #region Private Variable
        
-        private Crypto cryp;
-        private Logger logger;
-        private Smses smses;
-        private Smsesahsu smsesahsu;
-        private int m_intMesajCount;
-        private int m_intContorCount;
-        private int m_intFirmCodeUse;
         #endregion
 
         #region UserControls
-        private RenbevikPanel pnlMesaj8;
-        private RenbevikPanel pnlMesaj7;
-        private RenbevikPanel pnlMesaj6;
-        private RenbevikPanel pnlMesaj5;
-        private UserControls.Header header2;
-        private RenbevikCheckBox chkCharLimit;
-        private RenbevikDataGridView grdExcel;
-        private UserControls.Header header5;
-        private OpenFileDialog ofdExcel;
-        private RenbevikComboBox cmbKosul1;
-        private RenbevikComboBox cmbAlanAdi1;
-        private RenbevikComboBox cmbFiltre5;
-        private RenbevikComboBox cmbAlanAdi5;
-        private RenbevikComboBox cmbFiltre4;
-        private RenbevikComboBox cmbAlanAdi4;
-        private RenbevikComboBox cmbFiltre3;
-        private RenbevikComboBox cmbAlanAdi3;
-        private RenbevikComboBox cmbFiltre2;
-        private RenbevikComboBox cmbAlanAdi2;
-        private RenbevikComboBox cmbFiltre1;
-        private RenbevikComboBox cmbKosul10;
-        private RenbevikComboBox cmbKosul9;
-        private RenbevikComboBox cmbKosul8;
-        private RenbevikComboBox cmbKosul7;
-        private RenbevikComboBox cmbFiltre10;
-        private RenbevikComboBox cmbAlanAdi10;
-        private RenbevikComboBox cmbFiltre9;
-        private RenbevikComboBox cmbAlanAdi9;
-        private RenbevikComboBox cmbFiltre8;
-        private RenbevikComboBox cmbAlanAdi8;
-        private RenbevikComboBox cmbFiltre7;
-        private RenbevikComboBox cmbAlanAdi7;
-        private RenbevikComboBox cmbFiltre6;
-        private RenbevikComboBox cmbKosul6;
-        private RenbevikComboBox cmbAlanAdi6;
-        private RenbevikComboBox cmbKosul5;
-        private RenbevikComboBox cmbKosul4;
-        private RenbevikComboBox cmbKosul3;
-        private RenbevikComboBox cmbKosul2;
-        private RenbevikDataGridView grdAlanAdi;
-        private RenbevikCheckBox chkCharLimitExcel;
-        private RenbevikLabel lblKarakter;
-        private RenbevikLabel lblKarakterExcel;
-        private SyntaxRichTextBox rtxtMsgExcel;
-        private RenbevikComboBox cmbTlfAlan4;
-        private RenbevikComboBox cmbTlfAlan3;
-        private RenbevikComboBox cmbTlfAlan2;
-        private RenbevikTextBox txtCustPassword;
-        private RenbevikTextBox txtCustUser;
-        private RenbevikTextBox txtDonemAdi;
-        private RenbevikComboBox cmbTlfAlan1;
-        private SyntaxRichTextBox rtxtMsg;
-        private RenbevikComboBox cmbSmsOperatoru;	
         #endregion
     }
 }

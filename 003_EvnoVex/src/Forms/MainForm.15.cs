@@ -4,7 +4,6 @@ using System.Web.Services;
 using System.IO;
 using EvnoVex.Forms;
 using EvnoVex;
-using GarraFen;
 using EvnoVex.Components;
 using System.Data.OleDb;
 using Excel=Microsoft.Office.Interop.Excel;

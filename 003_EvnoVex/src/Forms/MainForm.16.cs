@@ -497,7 +497,7 @@ namespace EvnoVex.Forms
                         cryp = new Crypto();
                         string strEncCustPassword = cryp.GetEncoded(txtCustPassword.Text.Trim());
                         cryp = new Crypto();
-                        string strEncKey = cryp.GetEncoded(Settings.Default.UserPassword);
+                        string strEncKey = cryp.GetEncoded(Properties.Settings.Default.UserPassword);
 
                         if (chkBenihatirla.Checked)
                         {

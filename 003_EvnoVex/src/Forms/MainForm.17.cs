@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using EvnoVex.App.Classes;
 using EvnoVex.Components;
-using Microsoft.Office.Interop.Excel;
 
 namespace EvnoVex.Forms
 {
@@ -363,7 +361,7 @@ namespace EvnoVex.Forms
 					this.btnTop6.ResumeLayout(false);
 					((System.ComponentModel.ISupportInitialize)(this.renbevikPictureBox1)).EndInit();
 					this.btnTop2.ResumeLayout(false);
-					((System.ComponentModel.ISupportInitialize)(this.object_a1a975bc_e75e_49ca_8bd6_c351ae4b152e)).EndInit();
+					((System.ComponentModel.ISupportInitialize)(this.renbevikPictureBox3)).EndInit();
 					this.renbevikPanel1.ResumeLayout(false);
 					this.renbevikPanel1.PerformLayout();
 					this.renbevikPanel4.ResumeLayout(false);

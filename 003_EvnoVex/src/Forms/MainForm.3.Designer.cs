@@ -1,25 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using BRISAVEX.PaketDataSetTableAdapters;
-using BRISAVEX.BdgDataSetTableAdapters;
 using System.Data.OleDb;
-using BRISAVEX.PaketDataSet;
-using BRISAVEX.BdgDataSet;
-using BRISAVEX.Forms.Paket;
 using EvnoVex.Forms;
-using EvnoVex.Core;
 using EvnoVex.Components;
-using EvnoVex.DataModel;
-using BRISAVEX.Forms.Basic;
-using BRISAVEX.Forms.Bordro;
-using BRISAVEX.Forms.Ebos;
-using EvnoVex.Reports;
-using EvnoVex.Forms.Basic;
-using EvnoVex.Forms.Tutar;
-using Excel = Microsoft.Office.Interop.Excel;
-using Dodetel.BulkMessage;
-using EvnoVex.Forms.SendSms;
 
 namespace EvnoVex.Forms
 {
@@ -64,7 +48,7 @@ namespace EvnoVex.Forms
             this.grdPriority.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.grdPriority.BackgroundColor = System.Drawing.Color.White;
             this.grdPriority.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.grdPriority.GridType = EvnoVex.Components.EbosDataGridView.GridTypes.Normal;
+            this.grdPriority.GridType = EvnoVex.Components.RenbevikDataGridView.GridTypes.Normal;
             this.grdPriority.Location = new System.Drawing.Point(25, 22);
             this.grdPriority.Name = "grdPriority";
             this.grdPriority.ReadOnly = true;
@@ -123,7 +107,7 @@ namespace EvnoVex.Forms
             // 
             this.lbl2.AutoSize = true;
             this.lbl2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.lbl2.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
+            this.lbl2.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
             this.lbl2.Location = new System.Drawing.Point(26, 29);
             this.lbl2.Name = "lbl2";
             this.lbl2.Size = new System.Drawing.Size(161, 16);
@@ -148,26 +132,26 @@ namespace EvnoVex.Forms
             // pnlMesaj3
             // 
             this.pnlMesaj3.AutoScroll = true;
-            this.pnlMesaj3.Controls.Add(this.ebosLabel44);
+            this.pnlMesaj3.Controls.Add(this.renbevikLabel44);
             this.pnlMesaj3.Controls.Add(this.gbReminder9);
             this.pnlMesaj3.Controls.Add(this.txtClock7);
-            this.pnlMesaj3.Controls.Add(this.ebosLabel45);
+            this.pnlMesaj3.Controls.Add(this.renbevikLabel45);
             this.pnlMesaj3.Controls.Add(this.chkReminder9);
             this.pnlMesaj3.Controls.Add(this.gbReminder8);
             this.pnlMesaj3.Controls.Add(this.chkReminder8);
             this.pnlMesaj3.Controls.Add(this.gbReminder7);
             this.pnlMesaj3.Controls.Add(this.chkReminder7);
-            this.pnlMesaj3.Controls.Add(this.ebosGroupBox6);
-            this.pnlMesaj3.Controls.Add(this.ebosGroupBox5);
+            this.pnlMesaj3.Controls.Add(this.renbevikGroupBox6);
+            this.pnlMesaj3.Controls.Add(this.renbevikGroupBox5);
             this.pnlMesaj3.Controls.Add(this.gbReminder6);
             this.pnlMesaj3.Controls.Add(this.chkReminder6);
             this.pnlMesaj3.Controls.Add(this.gbReminder5);
             this.pnlMesaj3.Controls.Add(this.chkReminder5);
             this.pnlMesaj3.Controls.Add(this.gbReminder4);
             this.pnlMesaj3.Controls.Add(this.chkReminder4);
-            this.pnlMesaj3.Controls.Add(this.ebosLabel5);
+            this.pnlMesaj3.Controls.Add(this.renbevikLabel5);
             this.pnlMesaj3.Controls.Add(this.txtClock);
-            this.pnlMesaj3.Controls.Add(this.ebosLabel7);
+            this.pnlMesaj3.Controls.Add(this.renbevikLabel7);
             this.pnlMesaj3.Controls.Add(this.gbReminder3);
             this.pnlMesaj3.Controls.Add(this.chkReminder3);
             this.pnlMesaj3.Controls.Add(this.gbReminder2);
@@ -179,27 +163,27 @@ namespace EvnoVex.Forms
             this.pnlMesaj3.Location = new System.Drawing.Point(3, 6);
             this.pnlMesaj3.ModulID = 0;
             this.pnlMesaj3.Name = "pnlMesaj3";
-            this.pnlMesaj3.PanelType = EvnoVex.Components.EbosPanel.PanelTypes.MainPanel;
+            this.pnlMesaj3.PanelType = EvnoVex.Components.RenbevikPanel.PanelTypes.MainPanel;
             this.pnlMesaj3.Size = new System.Drawing.Size(1400, 693);
             this.pnlMesaj3.TabIndex = 2;
             this.pnlMesaj3.Visible = false;
             // 
-            // ebosLabel44
+            // renbevikLabel44
             // 
-            this.ebosLabel44.AutoSize = true;
-            this.ebosLabel44.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosLabel44.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel44.Location = new System.Drawing.Point(1278, 43);
-            this.ebosLabel44.Name = "ebosLabel44";
-            this.ebosLabel44.Size = new System.Drawing.Size(88, 16);
-            this.ebosLabel44.TabIndex = 14;
-            this.ebosLabel44.Text = "da gönderilsin";
+            this.renbevikLabel44.AutoSize = true;
+            this.renbevikLabel44.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikLabel44.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel44.Location = new System.Drawing.Point(1278, 43);
+            this.renbevikLabel44.Name = "renbevikLabel44";
+            this.renbevikLabel44.Size = new System.Drawing.Size(88, 16);
+            this.renbevikLabel44.TabIndex = 14;
+            this.renbevikLabel44.Text = "da gönderilsin";
             // 
             // gbReminder9
             // 
             this.gbReminder9.Controls.Add(this.chkSendDirect9);
             this.gbReminder9.Controls.Add(this.cmbSablon9);
-            this.gbReminder9.Controls.Add(this.ebosLabel51);
+            this.gbReminder9.Controls.Add(this.renbevikLabel51);
             this.gbReminder9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder9.Location = new System.Drawing.Point(507, 197);
             this.gbReminder9.Name = "gbReminder9";
@@ -241,15 +225,15 @@ namespace EvnoVex.Forms
             this.cmbSablon9.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon9_MouseDown);
             // 
-            // ebosLabel51
+            // renbevikLabel51
             // 
-            this.ebosLabel51.AutoSize = true;
-            this.ebosLabel51.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel51.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel51.Name = "ebosLabel51";
-            this.ebosLabel51.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel51.TabIndex = 0;
-            this.ebosLabel51.Text = "Şablon Seçimi";
+            this.renbevikLabel51.AutoSize = true;
+            this.renbevikLabel51.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel51.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel51.Name = "renbevikLabel51";
+            this.renbevikLabel51.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel51.TabIndex = 0;
+            this.renbevikLabel51.Text = "Şablon Seçimi";
             // 
             // txtClock7
             // 
@@ -271,16 +255,16 @@ namespace EvnoVex.Forms
             this.txtClock7.TabIndex = 12;
             this.txtClock7.Leave += new System.EventHandler(this.txtClock7_Leave);
             // 
-            // ebosLabel45
+            // renbevikLabel45
             // 
-            this.ebosLabel45.AutoSize = true;
-            this.ebosLabel45.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosLabel45.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel45.Location = new System.Drawing.Point(1000, 43);
-            this.ebosLabel45.Name = "ebosLabel45";
-            this.ebosLabel45.Size = new System.Drawing.Size(233, 16);
-            this.ebosLabel45.TabIndex = 13;
-            this.ebosLabel45.Text = "Devamsızlık otomatik SMS her gün saat";
+            this.renbevikLabel45.AutoSize = true;
+            this.renbevikLabel45.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikLabel45.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel45.Location = new System.Drawing.Point(1000, 43);
+            this.renbevikLabel45.Name = "renbevikLabel45";
+            this.renbevikLabel45.Size = new System.Drawing.Size(233, 16);
+            this.renbevikLabel45.TabIndex = 13;
+            this.renbevikLabel45.Text = "Devamsızlık otomatik SMS her gün saat";
             // 
             // chkReminder9
             // 
@@ -300,11 +284,11 @@ namespace EvnoVex.Forms
             // gbReminder8
             // 
             this.gbReminder8.Controls.Add(this.chkSendDirect8);
-            this.gbReminder8.Controls.Add(this.ebosLabel48);
+            this.gbReminder8.Controls.Add(this.renbevikLabel48);
             this.gbReminder8.Controls.Add(this.txtEtutGun);
-            this.gbReminder8.Controls.Add(this.ebosLabel49);
+            this.gbReminder8.Controls.Add(this.renbevikLabel49);
             this.gbReminder8.Controls.Add(this.cmbSablon8);
-            this.gbReminder8.Controls.Add(this.ebosLabel50);
+            this.gbReminder8.Controls.Add(this.renbevikLabel50);
             this.gbReminder8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder8.Location = new System.Drawing.Point(507, 56);
             this.gbReminder8.Name = "gbReminder8";
@@ -324,15 +308,15 @@ namespace EvnoVex.Forms
             this.chkSendDirect8.Text = "Bana sormadan gönder";
             this.chkSendDirect8.UseVisualStyleBackColor = true;
             // 
-            // ebosLabel48
+            // renbevikLabel48
             // 
-            this.ebosLabel48.AutoSize = true;
-            this.ebosLabel48.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel48.Location = new System.Drawing.Point(145, 47);
-            this.ebosLabel48.Name = "ebosLabel48";
-            this.ebosLabel48.Size = new System.Drawing.Size(104, 16);
-            this.ebosLabel48.TabIndex = 5;
-            this.ebosLabel48.Text = "gün önce gönder";
+            this.renbevikLabel48.AutoSize = true;
+            this.renbevikLabel48.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel48.Location = new System.Drawing.Point(145, 47);
+            this.renbevikLabel48.Name = "renbevikLabel48";
+            this.renbevikLabel48.Size = new System.Drawing.Size(104, 16);
+            this.renbevikLabel48.TabIndex = 5;
+            this.renbevikLabel48.Text = "gün önce gönder";
             // 
             // txtEtutGun
             // 
@@ -351,15 +335,15 @@ namespace EvnoVex.Forms
             this.txtEtutGun.SortingSupport = false;
             this.txtEtutGun.TabIndex = 4;
             // 
-            // ebosLabel49
+            // renbevikLabel49
             // 
-            this.ebosLabel49.AutoSize = true;
-            this.ebosLabel49.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel49.Location = new System.Drawing.Point(18, 47);
-            this.ebosLabel49.Name = "ebosLabel49";
-            this.ebosLabel49.Size = new System.Drawing.Size(91, 16);
-            this.ebosLabel49.TabIndex = 3;
-            this.ebosLabel49.Text = "Etüt tarihinden";
+            this.renbevikLabel49.AutoSize = true;
+            this.renbevikLabel49.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel49.Location = new System.Drawing.Point(18, 47);
+            this.renbevikLabel49.Name = "renbevikLabel49";
+            this.renbevikLabel49.Size = new System.Drawing.Size(91, 16);
+            this.renbevikLabel49.TabIndex = 3;
+            this.renbevikLabel49.Text = "Etüt tarihinden";
             // 
             // cmbSablon8
             // 
@@ -383,15 +367,15 @@ namespace EvnoVex.Forms
             this.cmbSablon8.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon8_MouseDown);
             // 
-            // ebosLabel50
+            // renbevikLabel50
             // 
-            this.ebosLabel50.AutoSize = true;
-            this.ebosLabel50.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel50.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel50.Name = "ebosLabel50";
-            this.ebosLabel50.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel50.TabIndex = 0;
-            this.ebosLabel50.Text = "Şablon Seçimi";
+            this.renbevikLabel50.AutoSize = true;
+            this.renbevikLabel50.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel50.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel50.Name = "renbevikLabel50";
+            this.renbevikLabel50.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel50.TabIndex = 0;
+            this.renbevikLabel50.Text = "Şablon Seçimi";
             // 
             // chkReminder8
             // 
@@ -413,7 +397,7 @@ namespace EvnoVex.Forms
             // 
             this.gbReminder7.Controls.Add(this.chkSendDirect7);
             this.gbReminder7.Controls.Add(this.cmbSablon7);
-            this.gbReminder7.Controls.Add(this.ebosLabel46);
+            this.gbReminder7.Controls.Add(this.renbevikLabel46);
             this.gbReminder7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder7.Location = new System.Drawing.Point(993, 89);
             this.gbReminder7.Name = "gbReminder7";
@@ -455,15 +439,15 @@ namespace EvnoVex.Forms
             this.cmbSablon7.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon7_MouseDown);
             // 
-            // ebosLabel46
+            // renbevikLabel46
             // 
-            this.ebosLabel46.AutoSize = true;
-            this.ebosLabel46.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel46.Location = new System.Drawing.Point(18, 26);
-            this.ebosLabel46.Name = "ebosLabel46";
-            this.ebosLabel46.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel46.TabIndex = 0;
-            this.ebosLabel46.Text = "Şablon Seçimi";
+            this.renbevikLabel46.AutoSize = true;
+            this.renbevikLabel46.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel46.Location = new System.Drawing.Point(18, 26);
+            this.renbevikLabel46.Name = "renbevikLabel46";
+            this.renbevikLabel46.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel46.TabIndex = 0;
+            this.renbevikLabel46.Text = "Şablon Seçimi";
             // 
             // chkReminder7
             // 
@@ -480,27 +464,27 @@ namespace EvnoVex.Forms
             this.chkReminder7.UseVisualStyleBackColor = true;
             this.chkReminder7.CheckedChanged += new System.EventHandler(this.chkReminder7_CheckedChanged);
             // 
-            // ebosGroupBox6
+            // renbevikGroupBox6
             // 
-            this.ebosGroupBox6.Controls.Add(this.chk12);
-            this.ebosGroupBox6.Controls.Add(this.chk11);
-            this.ebosGroupBox6.Controls.Add(this.chk10);
-            this.ebosGroupBox6.Controls.Add(this.chk9);
-            this.ebosGroupBox6.Controls.Add(this.chk8);
-            this.ebosGroupBox6.Controls.Add(this.chk7);
-            this.ebosGroupBox6.Controls.Add(this.chk6);
-            this.ebosGroupBox6.Controls.Add(this.chk5);
-            this.ebosGroupBox6.Controls.Add(this.chk4);
-            this.ebosGroupBox6.Controls.Add(this.chk3);
-            this.ebosGroupBox6.Controls.Add(this.chk2);
-            this.ebosGroupBox6.Controls.Add(this.chk1);
-            this.ebosGroupBox6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosGroupBox6.Location = new System.Drawing.Point(22, 569);
-            this.ebosGroupBox6.Name = "ebosGroupBox6";
-            this.ebosGroupBox6.Size = new System.Drawing.Size(455, 119);
-            this.ebosGroupBox6.TabIndex = 19;
-            this.ebosGroupBox6.TabStop = false;
-            this.ebosGroupBox6.Text = "Ödeme mesajları aşağıdaki taksit türlerine gitsin";
+            this.renbevikGroupBox6.Controls.Add(this.chk12);
+            this.renbevikGroupBox6.Controls.Add(this.chk11);
+            this.renbevikGroupBox6.Controls.Add(this.chk10);
+            this.renbevikGroupBox6.Controls.Add(this.chk9);
+            this.renbevikGroupBox6.Controls.Add(this.chk8);
+            this.renbevikGroupBox6.Controls.Add(this.chk7);
+            this.renbevikGroupBox6.Controls.Add(this.chk6);
+            this.renbevikGroupBox6.Controls.Add(this.chk5);
+            this.renbevikGroupBox6.Controls.Add(this.chk4);
+            this.renbevikGroupBox6.Controls.Add(this.chk3);
+            this.renbevikGroupBox6.Controls.Add(this.chk2);
+            this.renbevikGroupBox6.Controls.Add(this.chk1);
+            this.renbevikGroupBox6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikGroupBox6.Location = new System.Drawing.Point(22, 569);
+            this.renbevikGroupBox6.Name = "renbevikGroupBox6";
+            this.renbevikGroupBox6.Size = new System.Drawing.Size(455, 119);
+            this.renbevikGroupBox6.TabIndex = 19;
+            this.renbevikGroupBox6.TabStop = false;
+            this.renbevikGroupBox6.Text = "Ödeme mesajları aşağıdaki taksit türlerine gitsin";
             // 
             // chk12
             // 
@@ -646,21 +630,21 @@ namespace EvnoVex.Forms
             this.chk1.Text = "ÖĞRENİM ÜCRETİ";
             this.chk1.UseVisualStyleBackColor = true;
             // 
-            // ebosGroupBox5
+            // renbevikGroupBox5
             // 
-            this.ebosGroupBox5.Controls.Add(this.chkEgitimkredisi);
-            this.ebosGroupBox5.Controls.Add(this.chkBankakmh);
-            this.ebosGroupBox5.Controls.Add(this.chkMailorder);
-            this.ebosGroupBox5.Controls.Add(this.chkBankahavaleeft);
-            this.ebosGroupBox5.Controls.Add(this.chkCek);
-            this.ebosGroupBox5.Controls.Add(this.chkSenet);
-            this.ebosGroupBox5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosGroupBox5.Location = new System.Drawing.Point(22, 484);
-            this.ebosGroupBox5.Name = "ebosGroupBox5";
-            this.ebosGroupBox5.Size = new System.Drawing.Size(455, 72);
-            this.ebosGroupBox5.TabIndex = 18;
-            this.ebosGroupBox5.TabStop = false;
-            this.ebosGroupBox5.Text = "Ödeme mesajları aşağıdaki ödeme türlerine gitsin";
+            this.renbevikGroupBox5.Controls.Add(this.chkEgitimkredisi);
+            this.renbevikGroupBox5.Controls.Add(this.chkBankakmh);
+            this.renbevikGroupBox5.Controls.Add(this.chkMailorder);
+            this.renbevikGroupBox5.Controls.Add(this.chkBankahavaleeft);
+            this.renbevikGroupBox5.Controls.Add(this.chkCek);
+            this.renbevikGroupBox5.Controls.Add(this.chkSenet);
+            this.renbevikGroupBox5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikGroupBox5.Location = new System.Drawing.Point(22, 484);
+            this.renbevikGroupBox5.Name = "renbevikGroupBox5";
+            this.renbevikGroupBox5.Size = new System.Drawing.Size(455, 72);
+            this.renbevikGroupBox5.TabIndex = 18;
+            this.renbevikGroupBox5.TabStop = false;
+            this.renbevikGroupBox5.Text = "Ödeme mesajları aşağıdaki ödeme türlerine gitsin";
             // 
             // chkEgitimkredisi
             // 
@@ -738,7 +722,7 @@ namespace EvnoVex.Forms
             // 
             this.gbReminder6.Controls.Add(this.chkSendDirect6);
             this.gbReminder6.Controls.Add(this.cmbSablon6);
-            this.gbReminder6.Controls.Add(this.ebosLabel40);
+            this.gbReminder6.Controls.Add(this.renbevikLabel40);
             this.gbReminder6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder6.Location = new System.Drawing.Point(507, 536);
             this.gbReminder6.Name = "gbReminder6";
@@ -780,15 +764,15 @@ namespace EvnoVex.Forms
             this.cmbSablon6.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon3_MouseDown);
             // 
-            // ebosLabel40
+            // renbevikLabel40
             // 
-            this.ebosLabel40.AutoSize = true;
-            this.ebosLabel40.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel40.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel40.Name = "ebosLabel40";
-            this.ebosLabel40.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel40.TabIndex = 0;
-            this.ebosLabel40.Text = "Şablon Seçimi";
+            this.renbevikLabel40.AutoSize = true;
+            this.renbevikLabel40.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel40.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel40.Name = "renbevikLabel40";
+            this.renbevikLabel40.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel40.TabIndex = 0;
+            this.renbevikLabel40.Text = "Şablon Seçimi";
             // 
             // chkReminder6
             // 
@@ -809,7 +793,7 @@ namespace EvnoVex.Forms
             // 
             this.gbReminder5.Controls.Add(this.chkSendDirect5);
             this.gbReminder5.Controls.Add(this.cmbSablon5);
-            this.gbReminder5.Controls.Add(this.ebosLabel37);
+            this.gbReminder5.Controls.Add(this.renbevikLabel37);
             this.gbReminder5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder5.Location = new System.Drawing.Point(507, 424);
             this.gbReminder5.Name = "gbReminder5";
@@ -851,15 +835,15 @@ namespace EvnoVex.Forms
             this.cmbSablon5.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon3_MouseDown);
             // 
-            // ebosLabel37
+            // renbevikLabel37
             // 
-            this.ebosLabel37.AutoSize = true;
-            this.ebosLabel37.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel37.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel37.Name = "ebosLabel37";
-            this.ebosLabel37.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel37.TabIndex = 0;
-            this.ebosLabel37.Text = "Şablon Seçimi";
+            this.renbevikLabel37.AutoSize = true;
+            this.renbevikLabel37.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel37.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel37.Name = "renbevikLabel37";
+            this.renbevikLabel37.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel37.TabIndex = 0;
+            this.renbevikLabel37.Text = "Şablon Seçimi";
             // 
             // chkReminder5
             // 
@@ -880,7 +864,7 @@ namespace EvnoVex.Forms
             // 
             this.gbReminder4.Controls.Add(this.chkSendDirect4);
             this.gbReminder4.Controls.Add(this.cmbSablon4);
-            this.gbReminder4.Controls.Add(this.ebosLabel36);
+            this.gbReminder4.Controls.Add(this.renbevikLabel36);
             this.gbReminder4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder4.Location = new System.Drawing.Point(507, 317);
             this.gbReminder4.Name = "gbReminder4";
@@ -922,15 +906,15 @@ namespace EvnoVex.Forms
             this.cmbSablon4.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon3_MouseDown);
             // 
-            // ebosLabel36
+            // renbevikLabel36
             // 
-            this.ebosLabel36.AutoSize = true;
-            this.ebosLabel36.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel36.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel36.Name = "ebosLabel36";
-            this.ebosLabel36.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel36.TabIndex = 0;
-            this.ebosLabel36.Text = "Şablon Seçimi";
+            this.renbevikLabel36.AutoSize = true;
+            this.renbevikLabel36.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel36.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel36.Name = "renbevikLabel36";
+            this.renbevikLabel36.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel36.TabIndex = 0;
+            this.renbevikLabel36.Text = "Şablon Seçimi";
             // 
             // chkReminder4
             // 
@@ -947,16 +931,16 @@ namespace EvnoVex.Forms
             this.chkReminder4.UseVisualStyleBackColor = true;
             this.chkReminder4.CheckedChanged += new System.EventHandler(this.chkReminder4_CheckedChanged);
             // 
-            // ebosLabel5
+            // renbevikLabel5
             // 
-            this.ebosLabel5.AutoSize = true;
-            this.ebosLabel5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosLabel5.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel5.Location = new System.Drawing.Point(235, 42);
-            this.ebosLabel5.Name = "ebosLabel5";
-            this.ebosLabel5.Size = new System.Drawing.Size(88, 16);
-            this.ebosLabel5.TabIndex = 11;
-            this.ebosLabel5.Text = "da gönderilsin";
+            this.renbevikLabel5.AutoSize = true;
+            this.renbevikLabel5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikLabel5.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel5.Location = new System.Drawing.Point(235, 42);
+            this.renbevikLabel5.Name = "renbevikLabel5";
+            this.renbevikLabel5.Size = new System.Drawing.Size(88, 16);
+            this.renbevikLabel5.TabIndex = 11;
+            this.renbevikLabel5.Text = "da gönderilsin";
             // 
             // txtClock
             // 
@@ -978,22 +962,22 @@ namespace EvnoVex.Forms
             this.txtClock.TabIndex = 0;
             this.txtClock.Leave += new System.EventHandler(this.txtClock_Leave);
             // 
-            // ebosLabel7
+            // renbevikLabel7
             // 
-            this.ebosLabel7.AutoSize = true;
-            this.ebosLabel7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.ebosLabel7.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel7.Location = new System.Drawing.Point(26, 42);
-            this.ebosLabel7.Name = "ebosLabel7";
-            this.ebosLabel7.Size = new System.Drawing.Size(165, 16);
-            this.ebosLabel7.TabIndex = 9;
-            this.ebosLabel7.Text = "Otomatik SMS her gün saat";
+            this.renbevikLabel7.AutoSize = true;
+            this.renbevikLabel7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.renbevikLabel7.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel7.Location = new System.Drawing.Point(26, 42);
+            this.renbevikLabel7.Name = "renbevikLabel7";
+            this.renbevikLabel7.Size = new System.Drawing.Size(165, 16);
+            this.renbevikLabel7.TabIndex = 9;
+            this.renbevikLabel7.Text = "Otomatik SMS her gün saat";
             // 
             // gbReminder3
             // 
             this.gbReminder3.Controls.Add(this.chkSendDirect3);
             this.gbReminder3.Controls.Add(this.cmbSablon3);
-            this.gbReminder3.Controls.Add(this.ebosLabel14);
+            this.gbReminder3.Controls.Add(this.renbevikLabel14);
             this.gbReminder3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder3.Location = new System.Drawing.Point(22, 399);
             this.gbReminder3.Name = "gbReminder3";
@@ -1035,15 +1019,15 @@ namespace EvnoVex.Forms
             this.cmbSablon3.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon3_MouseDown);
             // 
-            // ebosLabel14
+            // renbevikLabel14
             // 
-            this.ebosLabel14.AutoSize = true;
-            this.ebosLabel14.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel14.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel14.Name = "ebosLabel14";
-            this.ebosLabel14.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel14.TabIndex = 0;
-            this.ebosLabel14.Text = "Şablon Seçimi";
+            this.renbevikLabel14.AutoSize = true;
+            this.renbevikLabel14.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel14.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel14.Name = "renbevikLabel14";
+            this.renbevikLabel14.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel14.TabIndex = 0;
+            this.renbevikLabel14.Text = "Şablon Seçimi";
             // 
             // chkReminder3
             // 
@@ -1063,14 +1047,14 @@ namespace EvnoVex.Forms
             // gbReminder2
             // 
             this.gbReminder2.Controls.Add(this.chkAvukattaHaric);
-            this.gbReminder2.Controls.Add(this.ebosLabel42);
+            this.gbReminder2.Controls.Add(this.renbevikLabel42);
             this.gbReminder2.Controls.Add(this.txtPayWarCount);
             this.gbReminder2.Controls.Add(this.chkSendDirect2);
-            this.gbReminder2.Controls.Add(this.ebosLabel9);
+            this.gbReminder2.Controls.Add(this.renbevikLabel9);
             this.gbReminder2.Controls.Add(this.txtPayWarDay);
-            this.gbReminder2.Controls.Add(this.ebosLabel10);
+            this.gbReminder2.Controls.Add(this.renbevikLabel10);
             this.gbReminder2.Controls.Add(this.cmbSablon2);
-            this.gbReminder2.Controls.Add(this.ebosLabel11);
+            this.gbReminder2.Controls.Add(this.renbevikLabel11);
             this.gbReminder2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.gbReminder2.Location = new System.Drawing.Point(22, 238);
             this.gbReminder2.Name = "gbReminder2";
@@ -1090,15 +1074,15 @@ namespace EvnoVex.Forms
             this.chkAvukattaHaric.Text = "Avukatta olanlara gecikme mesajı gitmesin";
             this.chkAvukattaHaric.UseVisualStyleBackColor = true;
             // 
-            // ebosLabel42
+            // renbevikLabel42
             // 
-            this.ebosLabel42.AutoSize = true;
-            this.ebosLabel42.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel42.Location = new System.Drawing.Point(259, 47);
-            this.ebosLabel42.Name = "ebosLabel42";
-            this.ebosLabel42.Size = new System.Drawing.Size(112, 16);
-            this.ebosLabel42.TabIndex = 9;
-            this.ebosLabel42.Text = "gün mesaj gönder";
+            this.renbevikLabel42.AutoSize = true;
+            this.renbevikLabel42.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel42.Location = new System.Drawing.Point(259, 47);
+            this.renbevikLabel42.Name = "renbevikLabel42";
+            this.renbevikLabel42.Size = new System.Drawing.Size(112, 16);
+            this.renbevikLabel42.TabIndex = 9;
+            this.renbevikLabel42.Text = "gün mesaj gönder";
             // 
             // txtPayWarCount
             // 
@@ -1130,15 +1114,15 @@ namespace EvnoVex.Forms
             this.chkSendDirect2.UseVisualStyleBackColor = true;
             this.chkSendDirect2.CheckedChanged += new System.EventHandler(this.chkReminder2_CheckedChanged);
             // 
-            // ebosLabel9
+            // renbevikLabel9
             // 
-            this.ebosLabel9.AutoSize = true;
-            this.ebosLabel9.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel9.Location = new System.Drawing.Point(158, 47);
-            this.ebosLabel9.Name = "ebosLabel9";
-            this.ebosLabel9.Size = new System.Drawing.Size(69, 16);
-            this.ebosLabel9.TabIndex = 5;
-            this.ebosLabel9.Text = "gün sonra,";
+            this.renbevikLabel9.AutoSize = true;
+            this.renbevikLabel9.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel9.Location = new System.Drawing.Point(158, 47);
+            this.renbevikLabel9.Name = "renbevikLabel9";
+            this.renbevikLabel9.Size = new System.Drawing.Size(69, 16);
+            this.renbevikLabel9.TabIndex = 5;
+            this.renbevikLabel9.Text = "gün sonra,";
             // 
             // txtPayWarDay
             // 
@@ -1157,15 +1141,15 @@ namespace EvnoVex.Forms
             this.txtPayWarDay.SortingSupport = false;
             this.txtPayWarDay.TabIndex = 4;
             // 
-            // ebosLabel10
+            // renbevikLabel10
             // 
-            this.ebosLabel10.AutoSize = true;
-            this.ebosLabel10.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel10.Location = new System.Drawing.Point(18, 47);
-            this.ebosLabel10.Name = "ebosLabel10";
-            this.ebosLabel10.Size = new System.Drawing.Size(110, 16);
-            this.ebosLabel10.TabIndex = 3;
-            this.ebosLabel10.Text = "Ödeme tarihinden";
+            this.renbevikLabel10.AutoSize = true;
+            this.renbevikLabel10.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel10.Location = new System.Drawing.Point(18, 47);
+            this.renbevikLabel10.Name = "renbevikLabel10";
+            this.renbevikLabel10.Size = new System.Drawing.Size(110, 16);
+            this.renbevikLabel10.TabIndex = 3;
+            this.renbevikLabel10.Text = "Ödeme tarihinden";
             // 
             // cmbSablon2
             // 
@@ -1189,15 +1173,15 @@ namespace EvnoVex.Forms
             this.cmbSablon2.TypeCode = DefinitionTypes.Definition;
             this.cmbSablon2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cmbSablon1_MouseDown);
             // 
-            // ebosLabel11
+            // renbevikLabel11
             // 
-            this.ebosLabel11.AutoSize = true;
-            this.ebosLabel11.LabelType = EvnoVex.Components.EbosLabel.LabelTypes.Normal;
-            this.ebosLabel11.Location = new System.Drawing.Point(18, 19);
-            this.ebosLabel11.Name = "ebosLabel11";
-            this.ebosLabel11.Size = new System.Drawing.Size(89, 16);
-            this.ebosLabel11.TabIndex = 0;
-            this.ebosLabel11.Text = "Şablon Seçimi";
+            this.renbevikLabel11.AutoSize = true;
+            this.renbevikLabel11.LabelType = EvnoVex.Components.RenbevikLabel.LabelTypes.Normal;
+            this.renbevikLabel11.Location = new System.Drawing.Point(18, 19);
+            this.renbevikLabel11.Name = "renbevikLabel11";
+            this.renbevikLabel11.Size = new System.Drawing.Size(89, 16);
+            this.renbevikLabel11.TabIndex = 0;
+            this.renbevikLabel11.Text = "Şablon Seçimi";
             // 
             // chkReminder2
             // 

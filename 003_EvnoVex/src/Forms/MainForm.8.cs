@@ -8,7 +8,6 @@ using EvnoVex.Business;
 using EvnoVex.Classes;
 using EvnoVex.Components;
 using EvnoVex.UserControls;
-using EvnoVex.Enums;
 
 using SyntaxHighlighter;
 

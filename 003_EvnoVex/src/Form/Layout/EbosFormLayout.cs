@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace EvnoVex.Form.Layout
+namespace EvnoVex.Forms.Layout
 {
     /// <summary>
     /// Adds no members of its own, so it behaves exactly like EbosModulForm.

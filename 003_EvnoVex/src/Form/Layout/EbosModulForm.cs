@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace EvnoVex.Form.Layout
+namespace EvnoVex.Forms.Layout
 {
     /// <summary>
     /// Base for module windows: each one opens maximized and cannot be shrunk below 600x400 once

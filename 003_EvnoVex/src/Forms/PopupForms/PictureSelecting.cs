@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using EvnoVex.UserControls;
 using EvnoVex.Business;
 using EvnoVex.Forms;
-using EvnoVex.Forms.Popup;
 using EvnoVex.Components;
-using EvnoVex.ProductionClasses;
 using EvnoVex.Classes;
 
 namespace EvnoVex.Forms.PopupForms

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using EvnoVex.Business;
-using EvnoVex.Forms.MainForms;
 
 #endregion
 

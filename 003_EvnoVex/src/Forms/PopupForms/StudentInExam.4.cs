@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoVex.Business;
 using EvnoVex.Classes;
-using SmsSenderApi;
 
 namespace EvnoVex.Forms.PopupForms
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using EvnoVex.Forms.CommonForms;
 using EvnoVex.Classes;
 using EvnoVex.Components;
 using EvnoVex.Business;

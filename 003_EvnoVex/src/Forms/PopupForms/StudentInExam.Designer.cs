@@ -2,24 +2,6 @@ namespace EvnoVex.Forms.PopupForms
 {
     partial class StudentInExam
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -465,7 +447,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnSelectInvers.TabIndex = 2;
             this.btnSelectInvers.TabStop = false;
             this.btnSelectInvers.Text = "Seçimleri Ters Çevir";
-            this.btnSelectInvers.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnSelectInvers.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnSelectInvers.UseVisualStyleBackColor = false;
             this.btnSelectInvers.Click += new System.EventHandler(this.btnSelectInvers_Click);
             // 
@@ -489,7 +471,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnSelectNone.TabIndex = 1;
             this.btnSelectNone.TabStop = false;
             this.btnSelectNone.Text = "Seçimleri İptal Et";
-            this.btnSelectNone.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnSelectNone.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnSelectNone.UseVisualStyleBackColor = false;
             this.btnSelectNone.Click += new System.EventHandler(this.btnSelectNone_Click);
             // 
@@ -513,7 +495,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnSelectAll.TabIndex = 0;
             this.btnSelectAll.TabStop = false;
             this.btnSelectAll.Text = "Tümünü Seç";
-            this.btnSelectAll.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnSelectAll.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnSelectAll.UseVisualStyleBackColor = false;
             this.btnSelectAll.Click += new System.EventHandler(this.btnSelectAll_Click);
             // 
@@ -588,7 +570,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbPlaka.Size = new System.Drawing.Size(106, 21);
             this.cmbPlaka.SortingSupport = false;
             this.cmbPlaka.TabIndex = 51;
-            this.cmbPlaka.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbPlaka.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbPlaka.Visible = false;
             // 
             // cmbServisno
@@ -608,7 +590,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbServisno.Size = new System.Drawing.Size(106, 21);
             this.cmbServisno.SortingSupport = false;
             this.cmbServisno.TabIndex = 50;
-            this.cmbServisno.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbServisno.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbServisno.Visible = false;
             // 
             // lblServisno
@@ -674,7 +656,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbTaksitturu.Size = new System.Drawing.Size(174, 21);
             this.cmbTaksitturu.SortingSupport = false;
             this.cmbTaksitturu.TabIndex = 44;
-            this.cmbTaksitturu.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbTaksitturu.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbTaksitturu.Visible = false;
             this.cmbTaksitturu.SelectedIndexChanged += new System.EventHandler(this.cmbTaksitturu_SelectedIndexChanged);
             // 
@@ -751,7 +733,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbTerm.Size = new System.Drawing.Size(174, 21);
             this.cmbTerm.SortingSupport = false;
             this.cmbTerm.TabIndex = 42;
-            this.cmbTerm.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbTerm.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbTerm.Visible = false;
             // 
             // lblTerm
@@ -916,7 +898,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnGenelGetir.TabIndex = 26;
             this.btnGenelGetir.TabStop = false;
             this.btnGenelGetir.Text = "Kayıt Getir";
-            this.btnGenelGetir.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnGenelGetir.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnGenelGetir.UseVisualStyleBackColor = true;
             this.btnGenelGetir.Click += new System.EventHandler(this.btnGenelGetir_Click);
             // 
@@ -1003,7 +985,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbLesson.Size = new System.Drawing.Size(210, 21);
             this.cmbLesson.SortingSupport = false;
             this.cmbLesson.TabIndex = 40;
-            this.cmbLesson.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbLesson.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbLesson.Visible = false;
             this.cmbLesson.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
@@ -1181,7 +1163,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbPrivate3.Size = new System.Drawing.Size(130, 21);
             this.cmbPrivate3.SortingSupport = false;
             this.cmbPrivate3.TabIndex = 58;
-            this.cmbPrivate3.TypeCode = EvnoVex.Definition.DefinitionTypes.Private3;
+            this.cmbPrivate3.TypeCode = EvnoVex.DefinitionTypes.Private3;
             this.cmbPrivate3.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // cmbBabaMeslegi
@@ -1215,7 +1197,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbBabaMeslegi.Size = new System.Drawing.Size(130, 21);
             this.cmbBabaMeslegi.SortingSupport = false;
             this.cmbBabaMeslegi.TabIndex = 57;
-            this.cmbBabaMeslegi.TypeCode = EvnoVex.Definition.DefinitionTypes.Private2;
+            this.cmbBabaMeslegi.TypeCode = EvnoVex.DefinitionTypes.Private2;
             this.cmbBabaMeslegi.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             this.cmbBabaMeslegi.TextChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
@@ -1250,7 +1232,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbAnneMeslegi.Size = new System.Drawing.Size(130, 21);
             this.cmbAnneMeslegi.SortingSupport = false;
             this.cmbAnneMeslegi.TabIndex = 56;
-            this.cmbAnneMeslegi.TypeCode = EvnoVex.Definition.DefinitionTypes.Private1;
+            this.cmbAnneMeslegi.TypeCode = EvnoVex.DefinitionTypes.Private1;
             this.cmbAnneMeslegi.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             this.cmbAnneMeslegi.TextChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
@@ -1285,7 +1267,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbVeliMeslegi.Size = new System.Drawing.Size(130, 21);
             this.cmbVeliMeslegi.SortingSupport = false;
             this.cmbVeliMeslegi.TabIndex = 55;
-            this.cmbVeliMeslegi.TypeCode = EvnoVex.Definition.DefinitionTypes.Referance;
+            this.cmbVeliMeslegi.TypeCode = EvnoVex.DefinitionTypes.Referance;
             this.cmbVeliMeslegi.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             this.cmbVeliMeslegi.TextChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
@@ -1350,7 +1332,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbPrivate2.Size = new System.Drawing.Size(130, 21);
             this.cmbPrivate2.SortingSupport = false;
             this.cmbPrivate2.TabIndex = 42;
-            this.cmbPrivate2.TypeCode = EvnoVex.Definition.DefinitionTypes.Private2;
+            this.cmbPrivate2.TypeCode = EvnoVex.DefinitionTypes.Private2;
             this.cmbPrivate2.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // lblPrivate1
@@ -1384,7 +1366,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbPrivate1.Size = new System.Drawing.Size(130, 21);
             this.cmbPrivate1.SortingSupport = false;
             this.cmbPrivate1.TabIndex = 40;
-            this.cmbPrivate1.TypeCode = EvnoVex.Definition.DefinitionTypes.Private1;
+            this.cmbPrivate1.TypeCode = EvnoVex.DefinitionTypes.Private1;
             this.cmbPrivate1.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel22
@@ -1418,7 +1400,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbReferance.Size = new System.Drawing.Size(130, 21);
             this.cmbReferance.SortingSupport = false;
             this.cmbReferance.TabIndex = 38;
-            this.cmbReferance.TypeCode = EvnoVex.Definition.DefinitionTypes.Referance;
+            this.cmbReferance.TypeCode = EvnoVex.DefinitionTypes.Referance;
             this.cmbReferance.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel23
@@ -1452,7 +1434,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbFromSchool.Size = new System.Drawing.Size(130, 21);
             this.cmbFromSchool.SortingSupport = false;
             this.cmbFromSchool.TabIndex = 36;
-            this.cmbFromSchool.TypeCode = EvnoVex.Definition.DefinitionTypes.School;
+            this.cmbFromSchool.TypeCode = EvnoVex.DefinitionTypes.School;
             this.cmbFromSchool.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel24
@@ -1486,7 +1468,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbAdviser.Size = new System.Drawing.Size(130, 21);
             this.cmbAdviser.SortingSupport = false;
             this.cmbAdviser.TabIndex = 34;
-            this.cmbAdviser.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbAdviser.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbAdviser.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel25
@@ -1520,7 +1502,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbGraduateStatus.Size = new System.Drawing.Size(130, 21);
             this.cmbGraduateStatus.SortingSupport = false;
             this.cmbGraduateStatus.TabIndex = 32;
-            this.cmbGraduateStatus.TypeCode = EvnoVex.Definition.DefinitionTypes.LastStatus;
+            this.cmbGraduateStatus.TypeCode = EvnoVex.DefinitionTypes.LastStatus;
             this.cmbGraduateStatus.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel21
@@ -1554,7 +1536,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbCourseType.Size = new System.Drawing.Size(130, 21);
             this.cmbCourseType.SortingSupport = false;
             this.cmbCourseType.TabIndex = 30;
-            this.cmbCourseType.TypeCode = EvnoVex.Definition.DefinitionTypes.CourseType;
+            this.cmbCourseType.TypeCode = EvnoVex.DefinitionTypes.CourseType;
             this.cmbCourseType.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel19
@@ -1588,7 +1570,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbDepartment.Size = new System.Drawing.Size(130, 21);
             this.cmbDepartment.SortingSupport = false;
             this.cmbDepartment.TabIndex = 28;
-            this.cmbDepartment.TypeCode = EvnoVex.Definition.DefinitionTypes.Branch;
+            this.cmbDepartment.TypeCode = EvnoVex.DefinitionTypes.Branch;
             this.cmbDepartment.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel15
@@ -1622,7 +1604,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbSection.Size = new System.Drawing.Size(130, 21);
             this.cmbSection.SortingSupport = false;
             this.cmbSection.TabIndex = 26;
-            this.cmbSection.TypeCode = EvnoVex.Definition.DefinitionTypes.Department;
+            this.cmbSection.TypeCode = EvnoVex.DefinitionTypes.Department;
             this.cmbSection.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // renbevikLabel12
@@ -1656,7 +1638,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbClass.Size = new System.Drawing.Size(130, 21);
             this.cmbClass.SortingSupport = false;
             this.cmbClass.TabIndex = 24;
-            this.cmbClass.TypeCode = EvnoVex.Definition.DefinitionTypes.Class;
+            this.cmbClass.TypeCode = EvnoVex.DefinitionTypes.Class;
             this.cmbClass.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
             // 
             // pnlTYS_Web
@@ -1845,7 +1827,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbOgretmen.Size = new System.Drawing.Size(199, 21);
             this.cmbOgretmen.SortingSupport = false;
             this.cmbOgretmen.TabIndex = 31;
-            this.cmbOgretmen.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbOgretmen.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbOgretmen.Visible = false;
             this.cmbOgretmen.SelectedIndexChanged += new System.EventHandler(this.cmbOgretmen_SelectedIndexChanged);
             // 
@@ -1952,7 +1934,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnEtutGetir.TabIndex = 2;
             this.btnEtutGetir.TabStop = false;
             this.btnEtutGetir.Text = "Kayıt Getir";
-            this.btnEtutGetir.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnEtutGetir.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnEtutGetir.UseVisualStyleBackColor = true;
             this.btnEtutGetir.Click += new System.EventHandler(this.btnEtutGetir_Click);
             // 
@@ -2094,7 +2076,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnGetRecord.TabIndex = 4;
             this.btnGetRecord.TabStop = false;
             this.btnGetRecord.Text = "Kayıt Getir";
-            this.btnGetRecord.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnGetRecord.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnGetRecord.UseVisualStyleBackColor = true;
             this.btnGetRecord.Click += new System.EventHandler(this.btnGetRecord_Click);
             // 
@@ -2205,7 +2187,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbMazeret.Size = new System.Drawing.Size(130, 21);
             this.cmbMazeret.SortingSupport = false;
             this.cmbMazeret.TabIndex = 0;
-            this.cmbMazeret.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbMazeret.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbMazeret.SelectedIndexChanged += new System.EventHandler(this.cmb2_SelectedIndexChanged);
             // 
             // pnlOdeme
@@ -2291,7 +2273,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmbLate.Size = new System.Drawing.Size(238, 21);
             this.cmbLate.SortingSupport = false;
             this.cmbLate.TabIndex = 30;
-            this.cmbLate.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmbLate.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmbLate.Visible = false;
             // 
             // lblLate
@@ -2340,7 +2322,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnRefresh.TabIndex = 5;
             this.btnRefresh.TabStop = false;
             this.btnRefresh.Text = "Kayıt Getir";
-            this.btnRefresh.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnRefresh.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnRefresh.UseVisualStyleBackColor = true;
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
@@ -2743,7 +2725,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmb3.Size = new System.Drawing.Size(238, 21);
             this.cmb3.SortingSupport = false;
             this.cmb3.TabIndex = 7;
-            this.cmb3.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmb3.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmb3.Visible = false;
             this.cmb3.SelectedIndexChanged += new System.EventHandler(this.cmb3_SelectedIndexChanged);
             // 
@@ -2774,7 +2756,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmb2.Size = new System.Drawing.Size(238, 21);
             this.cmb2.SortingSupport = false;
             this.cmb2.TabIndex = 6;
-            this.cmb2.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmb2.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmb2.SelectedIndexChanged += new System.EventHandler(this.cmb2_SelectedIndexChanged);
             // 
             // lbl3
@@ -2805,7 +2787,7 @@ namespace EvnoVex.Forms.PopupForms
             this.cmb1.Size = new System.Drawing.Size(238, 21);
             this.cmb1.SortingSupport = false;
             this.cmb1.TabIndex = 5;
-            this.cmb1.TypeCode = EvnoVex.Definition.DefinitionTypes.None;
+            this.cmb1.TypeCode = EvnoVex.DefinitionTypes.None;
             this.cmb1.SelectedIndexChanged += new System.EventHandler(this.cmb2_SelectedIndexChanged);
             // 
             // lbl2
@@ -2840,7 +2822,7 @@ namespace EvnoVex.Forms.PopupForms
             this.btnSelect.TabIndex = 1;
             this.btnSelect.TabStop = false;
             this.btnSelect.Text = "Seç";
-            this.btnSelect.TypeCode = EvnoVex.Definition.DefinitionTypes.Definition;
+            this.btnSelect.TypeCode = EvnoVex.DefinitionTypes.Definition;
             this.btnSelect.UseVisualStyleBackColor = true;
             this.btnSelect.Click += new System.EventHandler(this.btnSelect_Click);
             // 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using EvnoVex.Business;
-using EvnoVex.Classes.Helper;
 using EvnoVex.Classes;
-using EvnoVex.Forms.ReportForm.SelectParameterSubForms;
 
 namespace EvnoVex.Forms.PopupForms
 {

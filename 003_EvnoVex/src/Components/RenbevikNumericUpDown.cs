@@ -1,0 +1,24 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace EvnoVex.Components
+{
+    /// <summary>
+    /// A NumericUpDown with the sorting and filtering flags the context menu managers read.
+    /// </summary>
+    public class RenbevikNumericUpDown : NumericUpDown
+    {
+        public RenbevikNumericUpDown() : base()
+        {
+        }
+        public RenbevikNumericUpDown(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        [CategoryAttribute("EvnoVex. Properties")]
+        public bool FilteringSupport { get; set; }
+        [CategoryAttribute("EvnoVex. Properties")]
+        public bool SortingSupport { get; set; }
+    }
+}
