@@ -136,8 +136,8 @@ namespace EvnoVex.Business
             // 
             // bindsClassDef
             // 
-            this.bindsClassDef.DataMember = "ClassDef";
             this.bindsClassDef.DataSource = this.dsClassDef;
+            this.bindsClassDef.DataMember = "ClassDef";
             ((System.ComponentModel.ISupportInitialize)(this.dsClassDef)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ClassDef)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindsClassDef)).EndInit();

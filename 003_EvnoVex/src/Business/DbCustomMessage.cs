@@ -408,8 +408,8 @@ namespace EvnoVex.Business
             // 
             // bindsCustomMessage
             // 
-            this.bindsCustomMessage.DataMember = "CustomMessage";
             this.bindsCustomMessage.DataSource = this.dsCustomMessage;
+            this.bindsCustomMessage.DataMember = "CustomMessage";
             // 
             // daDiscount
             // 
@@ -469,8 +469,8 @@ namespace EvnoVex.Business
             // 
             // bindsDiscount
             // 
-            this.bindsDiscount.DataMember = "Discount";
             this.bindsDiscount.DataSource = this.dsCustomMessage;
+            this.bindsDiscount.DataMember = "Discount";
             ((System.ComponentModel.ISupportInitialize)(this.dsCustomMessage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CustomMessage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Discount)).EndInit();

@@ -967,13 +967,13 @@ namespace EvnoVex.Business
             // 
             // bindsDefinitions
             // 
-            this.bindsDefinitions.DataMember = "Definitions";
             this.bindsDefinitions.DataSource = this.dsDefinitions;
+            this.bindsDefinitions.DataMember = "Definitions";
             // 
             // bindsLessonSubject
             // 
-            this.bindsLessonSubject.DataMember = "LessonSubject";
             this.bindsLessonSubject.DataSource = this.dsDefinitions;
+            this.bindsLessonSubject.DataMember = "LessonSubject";
             // 
             // daLessonSubject
             // 

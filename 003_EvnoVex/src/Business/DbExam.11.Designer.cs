@@ -256,8 +256,8 @@ namespace EvnoVex.Business
 								new System.Data.Common.DataColumnMapping("Dil2", "Dil2"),
 								new System.Data.Common.DataColumnMapping("Dil3", "Dil3")})});
 			this.daExamYgs.UpdateCommand = this.sqlUpdateCommand9;
-			this.bindsExamOsymSbs.DataMember = "ExamOsymSbs";
 			this.bindsExamOsymSbs.DataSource = this.dsExam;
+			this.bindsExamOsymSbs.DataMember = "ExamOsymSbs";
 			this.daExamOsymSbs.DeleteCommand = this.sqlCommand62;
 			this.daExamOsymSbs.InsertCommand = this.sqlCommand63;
 			this.daExamOsymSbs.SelectCommand = this.sqlCommand64;
@@ -332,8 +332,8 @@ namespace EvnoVex.Business
 						new System.Data.SqlClient.SqlParameter("@Puan6", System.Data.SqlDbType.Float, 8, "Puan6"),
 						new System.Data.SqlClient.SqlParameter("@Puan7", System.Data.SqlDbType.Float, 8, "Puan7"),
 						new System.Data.SqlClient.SqlParameter("@Puan8", System.Data.SqlDbType.Float, 8, "Puan8")});
-			this.bindsExamOsymKps.DataMember = "ExamOsymKps";
 			this.bindsExamOsymKps.DataSource = this.dsExam;
+			this.bindsExamOsymKps.DataMember = "ExamOsymKps";
 			this.daExamOsymKps.DeleteCommand = this.sqlCommand66;
 			this.daExamOsymKps.InsertCommand = this.sqlCommand67;
 			this.daExamOsymKps.SelectCommand = this.sqlCommand68;

@@ -287,8 +287,8 @@ namespace EvnoVex.Business
 			// 
 			// bindsExamQuestion
 			// 
-			this.bindsExamQuestion.DataMember = "ExamQuestion";
 			this.bindsExamQuestion.DataSource = this.dsExam;
+			this.bindsExamQuestion.DataMember = "ExamQuestion";
 			// 
 			// sqlSelectCommand5
 			// 

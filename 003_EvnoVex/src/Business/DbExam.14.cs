@@ -29,8 +29,8 @@ namespace EvnoVex.Business
             new DataColumnMapping("Net", "Net"),
             new DataColumnMapping("WrongTrueCount", "WrongTrueCount")})});
             this.daExamSubjectResult.UpdateCommand = this.sqlUpdateCommand6;
-            this.bindsExamSubjectResult.DataMember = "ExamSubjectResult";
             this.bindsExamSubjectResult.DataSource = this.dsExam;
+            this.bindsExamSubjectResult.DataMember = "ExamSubjectResult";
             this.daExamEquivalent.DeleteCommand = this.sqlCommand9;
             this.daExamEquivalent.InsertCommand = this.sqlCommand10;
             this.daExamEquivalent.SelectCommand = this.sqlCommand12;
@@ -100,8 +100,8 @@ namespace EvnoVex.Business
 				new SqlParameter("@BookType", SqlDbType.NVarChar, 1, "BookType"),
 				new SqlParameter("@Question", SqlDbType.SmallInt, 2, "Question"),
 				new SqlParameter("@Equivalent", SqlDbType.SmallInt, 2, "Equivalent")});
-            this.bindsExamEquivalent.DataMember = "ExamEquivalent";
             this.bindsExamEquivalent.DataSource = this.dsExam;
+            this.bindsExamEquivalent.DataMember = "ExamEquivalent";
             this.daOssParams.DeleteCommand = this.sqlCommand18;
             this.daOssParams.InsertCommand = this.sqlCommand19;
             this.daOssParams.SelectCommand = this.sqlCommand20;
@@ -326,8 +326,8 @@ namespace EvnoVex.Business
 				new SqlParameter("@YgsFizSr", SqlDbType.Int, 4, "YgsFizSr"),
 				new SqlParameter("@YgsKimSr", SqlDbType.Int, 4, "YgsKimSr"),
 				new SqlParameter("@YgsBiySr", SqlDbType.Int, 4, "YgsBiySr")});
-            this.bindsOssParams.DataMember = "OssParams";
             this.bindsOssParams.DataSource = this.dsExam;
+            this.bindsOssParams.DataMember = "OssParams";
             this.daSbsParams.DeleteCommand = this.sqlCommand22;
             this.daSbsParams.InsertCommand = this.sqlCommand23;
             this.daSbsParams.SelectCommand = this.sqlCommand24;
@@ -455,10 +455,10 @@ namespace EvnoVex.Business
 				new SqlParameter("@MinPoint", SqlDbType.Float, 8, "MinPoint"),
 				new SqlParameter("@UseQuestion", SqlDbType.Bit, 1, "UseQuestion"),
 				new SqlParameter("@WrongTrueCount", SqlDbType.TinyInt, 1, "WrongTrueCount")});
-            this.bindsSbsParams.DataMember = "SbsParams";
             this.bindsSbsParams.DataSource = this.dsExam;
-            this.bindsKpssParams1.DataMember = "KpssParams1";
+            this.bindsSbsParams.DataMember = "SbsParams";
             this.bindsKpssParams1.DataSource = this.dsExam;
+            this.bindsKpssParams1.DataMember = "KpssParams1";
             this.daKpssParams1.DeleteCommand = this.sqlCommand26;
             this.daKpssParams1.InsertCommand = this.sqlCommand27;
             this.daKpssParams1.SelectCommand = this.sqlCommand28;

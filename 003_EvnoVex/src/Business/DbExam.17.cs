@@ -330,8 +330,8 @@ namespace EvnoVex.Business
 			// 
 			// bindsExamKpss
 			// 
-			this.bindsExamKpss.DataMember = "ExamKpss";
 			this.bindsExamKpss.DataSource = this.dsExam;
+			this.bindsExamKpss.DataMember = "ExamKpss";
 		#region SqlDeleteCommand: 
 		//
 		// daPointType.DeleteCommand
@@ -464,8 +464,8 @@ namespace EvnoVex.Business
 			// 
 			// bindsPointType
 			// 
-			this.bindsPointType.DataMember = "PointType";
 			this.bindsPointType.DataSource = this.dsExam;
+			this.bindsPointType.DataMember = "PointType";
 		#region SqlDeleteCommand: 
 		//
 		// daExamPointResult.DeleteCommand
@@ -637,13 +637,13 @@ namespace EvnoVex.Business
 			// 
 			// bindsExamPointResult
 			// 
-			this.bindsExamPointResult.DataMember = "ExamPointResult";
 			this.bindsExamPointResult.DataSource = this.dsExam;
+			this.bindsExamPointResult.DataMember = "ExamPointResult";
 			// 
 			// bindsExamYgs
 			// 
-			this.bindsExamYgs.DataMember = "ExamYgs";
 			this.bindsExamYgs.DataSource = this.dsExam;
+			this.bindsExamYgs.DataMember = "ExamYgs";
 
 			#region SqlSelectCommand: 
 			//

@@ -358,8 +358,8 @@ namespace EvnoVex.Business
             // 
             // bindsExam
             // 
-            this.bindsExam.DataMember = "Exam";
             this.bindsExam.DataSource = this.dsExam;
+            this.bindsExam.DataMember = "Exam";
             // 
             // dsExam
             // 
@@ -580,8 +580,8 @@ namespace EvnoVex.Business
             // 
             // bindsExamFormula
             // 
-            this.bindsExamFormula.DataMember = "ExamFormula";
             this.bindsExamFormula.DataSource = this.dsExam;
+            this.bindsExamFormula.DataMember = "ExamFormula";
             // 
             // daPaperTemplate
             // 

@@ -373,13 +373,13 @@ namespace EvnoVex.Business {
             // 
             // bindsExamMaster
             // 
-            this.bindsExamMaster.DataMember = "ExamMaster";
             this.bindsExamMaster.DataSource = this.dsExam;
+            this.bindsExamMaster.DataMember = "ExamMaster";
             // 
             // bindsExamAnswer
             // 
-            this.bindsExamAnswer.DataMember = "ExamAnswer";
             this.bindsExamAnswer.DataSource = this.dsExam;
+            this.bindsExamAnswer.DataMember = "ExamAnswer";
             // 
             // daExamAnswer
             // 

@@ -460,8 +460,8 @@ namespace EvnoVex.Business
                                 new System.Data.Common.DataColumnMapping("Fel2Yanlis", "Fel2Yanlis"),
                                 new System.Data.Common.DataColumnMapping("Fel2Net", "Fel2Net")})});
             this.daExamOss.UpdateCommand = this.sqlUpdateCommand5;
-            this.bindsExamOss.DataMember = "ExamOss";
             this.bindsExamOss.DataSource = this.dsExam;
+            this.bindsExamOss.DataMember = "ExamOss";
             this.sqlSelectCommand6.CommandText = "dbo.ListExamSubjectResult";
             this.sqlSelectCommand6.CommandTimeout = 0;
             this.sqlSelectCommand6.CommandType = System.Data.CommandType.StoredProcedure;

@@ -216,8 +216,8 @@ namespace EvnoVex.Business
             // 
             // bindsKpssParams2
             // 
-            this.bindsKpssParams2.DataMember = "KpssParams2";
             this.bindsKpssParams2.DataSource = this.dsExam;
+            this.bindsKpssParams2.DataMember = "KpssParams2";
             // 
             // daOssFormula
             // 

@@ -365,10 +365,10 @@ namespace EvnoVex.Business {
                                 new global::System.Data.SqlClient.SqlParameter("@Grp9Ad", global::System.Data.SqlDbType.NVarChar, 50, "Grp9Ad"),
                                 new global::System.Data.SqlClient.SqlParameter("@Grp10Ad", global::System.Data.SqlDbType.NVarChar, 50, "Grp10Ad"),
                                 new global::System.Data.SqlClient.SqlParameter("@LanguageCode", global::System.Data.SqlDbType.NVarChar, 1, "LanguageCode")});
-            this.bindsExamDksLessonField.DataMember = "ExamDksLessonField";
             this.bindsExamDksLessonField.DataSource = this.dsExam;
-            this.bindsExamDks.DataMember = "ExamDks";
+            this.bindsExamDksLessonField.DataMember = "ExamDksLessonField";
             this.bindsExamDks.DataSource = this.dsExam;
+            this.bindsExamDks.DataMember = "ExamDks";
             // 
             // daExamDksLessonField
             // 

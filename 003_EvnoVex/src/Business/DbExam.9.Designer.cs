@@ -481,8 +481,8 @@ namespace EvnoVex.Business
             // 
             // bindsExamSbs
             // 
-            this.bindsExamSbs.DataMember = "ExamSbs";
             this.bindsExamSbs.DataSource = this.dsExam;
+            this.bindsExamSbs.DataMember = "ExamSbs";
             // 
             // sqlSelectCommand8
             // 

@@ -404,8 +404,8 @@ namespace EvnoVex.Business
             // 
             // bindsOption
             // 
-            this.bindsOption.DataMember = "Options";
             this.bindsOption.DataSource = this.dsOption;
+            this.bindsOption.DataMember = "Options";
             ((System.ComponentModel.ISupportInitialize)(this.dsOption)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Options)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindsOption)).EndInit();

@@ -1013,8 +1013,8 @@ namespace EvnoVex.Business
             // 
             // bindsPersonnel
             // 
-            this.bindsPersonnel.DataMember = "Personnel";
             this.bindsPersonnel.DataSource = this.dsPersonnel;
+            this.bindsPersonnel.DataMember = "Personnel";
             // 
             // dsPersonnel
             // 
@@ -1317,8 +1317,8 @@ namespace EvnoVex.Business
             // 
             // bindsPersonnelPhoto
             // 
-            this.bindsPersonnelPhoto.DataMember = "PersonnelPhoto";
             this.bindsPersonnelPhoto.DataSource = this.dsPersonnel;
+            this.bindsPersonnelPhoto.DataMember = "PersonnelPhoto";
             // 
             // sqlSelectCommand2
             // 
@@ -1367,8 +1367,8 @@ namespace EvnoVex.Business
             // 
             // bindsTeacherLesson
             // 
-            this.bindsTeacherLesson.DataMember = "TeacherLesson";
             this.bindsTeacherLesson.DataSource = this.dsPersonnel;
+            this.bindsTeacherLesson.DataMember = "TeacherLesson";
             // 
             // sqlSelectCommand3
             // 
@@ -1423,8 +1423,8 @@ namespace EvnoVex.Business
             // 
             // bindsTeacherWorkClock
             // 
-            this.bindsTeacherWorkClock.DataMember = "TeacherWorkClock";
             this.bindsTeacherWorkClock.DataSource = this.dsPersonnel;
+            this.bindsTeacherWorkClock.DataMember = "TeacherWorkClock";
             // 
             // sqlSelectCommand4
             // 
@@ -1489,8 +1489,8 @@ namespace EvnoVex.Business
             // 
             // bindsPersonnel2
             // 
-            this.bindsPersonnel2.DataMember = "Personnel2";
             this.bindsPersonnel2.DataSource = this.dsPersonnel;
+            this.bindsPersonnel2.DataMember = "Personnel2";
             // 
             // sqlSelectCommand5
             // 
@@ -1591,8 +1591,8 @@ namespace EvnoVex.Business
             // 
             // bindsPersonnel3
             // 
-            this.bindsPersonnel3.DataMember = "Personnel3";
             this.bindsPersonnel3.DataSource = this.dsPersonnel;
+            this.bindsPersonnel3.DataMember = "Personnel3";
             // 
             // sqlSelectCommand6
             // 

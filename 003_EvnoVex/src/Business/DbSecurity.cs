@@ -442,18 +442,18 @@ namespace EvnoVex.Business
             // 
             // bindsSecurity
             // 
-            this.bindsSecurity.DataMember = "Security";
             this.bindsSecurity.DataSource = this.dsSecurity;
+            this.bindsSecurity.DataMember = "Security";
             // 
             // bindsForms
             // 
-            this.bindsForms.DataMember = "Forms";
             this.bindsForms.DataSource = this.dsSecurity;
+            this.bindsForms.DataMember = "Forms";
             //
             // bindsUsers
             // 
-            this.bindsUsers.DataMember = "Users";
             this.bindsUsers.DataSource = this.dsSecurity;
+            this.bindsUsers.DataMember = "Users";
             // 
             // cmdListecurity
             // 

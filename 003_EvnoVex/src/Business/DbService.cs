@@ -425,8 +425,8 @@ namespace EvnoVex.Business
             this.dsService.DataSetName = "dsService";
             this.dsService.Tables.AddRange(new DataTable[] { this.Service });
             this.Service.TableName = "Service";
-            this.bindsService.DataMember = "Service";
             this.bindsService.DataSource = this.dsService;
+            this.bindsService.DataMember = "Service";
             this.dsService.EndInit();
             this.Service.EndInit();
             ((ISupportInitialize)this.bindsService).EndInit();

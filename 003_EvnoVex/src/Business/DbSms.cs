@@ -727,8 +727,8 @@ namespace EvnoVex.Business
             // 
             // bindsSms
             // 
-            this.bindsSms.DataMember = "Sms";
             this.bindsSms.DataSource = this.dsSms;
+            this.bindsSms.DataMember = "Sms";
             // 
             // dsSms
             // 
@@ -907,8 +907,8 @@ namespace EvnoVex.Business
             // 
             // bindsSmsSetting
             // 
-            this.bindsSmsSetting.DataMember = "SmsSetting";
             this.bindsSmsSetting.DataSource = this.dsSms;
+            this.bindsSmsSetting.DataMember = "SmsSetting";
             ((System.ComponentModel.ISupportInitialize)(this.bindsSms)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsSms)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Sms)).EndInit();

@@ -719,8 +719,8 @@
                 // 
                 // bindsStudents
                 // 
-                this.bindsStudents.DataMember = "Student";
                 this.bindsStudents.DataSource = this.dsStudents;
+                this.bindsStudents.DataMember = "Student";
                 // 
                 // sqlSelectCommand1
                 // 
@@ -776,8 +776,8 @@
                 // 
                 // bindsStudentPhoto
                 // 
-                this.bindsStudentPhoto.DataMember = "StudentPhoto";
                 this.bindsStudentPhoto.DataSource = this.dsStudents;
+                this.bindsStudentPhoto.DataMember = "StudentPhoto";
                 // 
                 // sqlSelectCommand2
                 // 
@@ -875,8 +875,8 @@
                 // 
                 // bindsPromissory
                 // 
-                this.bindsPromissory.DataMember = "Promissory";
                 this.bindsPromissory.DataSource = this.dsStudents;
+                this.bindsPromissory.DataMember = "Promissory";
                 // 
                 // sqlSelectCommand3
                 // 
@@ -979,8 +979,8 @@
                 // 
                 // bindsPayment
                 // 
-                this.bindsPayment.DataMember = "PromissoryPayment";
                 this.bindsPayment.DataSource = this.dsStudents;
+                this.bindsPayment.DataMember = "PromissoryPayment";
                 // 
                 // cmdUpdatePayedValue
                 // 
@@ -1137,8 +1137,8 @@
                 // 
                 // bindsStudentDetail
                 // 
-                this.bindsStudentDetail.DataMember = "StudentDetail";
                 this.bindsStudentDetail.DataSource = this.dsStudents;
+                this.bindsStudentDetail.DataMember = "StudentDetail";
                 // 
                 // cmdUpdateCashPayment
                 // 
@@ -1288,8 +1288,8 @@
                 // 
                 // bindsInvoice
                 // 
-                this.bindsInvoice.DataMember = "StudentInvoice";
                 this.bindsInvoice.DataSource = this.dsStudents;
+                this.bindsInvoice.DataMember = "StudentInvoice";
                 // 
                 // sqlSelectCommand5
                 // 
@@ -1401,19 +1401,19 @@
                 // 
                 // bindsStudentService
                 // 
-                this.bindsStudentService.DataMember = "StudentService";
                 this.bindsStudentService.DataSource = this.dsStudents;
+                this.bindsStudentService.DataMember = "StudentService";
                 // 
                 // bindStudentDocument
                 // 
                 this.bindStudentDocument.AllowNew = true;
-                this.bindStudentDocument.DataMember = "StudentDocument";
                 this.bindStudentDocument.DataSource = this.dsStudents;
+                this.bindStudentDocument.DataMember = "StudentDocument";
                 // 
                 // bindsStudentTarget
                 // 
-                this.bindsStudentTarget.DataMember = "StudentTarget";
                 this.bindsStudentTarget.DataSource = this.dsStudents;
+                this.bindsStudentTarget.DataMember = "StudentTarget";
                 // 
                 // daStudentTarget
                 // 
@@ -1599,8 +1599,8 @@
                 // 
                 // bindsStudentHomework
                 // 
-                this.bindsStudentHomework.DataMember = "StudentHomeWork";
                 this.bindsStudentHomework.DataSource = this.dsStudents;
+                this.bindsStudentHomework.DataMember = "StudentHomeWork";
                 // 
                 // daStudentQuestion
                 // 
@@ -1671,8 +1671,8 @@
                 // 
                 // bindsStudentQuestion
                 // 
-                this.bindsStudentQuestion.DataMember = "StudentQuestion";
                 this.bindsStudentQuestion.DataSource = this.dsStudents;
+                this.bindsStudentQuestion.DataMember = "StudentQuestion";
                 // 
                 // daStudentGuidance
                 // 
@@ -1741,8 +1741,8 @@
                 // 
                 // bindsStudentGuidance
                 // 
-                this.bindsStudentGuidance.DataMember = "StudentGuidance";
                 this.bindsStudentGuidance.DataSource = this.dsStudents;
+                this.bindsStudentGuidance.DataMember = "StudentGuidance";
                 // 
                 // daStudentSchool
                 // 
@@ -1827,8 +1827,8 @@
                 // 
                 // bindsStudentSchool
                 // 
-                this.bindsStudentSchool.DataMember = "StudentSchool";
                 this.bindsStudentSchool.DataSource = this.dsStudents;
+                this.bindsStudentSchool.DataMember = "StudentSchool";
                 // 
                 // daStudentGeneral
                 // 
@@ -1910,13 +1910,13 @@
                 // 
                 // bindsStudentGeneral
                 // 
-                this.bindsStudentGeneral.DataMember = "StudentGeneral";
                 this.bindsStudentGeneral.DataSource = this.dsStudents;
+                this.bindsStudentGeneral.DataMember = "StudentGeneral";
                 // 
                 // bindsStudentForeign
                 // 
-                this.bindsStudentForeign.DataMember = "StudentForeign";
                 this.bindsStudentForeign.DataSource = this.dsStudents;
+                this.bindsStudentForeign.DataMember = "StudentForeign";
                 // 
                 // sqlSelectCommand7
                 // 

@@ -96,9 +96,6 @@ namespace EvnoVex.Forms
                 pnlEdit.Enabled = btnNew.Enabled = btnDelete.Enabled = commandBar1.VisibleSaveButton = false;
                 return;
             }
-            // Mono drops a DataMember set while its DataSet is still initializing; it is set again here.
-            if (m_dbCustomMessage.bindsCustomMessage.DataMember == "")
-                m_dbCustomMessage.bindsCustomMessage.DataMember = "CustomMessage";
             grdMessages.AutoGenerateColumns = false;
             grdMessages.Columns.Add(new DataGridViewTextBoxColumn { Name = "MessageName", DataPropertyName = "MessageName", HeaderText = "Şablon Adı" });
             grdMessages.DataSource = m_dbCustomMessage.bindsCustomMessage;
