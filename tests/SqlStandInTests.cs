@@ -25,7 +25,7 @@ namespace Tests
             ApplicationSettings.Default.ManagerDb = manager;
         }
 
-        static string NewDb(string script)
+        internal static string NewDb(string script)
         {
             string name = script + Guid.NewGuid().ToString("N");
             Exec("master", "CREATE DATABASE " + name);
@@ -36,7 +36,7 @@ namespace Tests
             return name;
         }
 
-        static void Exec(string db, string sql, params object[] values)
+        internal static void Exec(string db, string sql, params object[] values)
         {
             using (SqlConnection conn = new SqlConnection("server=" + Server + ";Initial Catalog=" + db + ";uid=sa;pwd="))
             {

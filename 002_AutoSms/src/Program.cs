@@ -260,18 +260,21 @@ namespace AutoSms
                                                             m_dtSms = _Data.ListSms(m_strDonemDb);
                                                             BuildSmsPriorityTable();
                                                             BirthDaySmsControlVeli();
+                                                            InsertNewSms();
                                                         }
                                                         if (m_dtSetting.DefaultView[0]["BirthdayReminder3"] != DBNull.Value && Convert.ToBoolean(m_dtSetting.DefaultView[0]["BirthdayReminder3"]))
                                                         {
                                                             m_dtSms = _Data.ListSms(m_strDonemDb);
                                                             BuildSmsPriorityTable();
                                                             BirthDaySmsControlAnne();
+                                                            InsertNewSms();
                                                         }
                                                         if (m_dtSetting.DefaultView[0]["BirthdayReminder4"] != DBNull.Value && Convert.ToBoolean(m_dtSetting.DefaultView[0]["BirthdayReminder4"]))
                                                         {
                                                             m_dtSms = _Data.ListSms(m_strDonemDb);
                                                             BuildSmsPriorityTable();
                                                             BirthDaySmsControlBaba();
+                                                            InsertNewSms();
                                                         }
                                                     }
                                                 }
@@ -376,6 +379,21 @@ namespace AutoSms
             catch (Exception Ex)
             {
                 MessageBox.Show("(2) Hata : " + Ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Stores the parent greetings queued in m_dtSms by this run (the rows ListSms loaded are
+        /// stored already), as Main's insert loop does for the student messages.
+        /// </summary>
+        private static void InsertNewSms()
+        {
+            DataView dv = new DataView(m_dtSms, "", "", DataViewRowState.Added);
+            for (int j = 0; j < dv.Count; j++)
+            {
+                if (dv[j]["ToNumber"] != DBNull.Value && dv[j]["ToNumber"].ToString() != "<~~>")
+                    _Data.InsertSms(m_strDonemDb, dv[j]["SmsId"], dv[j]["StudentNumber"], dv[j]["SmsText"],
+                        dv[j]["SmsStatus"], dv[j]["ToNumber"], dv[j]["MsgType"], dv[j]["Smsno"]);
             }
         }
 
@@ -821,16 +839,16 @@ namespace AutoSms
                                 successCount += m_dtSms.DefaultView.Count;
                                 string jobID = smss.ProcessNo;
                                 int contorCount = Convert.ToInt32(smss.ContorCount);
-                                // Only the first ContorCount rows of the table, in table order,
-                                // are examined. Of those, only rows that still have no SmsId
-                                // receive this job id.
-                                for (int i = 0; i < contorCount; i++)
+                                // The first ContorCount rows of the table, in table order, that
+                                // still have no SmsId receive this job id.
+                                for (int i = 0, n = 0; i < m_dtSms.Rows.Count && n < contorCount; i++)
                                 {
                                     if (m_dtSms.Rows[i]["SmsId"] == DBNull.Value ||
                                         string.IsNullOrEmpty(m_dtSms.Rows[i]["SmsId"].ToString()))
                                     {
                                         m_dtSms.Rows[i]["SmsId"] = jobID;
                                         m_dtSms.Rows[i].EndEdit();
+                                        n++;
                                     }
                                 }
                                 // Waits five seconds before asking for the delivery report, so the
@@ -864,7 +882,7 @@ namespace AutoSms
                                         strStatus = strReport[i].Substring(index + 1, strReport[i].Length - (index + 1));
                                         for (int k = 0; k < m_dtSms.Rows.Count; k++)
                                         {
-                                            if (m_dtSms.Rows[k]["ToNumber"].ToString() == strCellPhone)
+                                            if (m_dtSms.Rows[k]["ToNumber"].ToString() == strCellPhone && m_dtSms.Rows[k]["SmsId"].ToString() == jobID)
                                             {
                                                 // Status codes not listed here leave SmsStatus
                                                 // unchanged for that row.
@@ -888,10 +906,9 @@ namespace AutoSms
                                                 if (strStatus == "21") m_dtSms.Rows[k]["SmsStatus"] = "KARA LİSTE";
                                                 if (strStatus == "22") m_dtSms.Rows[k]["SmsStatus"] = "İYS RET";
                                                 m_dtSms.Rows[k].EndEdit();
-                                                // Setting k to the view count ends the search after
-                                                // the first row whose ToNumber matches, as long as
-                                                // the view holds at least as many rows as the table.
-                                                k = m_dtSms.DefaultView.Count;
+                                                // Setting k to the row count ends the search after
+                                                // the first row of this job whose ToNumber matches.
+                                                k = m_dtSms.Rows.Count;
                                             }
                                         }
                                     }

@@ -1,7 +1,7 @@
 // Part of the SQL Server stand-in: runs T-SQL batches and stored procedures on one SQLite file per
 // database, translating the T-SQL its callers and scripts use ([names], dbo. and Db.dbo. prefixes, TOP,
-// GETDATE, DATEDIFF, DAY/MONTH/YEAR, ISNULL, CONVERT, + on strings, SCOPE_IDENTITY, CREATE TABLE,
-// CREATE PROCEDURE, CREATE DATABASE, DECLARE, SET, IF/ELSE, BEGIN/END, RETURN, SELECT @v = ...).
+// GETDATE, DATEDIFF, DATEADD, DAY/MONTH/YEAR, ISNULL, CONVERT, + on strings, SCOPE_IDENTITY, CREATE TABLE,
+// CREATE PROCEDURE, CREATE DATABASE, sys.tables, DECLARE, SET, IF/ELSE, BEGIN/END, RETURN, SELECT @v = ...).
 using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -52,6 +52,7 @@ sealed class Engine
         cn.CreateFunction("MONTH", (object v) => N(v) == null ? null : (object)(long)TType.Date(v).Month, true);
         cn.CreateFunction("YEAR", (object v) => N(v) == null ? null : (object)(long)TType.Date(v).Year, true);
         cn.CreateFunction("DATEDIFF", (string part, object a, object b) => N(a) == null || N(b) == null ? null : (object)DateDiff(part, TType.Date(a), TType.Date(b)), true);
+        cn.CreateFunction("DATEADD", (string part, object n, object d) => N(n) == null || N(d) == null ? null : (object)TType.Fmt(DateAdd(part, Convert.ToInt32(n), TType.Date(d))), true);
         cn.CreateFunction("CONVERT", (string type, object v) => TType.FromDecl(type).Coerce(N(v)), true);
         cn.CreateFunction("CONVERT", (string type, object v, object style) => TType.FromDecl(type).Coerce(N(v)), true);
         Sql("CREATE TABLE IF NOT EXISTS __proc (name TEXT PRIMARY KEY COLLATE NOCASE, src TEXT)");
@@ -75,6 +76,13 @@ sealed class Engine
             _ => throw new SqlError(155, $"'{part}' is not a recognized datediff option.")
         };
     }
+
+    static DateTime DateAdd(string part, int n, DateTime d) => part.ToLowerInvariant() switch
+    {
+        "year" or "yy" or "yyyy" => d.AddYears(n),
+        "day" or "dd" or "d" => d.AddDays(n),
+        _ => throw new SqlError(155, $"'{part}' is not a recognized dateadd option.")
+    };
 
     void LoadTextCols()
     {
@@ -502,6 +510,7 @@ sealed class Engine
                 }
                 else if (parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveAt(0);
                 o = string.Join(".", parts.Select(p => p.StartsWith('"') ? p : Q(p)));
+                if (o.Equals("\"sys\".\"tables\"", StringComparison.OrdinalIgnoreCase)) o = "(SELECT name COLLATE NOCASE AS name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE '\\_\\_%' ESCAPE '\\' AND name NOT LIKE 'sqlite\\_%' ESCAPE '\\')";
             }
             else if (k.Kind == K.Name) o = Q(k.Text);
             else if (u == "ISNULL" && call) o = "ifnull";

@@ -316,7 +316,7 @@ sealed class Tds
                     w.Write((byte)0x81); w.Write((ushort)t.Cols.Count);
                     foreach (var (n, ty) in t.Cols)
                     {
-                        w.Write(0); w.Write((ushort)1); ty.WriteInfo(w); BVar(w, n);
+                        w.Write(0); w.Write((ushort)0x09); ty.WriteInfo(w); BVar(w, n); // nullable, updatability unknown (as for table columns)
                     }
                     foreach (var row in t.Rows) { w.Write((byte)0xD1); for (int c = 0; c < row.Length; c++) t.Cols[c].T.WriteValue(w, row[c]); }
                     break;
