@@ -45,8 +45,27 @@ CREATE TABLE Student (
     FatherBirthDate smalldatetime NULL,
     FatherGSM nvarchar(20) NULL,
     FatherEmail nvarchar(40) NULL,
-    SendAlert bit NULL,
-    Deleted bit NOT NULL DEFAULT 0
+    SendAlert bit NULL DEFAULT 0,
+    Deleted bit NOT NULL DEFAULT 0,
+    -- read by the SMS program's recipient lists (003)
+    Address nvarchar(50), AdvisorCode int, Barcode nvarchar(50), BirthPlace nvarchar(50), BloodGroupType nvarchar(10), BranchCode int, City nvarchar(50),
+    County nvarchar(50), CourseCode int, DeletedCause nvarchar(50), DeletedDate smalldatetime, DepartmentCode int, Description nvarchar(50), DescriptionSms nvarchar(50),
+    DevletDestegi nvarchar(50), FatherAddress nvarchar(50), FatherBirlikteAyri nvarchar(50), FatherBirthPlace nvarchar(50), FatherEngelDurumu nvarchar(50), FatherJobTask nvarchar(50), FatherJobTel nvarchar(50),
+    FatherOgrenimDurumu nvarchar(50), FatherSagOlu nvarchar(50), FatherSurekliHastaligi nvarchar(50), FatherTcIdNo nvarchar(50), FatherTel nvarchar(50), FatherUyrugu nvarchar(50), FinishDate smalldatetime,
+    ForLessonProgram bit, ForTakeLessons bit, ForeignLanguage nvarchar(50), Gender nvarchar(50), GuardianAddress nvarchar(50), GuardianBirthPlace nvarchar(50), GuardianCity nvarchar(50),
+    GuardianCounty nvarchar(50), GuardianEMail2 nvarchar(50), GuardianIncome float, GuardianJobAdr nvarchar(50), GuardianJobCity nvarchar(50), GuardianJobCounty nvarchar(50), GuardianJobFax nvarchar(50),
+    GuardianJobPCode nvarchar(10), GuardianJobTask nvarchar(50), GuardianJobTel nvarchar(50), GuardianOccupation nvarchar(50), GuardianOgrenimDurumu nvarchar(50), GuardianPostCode nvarchar(50), GuardianTcIdNo nvarchar(50),
+    GuardianTel nvarchar(50), GuardianUyrugu nvarchar(50), HomeTel nvarchar(50), IdentityBoundNo nvarchar(50), IdentityCity nvarchar(50), IdentityCounty nvarchar(50), IdentityFamilyNo nvarchar(50),
+    IdentityNo nvarchar(50), IdentityOrderNo nvarchar(50), IdentityQuarter nvarchar(50), IdentityRecordNo nvarchar(50), IdentityTakeCause nvarchar(50), IdentityTakePlace nvarchar(50), JobTel nvarchar(50),
+    LanguageClassCode int, LanguageStatus nvarchar(50), LastStateCode int, LateNoticeSending bit, Leg nvarchar(50), LevelCode int, MaritalStatus nvarchar(50),
+    MotherAddress nvarchar(50), MotherBirlikteAyri nvarchar(50), MotherBirthPlace nvarchar(50), MotherEngelDurumu nvarchar(50), MotherJobTask nvarchar(50), MotherJobTel nvarchar(50), MotherOgrenimDurumu nvarchar(50),
+    MotherSagOlu nvarchar(50), MotherSurekliHastaligi nvarchar(50), MotherTcIdNo nvarchar(50), MotherTel nvarchar(50), MotherUyrugu nvarchar(50), OldStudentNumber int, OldTermTransport bit,
+    PaymentState nvarchar(50), PostCode nvarchar(50), PrivateCode1 int, PrivateCode2 int, PrivateCode3 int, ProgramCode int, RecordDate smalldatetime,
+    RecordedCode int, ReferanceCode int, Religious nvarchar(50), SchoolCode int, SchoolNumber int, SecondaryEducationPoint float, SendAlertFather bit DEFAULT 0,
+    SendAlertMother bit DEFAULT 0, ServiceCode int, ServiceCreditCard nvarchar(50), StartDate smalldatetime, StatusDate smalldatetime, StatusFinishDate smalldatetime, StudentOccupation nvarchar(50),
+    StudentStatus nvarchar(50), TYSNo nvarchar(50), TYSPasword nvarchar(50), TakeLessonsCourseCode1 int, TakeLessonsCourseCode2 int, TakeLessonsCourseCode3 int, TakeLessonsCourseCode4 int,
+    TakeLessonsCourseCode5 int, TakePlaceCode int, TaxGuardian bit, TaxNumberGuardian nvarchar(50), TaxStudent bit, TaxStudentNumber nvarchar(20), TcIdentityNo nvarchar(50),
+    TotalClockPrivate int, UserId int
 )
 GO
 
@@ -60,7 +79,8 @@ CREATE TABLE Promissory (
     PromissoryCancel bit NULL,
     PromissoryDefinite bit NULL,
     Status nvarchar(20) NULL,
-    DocumentType tinyint NULL
+    DocumentType tinyint NULL,
+    PaymentPlaceCode tinyint NULL, Active bit NULL, PosType tinyint NULL, AccountCode int NULL, BankCode int NULL, SendLawyer bit NULL
 )
 GO
 
@@ -125,6 +145,15 @@ UPDATE Sms SET SmsId = @SmsId, StudentNumber = @StudentNumber, SmsText = @SmsTex
 WHERE Smsno = @Smsno
 GO
 
+-- A message prepared by the SMS program (MainForm.AddMessageToDb): SenderNum 'Y' = prepared, not sent yet.
+CREATE PROCEDURE InsertSms
+    @SmsId nvarchar(max), @StudentNumber int, @SmsText nvarchar(max), @SmsStatus nvarchar(20), @SenderNum nvarchar(20),
+    @ToNumber nvarchar(20), @SendDate smalldatetime, @ProcessDate smalldatetime, @MsgType nvarchar(50), @Smsno int, @MessageId int
+AS
+INSERT INTO Sms (SmsId, StudentNumber, SmsText, SmsStatus, SenderNum, ToNumber, SendDate, ProcessDate, MsgType, Smsno, MessageId)
+VALUES (@SmsId, @StudentNumber, @SmsText, @SmsStatus, @SenderNum, @ToNumber, @SendDate, @ProcessDate, @MsgType, @Smsno, @MessageId)
+GO
+
 CREATE PROCEDURE DeleteSms
     @Smsno int
 AS
@@ -161,4 +190,246 @@ GO
 CREATE PROCEDURE ListDiscount
 AS
 SELECT DisCountId, BranchCode, MinDegree, MaxDegree, DiscountValue FROM Discount
+GO
+
+-- Definitions by Type (DbDefinitions; 18 = instalment types, listed in the automatic settings).
+CREATE TABLE Definitions (
+    Code smallint NOT NULL,
+    Type smallint NOT NULL,
+    Value1 nvarchar(100) NULL,
+    Value2 nvarchar(100) NULL,
+    Value3 nvarchar(100) NULL,
+    Value4 nvarchar(100) NULL,
+    Value5 nvarchar(100) NULL,
+    Value6 nvarchar(100) NULL,
+    Value7 nvarchar(100) NULL,
+    Value8 nvarchar(100) NULL,
+    Value9 nvarchar(100) NULL,
+    Value10 nvarchar(100) NULL,
+    SystemRow bit NULL
+)
+GO
+
+CREATE PROCEDURE ListDefinitions
+    @Type smallint
+AS
+SELECT Code, Type, Value1, Value2, Value3, Value4, Value5, Value6, Value7, Value8, Value9, Value10, SystemRow
+FROM Definitions WHERE Type = @Type ORDER BY Code
+GO
+
+-- Classes (DbClassDef; ClassName / ShortName in the recipient lists).
+CREATE TABLE ClassDef (
+    ClassCode int NOT NULL, ShortName nvarchar(10), ClassName nvarchar(50), ClassCapacity int, TeacherCode int, QualityCode int,
+    CourseCode int, BranchCode int, LastStatusCode int, ClassroomCode int, PeriodCode int, DepartmentCode int
+)
+GO
+
+CREATE PROCEDURE ListClassDef
+    @ClassCode int = NULL, @Leg nvarchar(1) = NULL
+AS
+SELECT ClassCode, ShortName, ClassName, ClassCapacity, TeacherCode, QualityCode, CourseCode, BranchCode, LastStatusCode,
+    ClassroomCode, PeriodCode, DepartmentCode
+FROM ClassDef WHERE @ClassCode IS NULL OR ClassCode = @ClassCode ORDER BY ClassCode
+GO
+
+-- Staff; GroupCode 1 = teachers (advisers, study-hall teachers).
+CREATE TABLE Personnel (
+    PersonnelNo int NOT NULL, PersName nvarchar(30), Surname nvarchar(30), Gsm nvarchar(40), Task nvarchar(50), GroupCode int,
+    LeaveState bit
+)
+GO
+
+CREATE PROCEDURE ListPersonnelForTeacher
+    @GroupCode int
+AS
+SELECT PersonnelNo, PersName + ' ' + Surname AS TeacherName, LeaveState FROM Personnel
+WHERE GroupCode = @GroupCode AND (LeaveState IS NULL OR LeaveState = 0) ORDER BY PersName, Surname
+GO
+
+-- Exams (course codes 1 OSS/YKS, 2 SBS/LGS, 3 KPSS, 4 DKS); an exam may have up to 12 sessions.
+CREATE TABLE ExamMaster (
+    ExamId int IDENTITY(1,1) NOT NULL, ExamNo int NOT NULL, ExamTypeCode int NOT NULL, CourseCode int NOT NULL, GroupNo int,
+    IsLanguageExam bit, StudentCount int, StudentCount1 int, StudentCount2 int, ExamName nvarchar(50), ExamDate smalldatetime,
+    ExamName1 nvarchar(50), ExamName2 nvarchar(50), ExamName3 nvarchar(50), ExamName4 nvarchar(50), ExamName5 nvarchar(50), ExamName6 nvarchar(50),
+    ExamName7 nvarchar(50), ExamName8 nvarchar(50), ExamName9 nvarchar(50), ExamName10 nvarchar(50), ExamName11 nvarchar(50), ExamName12 nvarchar(50),
+    ExamDate1 smalldatetime, ExamDate2 smalldatetime, ExamDate3 smalldatetime, ExamDate4 smalldatetime, ExamDate5 smalldatetime, ExamDate6 smalldatetime,
+    ExamDate7 smalldatetime, ExamDate8 smalldatetime, ExamDate9 smalldatetime, ExamDate10 smalldatetime, ExamDate11 smalldatetime, ExamDate12 smalldatetime
+)
+GO
+
+-- The exams of one course for ExamSelecting; Value1 = the exam type's name (Definitions Type 6).
+CREATE PROCEDURE ListExamMasterByCourseCode
+    @CourseCode int
+AS
+SELECT *, (SELECT Value1 FROM Definitions WHERE Definitions.Code = ExamMaster.ExamTypeCode AND Type = 6) AS Value1
+FROM ExamMaster WHERE CourseCode = @CourseCode ORDER BY ExamNo DESC
+GO
+
+-- Points, degrees and ranks of a student in an exam, one row per point type (PointText).
+CREATE TABLE ExamPointResult (
+    ExamNo int, ExamTypeCode int, StudentNumber int, SubeNo int, PointText nvarchar(30), PointValue float, Degree int, GDegree int,
+    ClassDegree int, DegreeGrp1 int, GDegreeGrp1 int, DegreeGrp2 int, GDegreeGrp2 int
+)
+GO
+CREATE TABLE ExamOss (
+    ExamOssId int IDENTITY(1,1) NOT NULL,
+    StudentNumber int, StudentName nvarchar(50), Yabanci bit, CourseCode int, ExamTypeCode int, ExamNo int, SubeNo int,
+    TcIdNo nvarchar(11), Tel nvarchar(20), BranchCode int, BookType nvarchar(50), AnaGeoDogru smallint, AnaGeoNet float, AnaGeoSoru smallint,
+    AnaGeoYanlis smallint, Biy2Dogru smallint, Biy2Net float, Biy2Soru smallint, Biy2Yanlis smallint, BiyDogru smallint, BiyNet float,
+    BiySoru smallint, BiyYanlis smallint, CeviriDogru smallint, CeviriNet float, CeviriSoru smallint, CeviriYanlis smallint, CogDogru smallint,
+    CogNet float, CogSoru smallint, CogYanlis smallint, DilCevaplar nvarchar(200), DilDogru smallint, DilNet float, DilSoru smallint,
+    DilYanlis smallint, Din1Dogru smallint, Din1Net float, Din1Soru smallint, Din1Yanlis smallint, Din2Dogru smallint, Din2Net float,
+    Din2Soru smallint, Din2Yanlis smallint, EdSosCevaplar nvarchar(200), EdSosDogru smallint, EdSosNet float, EdSosSoru smallint, EdSosYanlis smallint,
+    Fel2Dogru smallint, Fel2Net float, Fel2Soru smallint, Fel2Yanlis smallint, FelDogru smallint, FelNet float, FelSoru smallint,
+    FelYanlis smallint, Fen1Cevaplar nvarchar(200), Fen1Dogru smallint, Fen1Net float, Fen1Soru smallint, Fen1Yanlis smallint, Fen2Cevaplar nvarchar(200),
+    Fen2Dogru smallint, Fen2Net float, Fen2Soru smallint, Fen2Yanlis smallint, Fiz2Dogru smallint, Fiz2Net float, Fiz2Soru smallint,
+    Fiz2Yanlis smallint, FizDogru smallint, FizNet float, FizSoru smallint, FizYanlis smallint, Geo2Dogru smallint, Geo2Net float,
+    Geo2Soru smallint, Geo2Yanlis smallint, GeoDogru smallint, GeoNet float, GeoSoru smallint, GeoYanlis smallint, KelBilgDogru smallint,
+    KelBilgNet float, KelBilgSoru smallint, KelBilgYanlis smallint, Kim2Dogru smallint, Kim2Net float, Kim2Soru smallint, Kim2Yanlis smallint,
+    KimDogru smallint, KimNet float, KimSoru smallint, KimYanlis smallint, ManDogru smallint, ManNet float, ManSoru smallint,
+    ManYanlis smallint, Mat1Cevaplar nvarchar(200), Mat2Cevaplar nvarchar(200), Mat2Dogru smallint, Mat2Net float, Mat2Soru smallint, Mat2Yanlis smallint,
+    MatDogru smallint, Matematik1Dogru smallint, Matematik1Net float, Matematik1Soru smallint, Matematik1Yanlis smallint, Matematik2Dogru smallint, Matematik2Net float,
+    Matematik2Soru smallint, Matematik2Yanlis smallint, MatNet float, MatSoru smallint, MatYanlis smallint, OkAnDogru smallint, OkAnNet float,
+    OkAnSoru smallint, OkAnYanlis smallint, PsikoDogru smallint, PsikoNet float, PsikoSoru smallint, PsikoYanlis smallint, Sos1Cevaplar nvarchar(200),
+    Sos1Dogru smallint, Sos1Net float, Sos1Soru smallint, Sos1Yanlis smallint, Sos2Cevaplar nvarchar(200), Sos2Dogru smallint, Sos2Net float,
+    Sos2Soru smallint, Sos2Yanlis smallint, SosDogru smallint, SosNet float, SosSoru smallint, SosYanlis smallint, Tarih1Dogru smallint,
+    Tarih1Net float, Tarih1Soru smallint, Tarih1Yanlis smallint, Tarih2Dogru smallint, Tarih2Net float, Tarih2Soru smallint, Tarih2Yanlis smallint,
+    TarihDogru smallint, TarihNet float, TarihSoru smallint, TarihYanlis smallint, TCogDogru smallint, TCogNet float, TCogSoru smallint,
+    TCogYanlis smallint, TdeDogru smallint, TdeNet float, TdeSoru smallint, TdeYanlis smallint, TurCevaplar nvarchar(200), TurDogru smallint,
+    TurNet float, TurSoru smallint, TurYanlis smallint, UCogDogru smallint, UCogNet float, UCogSoru smallint, UCogYanlis smallint
+)
+GO
+
+CREATE TABLE ExamSbs (
+    ExamSbsId int IDENTITY(1,1) NOT NULL,
+    StudentNumber int, StudentName nvarchar(50), Yabanci bit, CourseCode int, ExamTypeCode int, ExamNo int, TcIdNo nvarchar(11),
+    Tel nvarchar(20), ClassCode int, BookType nvarchar(50), BiyDogru smallint, BiyNet float, BiySoru smallint, BiyYanlis smallint,
+    BookType1 nvarchar(50), BookType2 nvarchar(50), BookType3 nvarchar(50), BookType4 nvarchar(50), BookType5 nvarchar(50), CogDogru smallint, CogNet float,
+    CogSoru smallint, CogYanlis smallint, DilDogru smallint, DilNet float, DilSoru smallint, DilYanlis smallint, DinCevaplar nvarchar(200),
+    DinDogru smallint, DinEslesti nvarchar(50), DinKultDogru smallint, DinKultNet float, DinKultSoru smallint, DinKultYanlis smallint, DinNet float,
+    DinPuan float, DinSoru smallint, DinYanlis smallint, FenCevaplar nvarchar(200), FenDogru smallint, FenEslesti nvarchar(50), FenNet float,
+    FenPuan float, FenSoru smallint, FenYanlis smallint, FizDogru smallint, FizNet float, FizSoru smallint, FizYanlis smallint,
+    GenelDogru smallint, GenelNet float, GenelSoru smallint, GenelYanlis smallint, Grp10Ad nvarchar(50), Grp10Kod nvarchar(50), Grp1Ad nvarchar(50),
+    Grp1Kod nvarchar(50), Grp2Ad nvarchar(50), Grp2Kod nvarchar(50), Grp3Ad nvarchar(50), Grp3Kod nvarchar(50), Grp4Ad nvarchar(50), Grp4Kod nvarchar(50),
+    Grp5Ad nvarchar(50), Grp5Kod nvarchar(50), Grp6Ad nvarchar(50), Grp6Kod nvarchar(50), Grp7Ad nvarchar(50), Grp7Kod nvarchar(50), Grp8Ad nvarchar(50),
+    Grp8Kod nvarchar(50), Grp9Ad nvarchar(50), Grp9Kod nvarchar(50), GSBSDrc int, GSBSGrp10Drc int, GSBSGrp1Drc int, GSBSGrp2Drc int,
+    GSBSGrp3Drc int, GSBSGrp4Drc int, GSBSGrp5Drc int, GSBSGrp6Drc int, GSBSGrp7Drc int, GSBSGrp8Drc int, GSBSGrp9Drc int,
+    KimDogru smallint, KimNet float, KimSoru smallint, KimYanlis smallint, Mat1Dogru smallint, Mat1Net float, Mat1Soru smallint,
+    Mat1Yanlis smallint, Mat2Dogru smallint, Mat2Net float, Mat2Soru smallint, Mat2Yanlis smallint, MatematikCevaplar nvarchar(200), MatematikDogru smallint,
+    MatematikEslesti nvarchar(50), MatematikNet float, MatematikPuan float, MatematikSoru smallint, MatematikYanlis smallint, Puan500 float, SBSDrc int,
+    SBSGrp10Drc int, SBSGrp1Drc int, SBSGrp2Drc int, SBSGrp3Drc int, SBSGrp4Drc int, SBSGrp5Drc int, SBSGrp6Drc int,
+    SBSGrp7Drc int, SBSGrp8Drc int, SBSGrp9Drc int, SBSPuan float, SecDersDogru smallint, SecDersNet float, SecDersSoru smallint,
+    SecDersYanlis smallint, SosyalCevaplar nvarchar(200), SosyalDogru smallint, SosyalEslesti nvarchar(50), SosyalNet float, SosyalPuan float, SosyalSoru smallint,
+    SosyalYanlis smallint, TarihDogru smallint, TarihNet float, TarihSoru smallint, TarihYanlis smallint, TurDogru smallint, TurkceCevaplar nvarchar(200),
+    TurkceDogru smallint, TurkceEslesti nvarchar(50), TurkceNet float, TurkcePuan float, TurkceSoru smallint, TurkceYanlis smallint, TurNet float,
+    TurSoru smallint, TurYanlis smallint, YabanciDilCevaplar nvarchar(200), YabanciDilDogru smallint, YabanciDilEslesti nvarchar(50), YabanciDilNet float, YabanciDilPuan float,
+    YabanciDilSoru smallint, YabanciDilYanlis smallint
+)
+GO
+
+
+-- Recipients of an exam's result messages (StudentInExam): the students of the course or of the exam, Girdi EVET
+-- when they took it, and the exam's outside participants (Yabanci 1 in the exam, EVET here) with their phone (Tel) as Gsm.
+CREATE PROCEDURE ListExamOssForSms
+    @ExamTypeCode int, @ExamNo int, @CourseCode int = NULL
+AS
+SELECT Student.StudentNumber, Student.StudentName, Student.StudentSurname, Student.ClassCode, Student.DepartmentCode, Student.BranchCode,
+    Student.CourseCode, Student.LastStateCode, Student.AdvisorCode, Student.SchoolCode, Student.ReferanceCode, Student.PrivateCode1,
+    Student.PrivateCode2, Student.PrivateCode3, Student.GuardianOccupation, Student.MotherJobTask, Student.FatherJobTask, Student.Gsm,
+    Student.GuardianGsm, Student.MotherGSM, Student.FatherGSM, Student.SendAlert, Student.SendAlertMother, Student.SendAlertFather,
+    Student.Deleted, ClassDef.ClassName, 'HAYIR' AS Yabanci, CASE WHEN ExamOss.StudentNumber IS NULL THEN 'HAYIR' ELSE 'EVET' END AS Girdi, ExamOss.TurSoru, ExamOss.Matematik1Soru, ExamOss.Sos1Soru, ExamOss.Fen1Soru, ExamOss.EdSosSoru, ExamOss.Matematik2Soru, ExamOss.Sos2Soru, ExamOss.Fen2Soru, ExamOss.DilSoru
+FROM Student LEFT OUTER JOIN ClassDef ON Student.ClassCode = ClassDef.ClassCode
+    LEFT OUTER JOIN ExamOss ON ExamOss.StudentNumber = Student.StudentNumber AND ExamOss.ExamNo = @ExamNo AND ExamOss.ExamTypeCode = @ExamTypeCode
+        AND (ExamOss.Yabanci IS NULL OR ExamOss.Yabanci = 0)
+WHERE Student.CourseCode = @CourseCode OR ExamOss.StudentNumber IS NOT NULL
+UNION ALL
+SELECT StudentNumber, StudentName, NULL, NULL, NULL, NULL, CourseCode, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, Tel,
+    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'EVET', 'EVET', TurSoru, Matematik1Soru, Sos1Soru, Fen1Soru, EdSosSoru, Matematik2Soru, Sos2Soru, Fen2Soru, DilSoru
+FROM ExamOss WHERE ExamNo = @ExamNo AND ExamTypeCode = @ExamTypeCode AND Yabanci = 1
+ORDER BY 2, 3
+GO
+
+CREATE PROCEDURE ListExamSbsForSms
+    @ExamTypeCode int, @ExamNo int, @CourseCode int = NULL
+AS
+SELECT Student.StudentNumber, Student.StudentName, Student.StudentSurname, Student.ClassCode, Student.DepartmentCode, Student.BranchCode,
+    Student.CourseCode, Student.LastStateCode, Student.AdvisorCode, Student.SchoolCode, Student.ReferanceCode, Student.PrivateCode1,
+    Student.PrivateCode2, Student.PrivateCode3, Student.GuardianOccupation, Student.MotherJobTask, Student.FatherJobTask, Student.Gsm,
+    Student.GuardianGsm, Student.MotherGSM, Student.FatherGSM, Student.SendAlert, Student.SendAlertMother, Student.SendAlertFather,
+    Student.Deleted, ClassDef.ClassName, 'HAYIR' AS Yabanci, CASE WHEN ExamSbs.StudentNumber IS NULL THEN 'HAYIR' ELSE 'EVET' END AS Girdi
+FROM Student LEFT OUTER JOIN ClassDef ON Student.ClassCode = ClassDef.ClassCode
+    LEFT OUTER JOIN ExamSbs ON ExamSbs.StudentNumber = Student.StudentNumber AND ExamSbs.ExamNo = @ExamNo AND ExamSbs.ExamTypeCode = @ExamTypeCode
+        AND (ExamSbs.Yabanci IS NULL OR ExamSbs.Yabanci = 0)
+WHERE Student.CourseCode = @CourseCode OR ExamSbs.StudentNumber IS NOT NULL
+UNION ALL
+SELECT StudentNumber, StudentName, NULL, NULL, NULL, NULL, CourseCode, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, Tel,
+    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'EVET', 'EVET'
+FROM ExamSbs WHERE ExamNo = @ExamNo AND ExamTypeCode = @ExamTypeCode AND Yabanci = 1
+ORDER BY 2, 3
+GO
+
+-- Payments of instalments; PayedCash = paid in cash (added to the totals of the payment messages).
+CREATE TABLE PromissoryPayment (
+    PaymentId int IDENTITY(1,1) NOT NULL, StudentNumber int, DetailNumber int, PromissoryId int, PayedTotal float, PayedCash bit,
+    PaymentDate smalldatetime, PaymentPlaceCode tinyint, Active bit
+)
+GO
+
+-- Enrolment details of a student per instalment kind (general messages: siblings, instalment kind, quota).
+CREATE TABLE StudentDetail (
+    StudentNumber int, DetailNumber int, OnBrotherRecord bit, Quota bit
+)
+GO
+
+-- The captions of the columns the program shows (kept as the columns' extended properties on the server); the
+-- template editor turns them into keywords ("Öğrenci Adı" -> Öğrenci_Adı).
+CREATE TABLE ColumnCaption (
+    TableName nvarchar(128) NOT NULL,
+    ColumnName nvarchar(128) NOT NULL,
+    Caption nvarchar(128) NOT NULL
+)
+GO
+
+INSERT INTO ColumnCaption (TableName, ColumnName, Caption) VALUES
+ ('Student', 'StudentNumber', N'Öğrenci No'), ('Student', 'StudentName', N'Öğrenci Adı'), ('Student', 'StudentSurname', N'Öğrenci Soyadı'),
+ ('Student', 'GuardianName', N'Veli Adı'), ('Student', 'GuardianSurname', N'Veli Soyadı'),
+ ('Promissory', 'FixedDate', N'Vade Tarihi'), ('Promissory', 'Total', N'Tutar')
+GO
+
+CREATE PROCEDURE spGetCaptions
+    @TableName nvarchar(128)
+AS
+SELECT ColumnName, Caption FROM ColumnCaption WHERE TableName = @TableName
+GO
+
+-- School grades per student and lesson (LessonCode = Definitions Type 11), and the term report grades.
+CREATE TABLE SchoolNots (
+    NotId int IDENTITY(1,1) NOT NULL, StudentNumber int, LessonCode int, Point1 float, Point2 float, Point3 float, Point4 float,
+    Point5 float, Point6 float, Point7 float, Point8 float, Point9 float, Point10 float
+)
+GO
+
+CREATE TABLE SchoolStatusNots (
+    StudentNumber int, Point1 float, Point2 float, Point3 float, Point4 float, Point5 float, Point6 float, Point7 float,
+    Point8 float, Point9 float, Point10 float
+)
+GO
+
+-- Daily attendance of a school term (1 = absent all day / half day / on duty / late); SmsSend = already reported.
+CREATE TABLE SchoolContinuity (
+    ContinuityId int IDENTITY(1,1) NOT NULL, StudentNumber int, ContinuityDate smalldatetime, AllDay tinyint, HalfDayMorning tinyint,
+    HalfDayAfternoon tinyint, Watchman tinyint, Late tinyint, SmsSend bit
+)
+GO
+
+-- Study-hall sessions (etüt) of a student with a teacher; Continuity = attended, StudyEnter = entered late.
+CREATE TABLE Study (
+    StudyId int IDENTITY(1,1) NOT NULL, StudentNumber int, TeacherCode int, ClassCode int, StudyDate smalldatetime,
+    StudyStartClock nvarchar(5), LessonCode int, SubjectCode int, Continuity bit, StudyEnter bit
+)
+GO
+
+CREATE TABLE LessonSubjects (
+    Code int NOT NULL, LessonCode int NOT NULL, SubjectName nvarchar(100)
+)
 GO

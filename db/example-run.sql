@@ -15,13 +15,13 @@ INSERT INTO EmailSetting (SendPayReminder, PayRemTemp, PayRemDay, PayRemMsg, Sen
 VALUES (1, 2, 3, 1, 1, 1, 1, 1, 3, 5, 3, 1, '1,0,2,3', 'okul@example.com', '127.0.0.1', 2525)
 INSERT INTO CustomMessage (MessageName, MessageRtf1, TemplateType, Keywords, Fields) VALUES
  (N'Doğum günü', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 Sevgili \u214?\u287?renci_Ad\u305? \u214?\u287?renci_Soyad\u305?, do\u287?um g\u252?n\u252?n kutlu olsun!}',
-    1, N'Öğrenci_Adı;Öğrenci_Soyadı', 'StudentName;StudentSurname'),
+    8, N'Öğrenci_Adı;Öğrenci_Soyadı', 'StudentName;StudentSurname'),
  (N'Ödeme hatırlatma', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 Say\u305?n veli, \u214?\u287?renci_Ad\u305? i\u231?in Vade_Tarihi vadeli Tutar TL taksidinizi hat\u305?rlat\u305?r\u305?z.}',
     4, N'Öğrenci_Adı;Vade_Tarihi;Tutar', 'StudentName;FixedDate;Total'),
  (N'Gecikmiş ödeme', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 Say\u305?n veli, \u214?\u287?renci_Ad\u305? i\u231?in Geciken_Taksit taksit, toplam Geciken_Tutar TL gecikmi\u351?tir.}',
     4, N'Öğrenci_Adı;Geciken_Taksit;Geciken_Tutar', 'StudentName;LateCount;LateTotal'),
  (N'Veli doğum günü', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 Say\u305?n Veli_Ad\u305? Veli_Soyad\u305?, do\u287?um g\u252?n\u252?n\u252?z kutlu olsun!}',
-    1, N'Veli_Adı;Veli_Soyadı', 'GuardianName;GuardianSurname')
+    8, N'Veli_Adı;Veli_Soyadı', 'GuardianName;GuardianSurname')
 
 USE Donem1
 INSERT INTO Options (OptionName, OptionValue) VALUES ('SmsUserName', 'demo'), ('SmsUserPass', 'demo123'), ('SmsOrjinator', 'OKULUM'),

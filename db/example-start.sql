@@ -1,5 +1,5 @@
 -- Example data for EvnoVex.exe, run after db/example-run.sql: the host's user admin (password 1234, started with userid=1 pwd=1234), his rights,
--- a template of each group its first screens list and two messages waiting in the queue of Donem1.
+-- a study hall template and two messages waiting in the queue of Donem1.
 DECLARE @today smalldatetime = DATEADD(day, DATEDIFF(day, '2000-01-01', GETDATE()), '2000-01-01')
 
 USE ManagerDb
@@ -7,8 +7,6 @@ INSERT INTO Users (UserName, UserPassword, BeniHatirla) VALUES ('admin', '1234',
 INSERT INTO Security (UserId, FormId, FormName, Reading, Editing, Deleting, Adding, Printing, Import, Export, FullControl)
 VALUES (1, 1502, 'MainForm', 1, 1, 1, 1, 1, 1, 1, 1)
 INSERT INTO CustomMessage (MessageName, MessageRtf1, TemplateType, Keywords, Fields, MessageText) VALUES
- (N'Doğum günü kutlama', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 Sevgili \u214?\u287?renci_Ad\u305?, do\u287?um g\u252?n\u252?n kutlu olsun!}',
-    8, N'Öğrenci_Adı', 'StudentName', N'Sevgili Öğrenci_Adı, doğum günün kutlu olsun!'),
  (N'Etüt hatırlatma', N'{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 \u214?\u287?renci_Ad\u305? i\u231?in Et\u252?t_Tarihi tarihli et\u252?d\u252? hat\u305?rlat\u305?r\u305?z.}',
     6, N'Öğrenci_Adı;Etüt_Tarihi', 'StudentName;StudyDate', N'Öğrenci_Adı için Etüt_Tarihi tarihli etüdü hatırlatırız.')
 
@@ -16,3 +14,4 @@ USE Donem1
 INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) VALUES
  (101, N'Sayın veli, yarın veli toplantısı vardır.', '905321234567', @today, 'Operator1(M)', 1),
  (102, N'Sayın veli, yarın veli toplantısı vardır.', '905321234569', @today, 'Operator1(M)', 2)
+INSERT INTO Definitions (Code, Type, Value1) VALUES (1, 18, N'Eğitim'), (2, 18, N'Yemek'), (3, 18, N'Servis')

@@ -18,6 +18,7 @@ namespace Tests
     // db/example-run.sql in own databases (.ci/example-run, registry under an own HOME). Each run has its own Xvfb
     // display where xdotool presses Return, as the user clicks OK on the message boxes. The runs share the maker
     // database and the gateway's job list, so they run one after another in this class.
+    [Collection("MainForm")]
     public class AutoSmsEndToEndTests
     {
         static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);

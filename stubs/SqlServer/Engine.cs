@@ -54,7 +54,7 @@ sealed class Engine
         cn.CreateFunction("DATEDIFF", (string part, object a, object b) => N(a) == null || N(b) == null ? null : (object)DateDiff(part, TType.Date(a), TType.Date(b)), true);
         cn.CreateFunction("DATEADD", (string part, object n, object d) => N(n) == null || N(d) == null ? null : (object)TType.Fmt(DateAdd(part, Convert.ToInt32(n), TType.Date(d))), true);
         cn.CreateFunction("CONVERT", (string type, object v) => TType.FromDecl(type).Coerce(N(v)), true);
-        cn.CreateFunction("CONVERT", (string type, object v, object style) => TType.FromDecl(type).Coerce(N(v)), true);
+        cn.CreateFunction("CONVERT", (string type, object v, object style) => N(v) != null && Convert.ToInt64(style) == 104 && TType.FromDecl(type).IsText ? TType.Date(v).ToString("dd.MM.yyyy") : TType.FromDecl(type).Coerce(N(v)), true);
         Sql("CREATE TABLE IF NOT EXISTS __proc (name TEXT PRIMARY KEY COLLATE NOCASE, src TEXT)");
         LoadTextCols();
         return true;
@@ -494,6 +494,10 @@ sealed class Engine
             var k = t[j]; string o = k.Text, u = k.Up;
             bool call = j + 1 < b && t[j + 1].Is("(");
             if (k.Kind == K.Str) o = "'" + k.Text.Replace("'", "''") + "'";
+            if (k.Kind == K.Str && k.Text is "True" or "False" && j >= 2 && t[j - 1].Text is "=" or "<>" or "!=" && t[j - 2].Kind == K.Word && !textCols.Contains(t[j - 2].Text))
+                o = k.Text == "True" ? "1" : "0"; // a bit column compared with 'True' / 'False'
+            else if (u == "GETDATE" && j + 4 < b && t[j + 2].Is(")") && t[j + 3].Text is "-" or "+" && t[j + 4].Kind == K.Num)
+            { o = $"DATEADD('day', {(t[j + 3].Text == "-" ? "-" : "")}{t[j + 4].Text}, GETDATE())"; j += 4; } // GETDATE() - days
             else if (k.Kind == K.Var)
             {
                 if (u == "" && k.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) o = "last_insert_rowid()";
@@ -502,14 +506,14 @@ sealed class Engine
             else if (k.Kind is K.Word or K.Name && j + 1 < b && t[j + 1].Is("."))
             {
                 var parts = new List<string> { k.Text };
-                while (j + 1 < b && t[j + 1].Is(".")) { j++; parts.Add(j + 1 < b && t[j + 1].Kind is K.Word or K.Name ? t[++j].Text : ""); }
+                while (j + 1 < b && t[j + 1].Is(".")) { j++; parts.Add(j + 1 < b && (t[j + 1].Kind is K.Word or K.Name || t[j + 1].Is("*")) ? t[++j].Text : ""); }
                 if (parts.Count >= 3 && (parts[1] == "" || parts[1].Equals("dbo", StringComparison.OrdinalIgnoreCase)))
                 {
                     string db = parts[0]; parts.RemoveRange(0, 2);
                     if (!db.Equals(Db, StringComparison.OrdinalIgnoreCase)) parts.Insert(0, Attach(db));
                 }
                 else if (parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveAt(0);
-                o = string.Join(".", parts.Select(p => p.StartsWith('"') ? p : Q(p)));
+                o = string.Join(".", parts.Select(p => p.StartsWith('"') || p == "*" ? p : Q(p)));
                 if (o.Equals("\"sys\".\"tables\"", StringComparison.OrdinalIgnoreCase)) o = "(SELECT name COLLATE NOCASE AS name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE '\\_\\_%' ESCAPE '\\' AND name NOT LIKE 'sqlite\\_%' ESCAPE '\\')";
             }
             else if (k.Kind == K.Name) o = Q(k.Text);

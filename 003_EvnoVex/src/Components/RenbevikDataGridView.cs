@@ -52,6 +52,34 @@ namespace EvnoVex.Components
             set { m_GridType = value; }
         }
         #endregion
+
+        // Mono rebuilds the bound columns when the handle is created; the settings made before stay.
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            System.Collections.Generic.List<DataGridViewColumn> keep = new System.Collections.Generic.List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in Columns) keep.Add((DataGridViewColumn)c.Clone());
+            base.OnHandleCreated(e);
+            foreach (DataGridViewColumn k in keep)
+            {
+                DataGridViewColumn c = Columns[k.Name];
+                if (c == null) continue;
+                c.Visible = k.Visible; c.HeaderText = k.HeaderText; c.FillWeight = k.FillWeight; c.Width = k.Width; c.DefaultCellStyle = k.DefaultCellStyle;
+            }
+        }
+
+        // Columns are found by name without regard to case ("MotherGsm" is the column MotherGSM), as .NET does; Mono's lookup has case.
+        protected override DataGridViewColumnCollection CreateColumnsInstance() { return new NameColumns(this); }
+        public new NameColumns Columns { get { return (NameColumns)base.Columns; } }
+        public class NameColumns : DataGridViewColumnCollection
+        {
+            public NameColumns(DataGridView grid) : base(grid) { }
+            public new DataGridViewColumn this[int index] { get { return base[index]; } }
+            public new DataGridViewColumn this[string columnName]
+            {
+                get { foreach (DataGridViewColumn c in this) if (string.Equals(c.Name, columnName, System.StringComparison.OrdinalIgnoreCase)) return c; return null; }
+            }
+            public new bool Contains(string columnName) { return this[columnName] != null; }
+        }
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

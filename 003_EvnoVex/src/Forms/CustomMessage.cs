@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using EvnoVex.Business;
 using EvnoVex.Classes;
@@ -26,6 +27,7 @@ namespace EvnoVex.Forms
         // keyword -> column; filled from the captions of the given tables and the extra fields
         private Dictionary<string, string> m_Keywords = new Dictionary<string, string>();
         private DataRowView m_drvShown = null;
+        private string m_strShownText = "";
 
         private RenbevikPanel pnlTitle, pnlMain, pnlEdit, pnlName, pnlKeywords, pnlCommands;
         private Header header1;
@@ -114,6 +116,7 @@ namespace EvnoVex.Forms
             m_drvShown = m_dbCustomMessage.bindsCustomMessage.Current as DataRowView;
             rtxtMessage.Clear();
             txtName.Text = m_drvShown == null ? "" : m_drvShown["MessageName"].ToString();
+            m_strShownText = "";
             if (m_drvShown == null) return;
             try
             {
@@ -126,6 +129,7 @@ namespace EvnoVex.Forms
             {
                 rtxtMessage.Text = m_drvShown["MessageText"].ToString();
             }
+            m_strShownText = rtxtMessage.Text;
         }
 
         /// <summary>
@@ -136,13 +140,14 @@ namespace EvnoVex.Forms
         {
             DataRowView drv = m_drvShown;
             if (drv == null || drv.Row.RowState == DataRowState.Deleted || drv.Row.RowState == DataRowState.Detached) return;
-            bool bName = drv["MessageName"].ToString() != txtName.Text, bText = drv["MessageText"].ToString() != rtxtMessage.Text;
+            bool bName = drv["MessageName"].ToString() != txtName.Text, bText = m_strShownText != rtxtMessage.Text;
             if (!bName && !bText) return;
             Dictionary<string, string> pairs = new Dictionary<string, string>(m_Keywords);
             string[] oldKeys = drv["Keywords"].ToString().Split(';'), oldFields = drv["Fields"].ToString().Split(';');
             for (int i = 0; i < oldKeys.Length && i < oldFields.Length; i++)
                 if (oldKeys[i] != "" && !pairs.ContainsKey(oldKeys[i])) pairs.Add(oldKeys[i], oldFields[i]);
-            List<string> used = pairs.Keys.Where(k => rtxtMessage.Text.Contains(k)).OrderByDescending(k => k.Length).ToList();
+            // whole keywords only: "Tutar" is not used by "Geciken_Tutar"
+            List<string> used = pairs.Keys.Where(k => Regex.IsMatch(rtxtMessage.Text, @"(?<!\w)" + Regex.Escape(k) + @"(?!\w)")).OrderByDescending(k => k.Length).ToList();
             drv.BeginEdit();
             if (bName) drv["MessageName"] = txtName.Text;
             if (bText)

@@ -579,7 +579,8 @@ namespace EvnoVex.Forms
                                         pnlMesaj.Visible = true;
                                         pnlMesaj.BringToFront();
                                         Application.DoEvents();
-                                        for (int i = 0; i < iRowCount; i++)
+                                        // From the end: a row whose SmsId is set leaves the "SmsId IS NULL" view.
+                                        for (int i = iRowCount - 1; i >= 0; i--)
                                         {
                                             pbGauge.Value += 1;
                                             Application.DoEvents();
@@ -633,7 +634,8 @@ namespace EvnoVex.Forms
                                                 pnlMesaj.BringToFront();
                                                 Application.DoEvents();
 
-                                                string filterStr = _DbSms.bindsSms.Filter;
+                                                // The rows just sent carry their SmsId now.
+                                                string filterStr = _DbSms.bindsSms.Filter.Replace("SmsId IS NULL", "SmsId IS NOT NULL");
 
                                                 for (int i = 0; i < gelenSonuclar.Length; i++)
                                                 {

@@ -290,7 +290,7 @@ namespace EvnoVex.Forms
                 {
                     // Always removes SelectedRows[0]. After every removal the remaining selected
                     // rows shift down, so index 0 is the next one to delete.
-                    this.grdGidecekler.Rows.RemoveAt(this.grdGidecekler.SelectedRows[0].Index);
+                    this._DbSms.bindsSms.RemoveAt(this.grdGidecekler.SelectedRows[0].Index);
                 }
                 // Ends the edit on the binding source so the removals reach the underlying table
                 // before it is saved.

@@ -144,7 +144,7 @@ namespace EvnoVex.Forms
         /// Shows the chosen people; the decoded number columns (GsmAcik...) are shown for the chosen
         /// recipients and filled by the caller.
         /// </summary>
-        private void AdjustGrid(DataGridView grd, DataView dv)
+        private void AdjustGrid(EvnoVex.Components.RenbevikDataGridView grd, DataView dv)
         {
             try
             {

@@ -161,6 +161,8 @@ namespace EvnoVex.Forms
 
                     m_strTel = ed.m_strTel;
 
+                    m_bIsTysMsg = ed.m_IsTysMsg;
+
                     m_intDetailNumber = ed.m_intDetailNumber;
 
                     m_bLate = ed.m_bLate;
