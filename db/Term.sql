@@ -57,7 +57,7 @@ CREATE TABLE Student (
     GuardianJobPCode nvarchar(10), GuardianJobTask nvarchar(50), GuardianJobTel nvarchar(50), GuardianOccupation nvarchar(50), GuardianOgrenimDurumu nvarchar(50), GuardianPostCode nvarchar(50), GuardianTcIdNo nvarchar(50),
     GuardianTel nvarchar(50), GuardianUyrugu nvarchar(50), HomeTel nvarchar(50), IdentityBoundNo nvarchar(50), IdentityCity nvarchar(50), IdentityCounty nvarchar(50), IdentityFamilyNo nvarchar(50),
     IdentityNo nvarchar(50), IdentityOrderNo nvarchar(50), IdentityQuarter nvarchar(50), IdentityRecordNo nvarchar(50), IdentityTakeCause nvarchar(50), IdentityTakePlace nvarchar(50), JobTel nvarchar(50),
-    LanguageClassCode int, LanguageStatus nvarchar(50), LastStateCode int, LateNoticeSending bit, Leg nvarchar(50), LevelCode int, MaritalStatus nvarchar(50),
+    LanguageClassCode int, LanguageStatus nvarchar(50), LastStateCode int, LateNoticeSending bit, Leg nvarchar(1), LevelCode int, MaritalStatus nvarchar(50),
     MotherAddress nvarchar(50), MotherBirlikteAyri nvarchar(50), MotherBirthPlace nvarchar(50), MotherEngelDurumu nvarchar(50), MotherJobTask nvarchar(50), MotherJobTel nvarchar(50), MotherOgrenimDurumu nvarchar(50),
     MotherSagOlu nvarchar(50), MotherSurekliHastaligi nvarchar(50), MotherTcIdNo nvarchar(50), MotherTel nvarchar(50), MotherUyrugu nvarchar(50), OldStudentNumber int, OldTermTransport bit,
     PaymentState nvarchar(50), PostCode nvarchar(50), PrivateCode1 int, PrivateCode2 int, PrivateCode3 int, ProgramCode int, RecordDate smalldatetime,
@@ -366,6 +366,162 @@ SELECT StudentNumber, StudentName, NULL, NULL, NULL, NULL, CourseCode, NULL, NUL
     NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'EVET', 'EVET'
 FROM ExamSbs WHERE ExamNo = @ExamNo AND ExamTypeCode = @ExamTypeCode AND Yabanci = 1
 ORDER BY 2, 3
+GO
+
+CREATE TABLE ExamKpss (
+    ExamKpssId int IDENTITY(1,1) NOT NULL,
+    StudentNumber int, StudentName nvarchar(50), Yabanci bit, CourseCode int, ExamTypeCode int, ExamNo int, SubeNo int,
+    TcIdNo nvarchar(11), Tel nvarchar(20), BookType nvarchar(50), AIITDogru smallint, AIITNet float, AIITSoru smallint, AIITYanlis smallint,
+    AlanTipi nvarchar(50), ASPPuan float, ASPPuan2 float, ASPPuan3 float, ASPPuan4 float, ASPPuan5 float, ASPPuan6 float,
+    BookType1 nvarchar(50), BookType10 nvarchar(50), BookType11 nvarchar(50), BookType12 nvarchar(50), BookType13 nvarchar(50), BookType2 nvarchar(50), BookType3 nvarchar(50),
+    BookType4 nvarchar(50), BookType5 nvarchar(50), BookType6 nvarchar(50), BookType7 nvarchar(50), BookType8 nvarchar(50), BookType9 nvarchar(50), CECevaplar nvarchar(200),
+    CEDogru smallint, CENet float, CESoru smallint, CEYanlis smallint, EBCevaplar nvarchar(200), EBDogru smallint, EBNet float,
+    EBSoru smallint, EBYanlis smallint, EKCevaplar nvarchar(200), EKDogru smallint, EKNet float, EKSoru smallint, EKYanlis smallint,
+    EPDogru smallint, EPNet float, EPSoru smallint, EPYanlis smallint, GKCevaplar nvarchar(200), GKDogru smallint, GKNet float,
+    GKPSSDrc int, GKPSSDrc2 int, GKPSSDrc3 int, GKPSSDrc4 int, GKPSSDrc5 int, GKPSSDrc6 int, GKPSSGrp10Drc int,
+    GKPSSGrp1Drc int, GKPSSGrp2Drc int, GKPSSGrp3Drc int, GKPSSGrp4Drc int, GKPSSGrp5Drc int, GKPSSGrp6Drc int, GKPSSGrp7Drc int,
+    GKPSSGrp8Drc int, GKPSSGrp9Drc int, GKSoru smallint, GKYanlis smallint, Grp10Ad nvarchar(50), Grp10Kod nvarchar(50), Grp1Ad nvarchar(50),
+    Grp1Kod nvarchar(50), Grp2Ad nvarchar(50), Grp2Kod nvarchar(50), Grp3Ad nvarchar(50), Grp3Kod nvarchar(50), Grp4Ad nvarchar(50), Grp4Kod nvarchar(50),
+    Grp5Ad nvarchar(50), Grp5Kod nvarchar(50), Grp6Ad nvarchar(50), Grp6Kod nvarchar(50), Grp7Ad nvarchar(50), Grp7Kod nvarchar(50), Grp8Ad nvarchar(50),
+    Grp8Kod nvarchar(50), Grp9Ad nvarchar(50), Grp9Kod nvarchar(50), GYCevaplar nvarchar(200), GYDogru smallint, GYNet float, GYSoru smallint,
+    GYYanlis smallint, HKCevaplar nvarchar(200), HKDogru smallint, HKNet float, HKSoru smallint, HKYanlis smallint, IKCevaplar nvarchar(200),
+    IKDogru smallint, IKNet float, IKSoru smallint, IKYanlis smallint, ISCevaplar nvarchar(200), ISDogru smallint, ISNet float,
+    ISSoru smallint, ISYanlis smallint, ITCevaplar nvarchar(200), ITDogru smallint, ITNet float, ITSoru smallint, ITYanlis smallint,
+    KPSSDrc int, KPSSDrc2 int, KPSSDrc3 int, KPSSDrc4 int, KPSSDrc5 int, KPSSDrc6 int, KPSSGrp10Drc int,
+    KPSSGrp1Drc int, KPSSGrp2Drc int, KPSSGrp3Drc int, KPSSGrp4Drc int, KPSSGrp5Drc int, KPSSGrp6Drc int, KPSSGrp7Drc int,
+    KPSSGrp8Drc int, KPSSGrp9Drc int, KPSSPuan float, KPSSPuan2 float, KPSSPuan3 float, KPSSPuan4 float, KPSSPuan5 float,
+    KPSSPuan6 float, KYCevaplar nvarchar(200), KYDogru smallint, KYNet float, KYSoru smallint, KYYanlis smallint, MatDogru smallint,
+    MatNet float, MatSoru smallint, MatYanlis smallint, MHCevaplar nvarchar(200), MHDogru smallint, MHNet float, MHSoru smallint,
+    MHYanlis smallint, MLCevaplar nvarchar(200), MLDogru smallint, MLNet float, MLSoru smallint, MLYanlis smallint, OGCevaplar nvarchar(200),
+    OGRDogru smallint, OGRNet float, OGRSoru smallint, OGRYanlis smallint, PGODogru smallint, PGONet float, PGOSoru smallint,
+    PGOYanlis smallint, RehDogru smallint, RehNet float, RehSoru smallint, RehYanlis smallint, TCogDogru smallint, TCogNet float,
+    TCogSoru smallint, TCogYanlis smallint, TDSDogru smallint, TDSNet float, TDSSoru smallint, TDSYanlis smallint, TKMDogru smallint,
+    TKMNet float, TKMSoru smallint, TKMYanlis smallint, TurDogru smallint, TurNet float, TurSoru smallint, TurYanlis smallint,
+    TYBDogru smallint, TYBNet float, TYBSoru smallint, TYBYanlis smallint, UICevaplar nvarchar(200), UIDogru smallint, UINet float,
+    UISoru smallint, UIYanlis smallint, YDCevaplar nvarchar(200), YDDogru smallint, YDNet float, YDSoru smallint, YDYanlis smallint
+)
+GO
+
+CREATE TABLE ExamDks (
+    ExamDksId int IDENTITY(1,1) NOT NULL,
+    StudentNumber int, StudentName nvarchar(50), CourseCode int, ExamTypeCode int, ExamNo int, BranchCode int, BookType nvarchar(50),
+    Alan1Cevaplar nvarchar(200), Alan1Dogru smallint, Alan1Net float, Alan1Soru smallint, Alan1Yanlis smallint, Alan2Cevaplar nvarchar(200), Alan2Dogru smallint,
+    Alan2Net float, Alan2Soru smallint, Alan2Yanlis smallint, Alan3Cevaplar nvarchar(200), Alan3Dogru smallint, Alan3Net float, Alan3Soru smallint,
+    Alan3Yanlis smallint, Alan4Cevaplar nvarchar(200), Alan4Dogru smallint, Alan4Net float, Alan4Soru smallint, Alan4Yanlis smallint, Alan5Cevaplar nvarchar(200),
+    Alan5Dogru smallint, Alan5Net float, Alan5Soru smallint, Alan5Yanlis smallint, Alan6Cevaplar nvarchar(200), Alan6Dogru smallint, Alan6Net float,
+    Alan6Soru smallint, Alan6Yanlis smallint, Alan7Cevaplar nvarchar(200), Alan7Dogru smallint, Alan7Net float, Alan7Soru smallint, Alan7Yanlis smallint,
+    Alan8Cevaplar nvarchar(200), Alan8Dogru smallint, Alan8Net float, Alan8Soru smallint, Alan8Yanlis smallint, Alan9Cevaplar nvarchar(200), Alan9Dogru smallint,
+    Alan9Net float, Alan9Soru smallint, Alan9Yanlis smallint, Ders10Dogru smallint, Ders10Net float, Ders10Soru smallint, Ders10Yanlis smallint,
+    Ders11Dogru smallint, Ders11Net float, Ders11Soru smallint, Ders11Yanlis smallint, Ders12Dogru smallint, Ders12Net float, Ders12Soru smallint,
+    Ders12Yanlis smallint, Ders13Dogru smallint, Ders13Net float, Ders13Soru smallint, Ders13Yanlis smallint, Ders14Dogru smallint, Ders14Net float,
+    Ders14Soru smallint, Ders14Yanlis smallint, Ders15Dogru smallint, Ders15Net float, Ders15Soru smallint, Ders15Yanlis smallint, Ders16Dogru smallint,
+    Ders16Net float, Ders16Soru smallint, Ders16Yanlis smallint, Ders17Dogru smallint, Ders17Net float, Ders17Soru smallint, Ders17Yanlis smallint,
+    Ders18Dogru smallint, Ders18Net float, Ders18Soru smallint, Ders18Yanlis smallint, Ders19Dogru smallint, Ders19Net float, Ders19Soru smallint,
+    Ders19Yanlis smallint, Ders1Dogru smallint, Ders1Net float, Ders1Soru smallint, Ders1Yanlis smallint, Ders20Dogru smallint, Ders20Net float,
+    Ders20Soru smallint, Ders20Yanlis smallint, Ders21Dogru smallint, Ders21Net float, Ders21Soru smallint, Ders21Yanlis smallint, Ders22Dogru smallint,
+    Ders22Net float, Ders22Soru smallint, Ders22Yanlis smallint, Ders23Dogru smallint, Ders23Net float, Ders23Soru smallint, Ders23Yanlis smallint,
+    Ders24Dogru smallint, Ders24Net float, Ders24Soru smallint, Ders24Yanlis smallint, Ders25Dogru smallint, Ders25Net float, Ders25Soru smallint,
+    Ders25Yanlis smallint, Ders2Dogru smallint, Ders2Net float, Ders2Soru smallint, Ders2Yanlis smallint, Ders3Dogru smallint, Ders3Net float,
+    Ders3Soru smallint, Ders3Yanlis smallint, Ders4Dogru smallint, Ders4Net float, Ders4Soru smallint, Ders4Yanlis smallint, Ders5Dogru smallint,
+    Ders5Net float, Ders5Soru smallint, Ders5Yanlis smallint, Ders6Dogru smallint, Ders6Net float, Ders6Soru smallint, Ders6Yanlis smallint,
+    Ders7Dogru smallint, Ders7Net float, Ders7Soru smallint, Ders7Yanlis smallint, Ders8Dogru smallint, Ders8Net float, Ders8Soru smallint,
+    Ders8Yanlis smallint, Ders9Dogru smallint, Ders9Net float, Ders9Soru smallint, Ders9Yanlis smallint, GPuan1Drc int, GPuan1Grp10Drc int,
+    GPuan1Grp1Drc int, GPuan1Grp2Drc int, GPuan1Grp3Drc int, GPuan1Grp4Drc int, GPuan1Grp5Drc int, GPuan1Grp6Drc int, GPuan1Grp7Drc int,
+    GPuan1Grp8Drc int, GPuan1Grp9Drc int, GPuan2Drc int, GPuan2Grp10Drc int, GPuan2Grp1Drc int, GPuan2Grp2Drc int, GPuan2Grp3Drc int,
+    GPuan2Grp4Drc int, GPuan2Grp5Drc int, GPuan2Grp6Drc int, GPuan2Grp7Drc int, GPuan2Grp8Drc int, GPuan2Grp9Drc int, GPuan3Drc int,
+    GPuan3Grp10Drc int, GPuan3Grp1Drc int, GPuan3Grp2Drc int, GPuan3Grp3Drc int, GPuan3Grp4Drc int, GPuan3Grp5Drc int, GPuan3Grp6Drc int,
+    GPuan3Grp7Drc int, GPuan3Grp8Drc int, GPuan3Grp9Drc int, GPuan4Drc int, GPuan4Grp10Drc int, GPuan4Grp1Drc int, GPuan4Grp2Drc int,
+    GPuan4Grp3Drc int, GPuan4Grp4Drc int, GPuan4Grp5Drc int, GPuan4Grp6Drc int, GPuan4Grp7Drc int, GPuan4Grp8Drc int, GPuan4Grp9Drc int,
+    GPuan5Drc int, GPuan5Grp10Drc int, GPuan5Grp1Drc int, GPuan5Grp2Drc int, GPuan5Grp3Drc int, GPuan5Grp4Drc int, GPuan5Grp5Drc int,
+    GPuan5Grp6Drc int, GPuan5Grp7Drc int, GPuan5Grp8Drc int, GPuan5Grp9Drc int, GPuan6Drc int, GPuan6Grp10Drc int, GPuan6Grp1Drc int,
+    GPuan6Grp2Drc int, GPuan6Grp3Drc int, GPuan6Grp4Drc int, GPuan6Grp5Drc int, GPuan6Grp6Drc int, GPuan6Grp7Drc int, GPuan6Grp8Drc int,
+    GPuan6Grp9Drc int, GPuan7Drc int, GPuan7Grp10Drc int, GPuan7Grp1Drc int, GPuan7Grp2Drc int, GPuan7Grp3Drc int, GPuan7Grp4Drc int,
+    GPuan7Grp5Drc int, GPuan7Grp6Drc int, GPuan7Grp7Drc int, GPuan7Grp8Drc int, GPuan7Grp9Drc int, GPuan8Drc int, GPuan8Grp10Drc int,
+    GPuan8Grp1Drc int, GPuan8Grp2Drc int, GPuan8Grp3Drc int, GPuan8Grp4Drc int, GPuan8Grp5Drc int, GPuan8Grp6Drc int, GPuan8Grp7Drc int,
+    GPuan8Grp8Drc int, GPuan8Grp9Drc int, Grp10Ad nvarchar(50), Grp10Kod nvarchar(50), Grp1Ad nvarchar(50), Grp1Kod nvarchar(50), Grp2Ad nvarchar(50),
+    Grp2Kod nvarchar(50), Grp3Ad nvarchar(50), Grp3Kod nvarchar(50), Grp4Ad nvarchar(50), Grp4Kod nvarchar(50), Grp5Ad nvarchar(50), Grp5Kod nvarchar(50),
+    Grp6Ad nvarchar(50), Grp6Kod nvarchar(50), Grp7Ad nvarchar(50), Grp7Kod nvarchar(50), Grp8Ad nvarchar(50), Grp8Kod nvarchar(50), Grp9Ad nvarchar(50),
+    Grp9Kod nvarchar(50), LanguageCode int, Puan1Drc int, Puan1Grp10Drc int, Puan1Grp1Drc int, Puan1Grp2Drc int, Puan1Grp3Drc int,
+    Puan1Grp4Drc int, Puan1Grp5Drc int, Puan1Grp6Drc int, Puan1Grp7Drc int, Puan1Grp8Drc int, Puan1Grp9Drc int, Puan1Puan float,
+    Puan2Drc int, Puan2Grp10Drc int, Puan2Grp1Drc int, Puan2Grp2Drc int, Puan2Grp3Drc int, Puan2Grp4Drc int, Puan2Grp5Drc int,
+    Puan2Grp6Drc int, Puan2Grp7Drc int, Puan2Grp8Drc int, Puan2Grp9Drc int, Puan2Puan float, Puan3Drc int, Puan3Grp10Drc int,
+    Puan3Grp1Drc int, Puan3Grp2Drc int, Puan3Grp3Drc int, Puan3Grp4Drc int, Puan3Grp5Drc int, Puan3Grp6Drc int, Puan3Grp7Drc int,
+    Puan3Grp8Drc int, Puan3Grp9Drc int, Puan3Puan float, Puan4Drc int, Puan4Grp10Drc int, Puan4Grp1Drc int, Puan4Grp2Drc int,
+    Puan4Grp3Drc int, Puan4Grp4Drc int, Puan4Grp5Drc int, Puan4Grp6Drc int, Puan4Grp7Drc int, Puan4Grp8Drc int, Puan4Grp9Drc int,
+    Puan4Puan float, Puan5Drc int, Puan5Grp10Drc int, Puan5Grp1Drc int, Puan5Grp2Drc int, Puan5Grp3Drc int, Puan5Grp4Drc int,
+    Puan5Grp5Drc int, Puan5Grp6Drc int, Puan5Grp7Drc int, Puan5Grp8Drc int, Puan5Grp9Drc int, Puan5Puan float, Puan6Drc int,
+    Puan6Grp10Drc int, Puan6Grp1Drc int, Puan6Grp2Drc int, Puan6Grp3Drc int, Puan6Grp4Drc int, Puan6Grp5Drc int, Puan6Grp6Drc int,
+    Puan6Grp7Drc int, Puan6Grp8Drc int, Puan6Grp9Drc int, Puan6Puan float, Puan7Drc int, Puan7Grp10Drc int, Puan7Grp1Drc int,
+    Puan7Grp2Drc int, Puan7Grp3Drc int, Puan7Grp4Drc int, Puan7Grp5Drc int, Puan7Grp6Drc int, Puan7Grp7Drc int, Puan7Grp8Drc int,
+    Puan7Grp9Drc int, Puan7Puan float, Puan8Drc int, Puan8Grp10Drc int, Puan8Grp1Drc int, Puan8Grp2Drc int, Puan8Grp3Drc int,
+    Puan8Grp4Drc int, Puan8Grp5Drc int, Puan8Grp6Drc int, Puan8Grp7Drc int, Puan8Grp8Drc int, Puan8Grp9Drc int, Puan8Puan float
+)
+GO
+
+CREATE PROCEDURE ListExamKpssForSms
+    @ExamTypeCode int, @ExamNo int, @CourseCode int = NULL
+AS
+SELECT Student.StudentNumber, Student.StudentName, Student.StudentSurname, Student.ClassCode, Student.DepartmentCode, Student.BranchCode,
+    Student.CourseCode, Student.LastStateCode, Student.AdvisorCode, Student.SchoolCode, Student.ReferanceCode, Student.PrivateCode1,
+    Student.PrivateCode2, Student.PrivateCode3, Student.GuardianOccupation, Student.MotherJobTask, Student.FatherJobTask, Student.Gsm,
+    Student.GuardianGsm, Student.MotherGSM, Student.FatherGSM, Student.SendAlert, Student.SendAlertMother, Student.SendAlertFather,
+    Student.Deleted, ClassDef.ClassName, 'HAYIR' AS Yabanci, CASE WHEN ExamKpss.StudentNumber IS NULL THEN 'HAYIR' ELSE 'EVET' END AS Girdi
+FROM Student LEFT OUTER JOIN ClassDef ON Student.ClassCode = ClassDef.ClassCode
+    LEFT OUTER JOIN ExamKpss ON ExamKpss.StudentNumber = Student.StudentNumber AND ExamKpss.ExamNo = @ExamNo AND ExamKpss.ExamTypeCode = @ExamTypeCode
+        AND (ExamKpss.Yabanci IS NULL OR ExamKpss.Yabanci = 0)
+WHERE Student.CourseCode = @CourseCode OR ExamKpss.StudentNumber IS NOT NULL
+UNION ALL
+SELECT StudentNumber, StudentName, NULL, NULL, NULL, NULL, CourseCode, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, Tel,
+    NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 'EVET', 'EVET'
+FROM ExamKpss WHERE ExamNo = @ExamNo AND ExamTypeCode = @ExamTypeCode AND Yabanci = 1
+ORDER BY 2, 3
+GO
+
+CREATE PROCEDURE ListExamDksForSms
+    @ExamTypeCode int, @ExamNo int, @CourseCode int = NULL
+AS
+SELECT Student.StudentNumber, Student.StudentName, Student.StudentSurname, Student.ClassCode, Student.DepartmentCode, Student.BranchCode,
+    Student.CourseCode, Student.LastStateCode, Student.AdvisorCode, Student.SchoolCode, Student.ReferanceCode, Student.PrivateCode1,
+    Student.PrivateCode2, Student.PrivateCode3, Student.GuardianOccupation, Student.MotherJobTask, Student.FatherJobTask, Student.Gsm,
+    Student.GuardianGsm, Student.MotherGSM, Student.FatherGSM, Student.SendAlert, Student.SendAlertMother, Student.SendAlertFather,
+    Student.Deleted, ClassDef.ClassName, 'HAYIR' AS Yabanci, CASE WHEN ExamDks.StudentNumber IS NULL THEN 'HAYIR' ELSE 'EVET' END AS Girdi
+FROM Student LEFT OUTER JOIN ClassDef ON Student.ClassCode = ClassDef.ClassCode
+    LEFT OUTER JOIN ExamDks ON ExamDks.StudentNumber = Student.StudentNumber AND ExamDks.ExamNo = @ExamNo AND ExamDks.ExamTypeCode = @ExamTypeCode
+WHERE Student.CourseCode = @CourseCode OR ExamDks.StudentNumber IS NOT NULL
+ORDER BY 2, 3
+GO
+
+-- Exam seating (placement): the sessions, the seat of each participant (Yabanci 1 = outside participant, phones in
+-- StudentForeign), the classrooms and their supervising teachers.
+CREATE TABLE ExamPlacement (
+    RecNo int IDENTITY(1,1) NOT NULL, ExamName nvarchar(50), ExamDate smalldatetime, ExamTime nvarchar(5), PlacementType tinyint
+)
+GO
+
+CREATE PROCEDURE ListExamPlacement
+AS
+SELECT RecNo, ExamName, ExamDate, ExamTime, PlacementType FROM ExamPlacement ORDER BY RecNo DESC
+GO
+
+CREATE TABLE ExamPlacementSub (
+    RecNo int, StudentNumber int, Yabanci bit, StudentName nvarchar(20), StudentSurname nvarchar(20), ClassCode int, DepartmentCode int,
+    SchoolCode int, Gender nvarchar(10), GroupNum int, ClassroomId int, LineNumber int, SequenceNumber int, LessonName nvarchar(50)
+)
+GO
+
+CREATE TABLE ExamPlacementSubT (
+    RecNo int, ClassroomId int, TeacherName nvarchar(50)
+)
+GO
+
+CREATE TABLE Classroom (
+    ClassroomId int NOT NULL, ClassroomName nvarchar(50), BuildingName nvarchar(50)
+)
+GO
+
+CREATE TABLE StudentForeign (
+    StudentNumber int NOT NULL, Gsm nvarchar(40), GuardianGsm nvarchar(40)
+)
 GO
 
 -- Payments of instalments; PayedCash = paid in cash (added to the totals of the payment messages).

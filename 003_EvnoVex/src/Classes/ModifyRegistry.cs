@@ -4,11 +4,12 @@ using Microsoft.Win32;
 namespace EvnoVex.Classes
 {
     /// <summary>
-    /// Values shared by the SMS program and AutoSms, kept under one key of the current user.
+    /// Values shared by the SMS program and AutoSms, kept under one key of the current user. The key
+    /// name has no 'I', so its lower-case form is the same in every culture.
     /// </summary>
     public class ModifyRegistry
     {
-        private string subKey = "SOFTWARE\\RENBEVIK\\EvnoVex";
+        private string subKey = "SOFTWARE\\EvnoVex";
 
         public string Read(string KeyName)
         {

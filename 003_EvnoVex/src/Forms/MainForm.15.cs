@@ -337,11 +337,12 @@ namespace EvnoVex.Forms
                 return;
 
 
-            // The date and time keys are read before the row is removed; after RemoveAt the
+            // The date and time keys are read before the row is removed; after the delete the
             // selected row is gone and its cells can no longer be read.
             string ProcessDate = grdGondHazirExcel.SelectedRows[0].Cells["ProcessDate"].Value.ToString();
             string ProcessTime = grdGondHazirExcel.SelectedRows[0].Cells["ProcessTime"].Value.ToString();
-            grdGondHazirExcel.Rows.RemoveAt(grdGondHazirExcel.SelectedRows[0].Index);
+            // The bound row is deleted from m_dtExcelSms itself (Mono's Rows.RemoveAt drops only the grid row).
+            ((System.Data.DataRowView)grdGondHazirExcel.SelectedRows[0].DataBoundItem).Delete();
             // AcceptChanges commits the removal in m_dtExcelSms so the deleted row is not kept as
             // a pending deletion.
             m_dtExcelSms.AcceptChanges();

@@ -627,7 +627,7 @@ namespace EvnoVex.Forms.PopupForms
                     SmsList.Columns.Add("MotherGsmAcik", typeof(string));
                     SmsList.Columns.Add("FatherGsmAcik", typeof(string));
 
-                    grdStudents.DataSource = SmsList.DefaultView;
+                    grdStudents.DataSource = SmsList;   // the table, as the grid code casts it to one
 
                     AdjustStudentGrid();
             }

@@ -1684,7 +1684,6 @@ namespace EvnoVex.Forms.PopupForms
             this.txtTel.Size = new System.Drawing.Size(129, 20);
             this.txtTel.SortingSupport = false;
             this.txtTel.TabIndex = 0;
-            this.txtTel.TextChanged += new System.EventHandler(this.txtExamNo_TextChanged);
             // 
             // renbevikLabel18
             // 
@@ -1723,7 +1722,6 @@ namespace EvnoVex.Forms.PopupForms
             this.txtWeb.SortingSupport = false;
             this.txtWeb.TabIndex = 0;
             this.txtWeb.Text = "www.school-portal.example";
-            this.txtWeb.TextChanged += new System.EventHandler(this.txtExamNo_TextChanged);
             // 
             // renbevikLabel20
             // 
