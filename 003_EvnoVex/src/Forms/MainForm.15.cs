@@ -413,6 +413,93 @@ namespace EvnoVex.Forms
             pnlMesaj.Visible = false;
             MessageBox.Show("Silindi");
         }
+
+        /// <summary>
+        /// As btnListStatus_Click: the chosen operator's report of each job id (SmsId) of the listed messages
+        /// gives each number's status in the words school mode stores; the batch's Data_*.xml is rewritten
+        /// and the page read again, so the status filters and colours show them.
+        /// </summary>
+        private void btnListStatusExcel_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!m_bKontrol)
+                {
+                    MessageBox.Show("Kullanıcı adı ve Şifre bilgisini giriniz ve\n<Hesap durumunu kontrol et> butonunu tıklayınız");
+                    return;
+                }
+                FilterStatusExcel();
+                bool bAhsu = cmbSmsOperatoru.Text == "Operator2(A)";
+                // The operator's failure codes, and its status words by status code ("" leaves the status as it was).
+                string[] strHatalar = bAhsu ? new string[] { "01Hatalı Kullanıcı Adı, Şifre ya da Bayi Kodu", "02Yetersiz Kredi / Ödenmemiş Fatura Borcu", "03Tanımsız Action Parametresi", "05Xml Düğümü Eksik ya da Hatalı", "06Tanımsız Orginator", "07Mesaj Kodu (ID) yok", "09Tarih alanları hatalı", "10Sms Gönderilemedi" }
+                    : new string[] { "20Post edilen xml eksik veya hatalı.", "23Kullanıcı adı ya da parolanız hatalı.", "30Hesap Aktivasyonu sağlanmamış." };
+                string[] strDurumlar = bAhsu ? new string[] { "", "İLETİLDİ", "BEKLEMEDE", "İLETİLEMEDİ" }
+                    : new string[] { "GÖNDERİLMEDİ", "İŞLENİYOR", "GÖNDERİLDİ", "BAŞARILI", "BEKLEMEDE", "ZAMANAŞIMI", "BAŞARISIZ", "REDDEDİLDİ", "", "", "", "BİLİNMİYOR", "HAT YOK", "HATALI", "", "KULLANILMAYAN NUMARA", "SMS ALMAYA KAPALI", "MESAJ HAFIZASI DOLU", "ROAMING", "TELESERVİS KAPALI", "TAŞINACAK NUMARA", "KARA LİSTE", "İYS RET" };
+                System.Data.DataTable dtSmslist = m_dtExcelSms.DefaultView.ToTable(true, "SmsId", "ProcessDate", "ProcessTime");
+                FileInfo fi = new FileInfo(Application.ExecutablePath);
+                for (int i = 0; i < dtSmslist.Rows.Count; i++)
+                {
+                    string strSmsId = dtSmslist.Rows[i]["SmsId"].ToString();
+                    string smsReport = bAhsu ? smsesahsu.GetReport(txtCustUser.Text.Trim(), txtCustPassword.Text.Trim(), strSmsId)
+                        : smses.GetReport(txtCustUser.Text.Trim(), txtCustPassword.Text.Trim(), strSmsId);
+                    foreach (string strHata in strHatalar)
+                        if (smsReport == strHata.Substring(0, 2)) { MessageBox.Show(strHata.Substring(2)); return; }
+                    foreach (string strSatir in smsReport.Split('\n'))
+                    {
+                        // "<number> <code>"; Operator1's numbers begin with 90, the stored ones (encoded, in CDATA) do not.
+                        int iBosluk = strSatir.IndexOf(" ");
+                        int iDurum;
+                        if (strSatir.Length < (bAhsu ? 12 : 14) || iBosluk < 2 || !int.TryParse(strSatir.Substring(iBosluk + 1), out iDurum) || iDurum >= strDurumlar.Length || strDurumlar[iDurum] == "")
+                            continue;
+                        cryp = new Classes.Crypto();
+                        string strNo = "<![CDATA[" + cryp.GetEncoded(bAhsu ? strSatir.Substring(0, iBosluk) : strSatir.Substring(2, iBosluk - 2)) + "]]>";
+                        foreach (System.Data.DataRow dr in m_dtExcelSms.Rows)
+                            if (dr["SmsId"].ToString() == strSmsId && dr["ToNumber"].ToString() == strNo)
+                                dr["SmsStatus"] = strDurumlar[iDurum];
+                    }
+                    m_dtExcelSms.AcceptChanges();
+                    m_dtExcelSms.DefaultView.RowFilter = "ProcessDate = '" + dtSmslist.Rows[i]["ProcessDate"].ToString() + "' AND ProcessTime = '" + dtSmslist.Rows[i]["ProcessTime"].ToString() + "'";
+                    string strData = fi.Directory + "\\Data\\Data_" + dtSmslist.Rows[i]["ProcessDate"].ToString().Replace(".", "") + "_" + dtSmslist.Rows[i]["ProcessTime"].ToString().Replace(":", "") + ".xml";
+                    m_dsExcelSms = new System.Data.DataSet();
+                    m_dsExcelSms.Tables.Add(m_dtExcelSms.DefaultView.ToTable());
+                    if (File.Exists(strData)) File.Delete(strData);
+                    m_dsExcelSms.WriteXml(strData);
+                }
+                btnTop4_LinkClicked(null, null);
+            }
+            catch (Exception ex)
+            {
+                logger.ADD("MainForm.cs", "btnListStatusExcel_Click()", ex.Source, ex.Message);
+                MessageBox.Show("MainForm.cs <btnListStatusExcel_Click> Hata : " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Shows the message with the selected record's fields put in, as SmsHazirlaExcel puts them.
+        /// </summary>
+        private void btnOnizle_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (grdExcel.CurrentRow == null)
+                {
+                    MessageBox.Show("Kayıt seçiniz");
+                    return;
+                }
+                string strMsgTemp = rtxtMsgExcel.Text;
+                for (int j = 0; j < m_dtAlanAdi.Rows.Count; j++)
+                {
+                    string strTemp = grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace(" ", "_");
+                    strMsgTemp = strMsgTemp.Replace(strTemp, grdExcel.CurrentRow.Cells[grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace("<", "").Replace(">", "").Replace("_", " ")].Value.ToString().TrimEnd());
+                }
+                new EvnoVex.Forms.PopupForms.MessagePreview(strMsgTemp).ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                logger.ADD("MainForm.cs", "btnOnizle_Click(object sender, EventArgs e)", ex.Source, ex.Message);
+                MessageBox.Show("MainForm.cs <btnOnizle_Click> Hata : " + ex.Message);
+            }
+        }
         #endregion
     }
 }

@@ -520,6 +520,7 @@ namespace EvnoVex.Forms
             this.btnListStatusExcel.Location = new System.Drawing.Point(800, 20);
             this.btnListStatusExcel.Size = new System.Drawing.Size(130, 30);
             this.btnListStatusExcel.Text = "Durum Sorgula";
+            this.btnListStatusExcel.Click += new System.EventHandler(this.btnListStatusExcel_Click);
             // pnlMesaj5
             this.pnlMesaj5.Controls.Add(this.grdExcel);
             this.pnlMesaj5.Controls.Add(this.header5);
@@ -874,6 +875,7 @@ namespace EvnoVex.Forms
             this.btnOnizle.Size = new System.Drawing.Size(120, 45);
             this.btnOnizle.Text = "Önizle";
             this.btnOnizle.Visible = false;
+            this.btnOnizle.Click += new System.EventHandler(this.btnOnizle_Click);
             // btnIys
             this.btnIys.Dock = System.Windows.Forms.DockStyle.Left;
             this.btnIys.Size = new System.Drawing.Size(120, 45);
