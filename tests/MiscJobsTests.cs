@@ -94,12 +94,12 @@ namespace Tests
             ok.PerformClick();
         }
 
-        // Excel mode with the sheet opened (Ayşe's number has a leading 0 and is refused, Ece's is written with brackets).
-        MainFormFixture Excel()
+        // Excel mode with the sheet opened (Ayşe's number has a leading 0 and is refused, Ece's is written with brackets), and any more rows.
+        MainFormFixture Excel(params string[][] rows)
         {
             MainFormFixture f = Start(false);
-            string sheet = Xlsx(temp, new[] { "Ad", "Telefon", "Sınıf" }, new[] { "Ayşe", "0532 111 22 33", "9A" },
-                new[] { "Can", "5321112234", "10B" }, new[] { "Ece", "(532) 111-2235", "9A" });
+            string sheet = Xlsx(temp, new[] { new[] { "Ad", "Telefon", "Sınıf" }, new[] { "Ayşe", "0532 111 22 33", "9A" },
+                new[] { "Can", "5321112234", "10B" }, new[] { "Ece", "(532) 111-2235", "9A" } }.Concat(rows).ToArray());
             f.Get<OpenFileDialog>("ofdExcel").InitialDirectory = temp;   // the user browses to the sheet's folder
             f.Dialog = form => FileAnswer(form, sheet);
             f.Click("btnExcelOpenFile_Click");
@@ -201,6 +201,25 @@ namespace Tests
                 Assert.Equal(0, status.Rows.Count);
                 f.Get<CheckBox>("chkWaitingExcel").Checked = true;
                 Assert.Equal(1, status.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ExcelStatusQueryWritesTheGatewaysReportsIntoTheDataFiles()
+        {
+            using (MainFormFixture f = Excel(new[] { "Veli", "5329999999", "10B" }))   // blacklisted at the gateway
+            {
+                f.Get<RichTextBox>("rtxtMsgExcel").Text = "Merhaba <Ad>";
+                f.Get<ComboBox>("cmbTlfAlan1").SelectedItem = "<Telefon>";
+                f.Dialog = form => MainFormFixture.Click(form, "btn1_Click");   // SmsDialog: "Mesajları Gönder"
+                f.Click("btnSendSmsExcel1_Click");
+                f.Click("btnTop4_LinkClicked");
+                f.Click("btnListStatusExcel_Click");
+                DataRow master = Xml(Data + "\\Data_Master.xml").Rows[0];
+                string detail = Data + "\\Data_" + master["ProcessDate"].ToString().Replace(".", "") + "_" + master["ProcessTime"].ToString().Replace(":", "") + ".xml";
+                Assert.Equal(new[] { "Merhaba Can BAŞARILI", "Merhaba Ece BAŞARILI", "Merhaba Veli KARA LİSTE" }, Xml(detail).Rows.Cast<DataRow>().Select(r => r["SmsText"] + " " + r["SmsStatus"]));
+                f.Get<CheckBox>("chkNotSendExcel").Checked = true;
+                Assert.Equal(new[] { "Merhaba Veli" }, f.Get<DataGridView>("grdStatusExcel").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SmsText"].Value));
             }
         }
 
