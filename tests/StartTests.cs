@@ -198,6 +198,30 @@ namespace Tests
         }
 
         [Fact]
+        public void ATemplateWrittenInTheEditorReadsBackWithItsTurkishLetters()
+        {
+            using (MainFormFixture f = new MainFormFixture())
+            {
+                const string Text = "Sevgili Öğrenci_Adı Öğrenci_Soyadı, doğum günün kutlu olsun! {İyi} \\ günler\nOkulunuz";
+                f.Open();
+                f.Click("btnTop4_LinkClicked");
+                f.Call("cmbSablon3_MouseDown", null, null);
+                f.Dialog = c =>
+                {
+                    MainFormFixture.Click(c, "btnNew_Click");
+                    MainFormFixture.Get<RichTextBox>(c, "rtxtMessage").Text = Text;
+                    MainFormFixture.Click(c, "commandBar1_ClickSaveButton");
+                    c.Close();
+                };
+                f.Call("ctxSms_ItemClicked", null, null);
+                Assert.Null(f.DialogError);
+                DataRow row = f.Query(f.Manager, "SELECT MessageRtf1, Keywords FROM CustomMessage").Rows[0];
+                Assert.Equal("Öğrenci_Soyadı;Öğrenci_Adı", row["Keywords"]);
+                Assert.Equal(Text, new RichTextBox { Rtf = row["MessageRtf1"].ToString() }.Text);   // as AutoSms and MainForm read it
+            }
+        }
+
+        [Fact]
         public void TheModuleGivesTheHostItsNameCodeKeyImageAndSixDefinitions()
         {
             Module m = new EvnoVexModule();

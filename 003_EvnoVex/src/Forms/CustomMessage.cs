@@ -153,7 +153,8 @@ namespace EvnoVex.Forms
             if (bText)
             {
                 drv["MessageText"] = rtxtMessage.Text;
-                drv["MessageRtf1"] = rtxtMessage.Rtf;
+                // Written from the text (each non-ASCII letter as \uN?): Mono's RichTextBox.Rtf writes them, \ { and } so that they read back wrong.
+                drv["MessageRtf1"] = @"{\rtf1\ansi " + string.Concat(rtxtMessage.Text.Select(c => c > 127 ? @"\u" + (short)c + "?" : c == '\\' || c == '{' || c == '}' ? @"\" + c : c == '\n' ? @"\par " : c.ToString())) + "}";
                 drv["Keywords"] = string.Join(";", used);
                 drv["Fields"] = string.Join(";", used.Select(k => pairs[k]));
             }
