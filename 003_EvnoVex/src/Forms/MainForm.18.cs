@@ -377,15 +377,18 @@ namespace EvnoVex.Forms
         private void txtClock_Leave(object sender, EventArgs e) { CheckClock(txtClock); }
         private void txtClock7_Leave(object sender, EventArgs e) { CheckClock(txtClock7); }
 
-        // The hour is stored as "HH:mm" (5 characters).
+        // The hour is stored as "HH:mm" (5 characters); the box takes digits only, so 930 or 0930 is stored as 09:30.
         private void CheckClock(TextBox txt)
         {
             DateTime dt;
-            if (txt.Text.Trim() != "" && !DateTime.TryParseExact(txt.Text.Trim(), "HH:mm", null, System.Globalization.DateTimeStyles.None, out dt))
+            if (txt.Text.Trim() == "") return;
+            if (!DateTime.TryParseExact(txt.Text.Trim().PadLeft(4, '0'), new[] { "H:mm", "HHmm" }, null, System.Globalization.DateTimeStyles.None, out dt))
             {
                 MessageBox.Show("Saati SS:dd biçiminde giriniz (örnek 09:30)");
                 txt.Focus();
             }
+            else
+                txt.Text = dt.ToString("HH:mm");
         }
 
         private void renbevikLinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
