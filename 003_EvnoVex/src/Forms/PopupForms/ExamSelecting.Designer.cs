@@ -129,6 +129,7 @@ namespace EvnoVex.Forms.PopupForms
             this.menuShortcuts.Name = "menuShortcuts";
             this.menuShortcuts.Size = new System.Drawing.Size(146, 22);
             this.menuShortcuts.Text = "Kısa Yol Tuşları";
+            this.menuShortcuts.Click += new System.EventHandler(this.menuShortcuts_Click);
             // 
             // menuColorOptions
             // 

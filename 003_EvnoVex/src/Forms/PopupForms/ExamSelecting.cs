@@ -396,6 +396,11 @@ namespace EvnoVex.Forms.PopupForms
             SelectedExam2 = null;
         }
 
+        private void menuShortcuts_Click(object sender, EventArgs e)
+        {
+            new DefinitionForms.Shortcuts(m_Analyser).ShowDialog();
+        }
+
         private void ExamSelecting_Shown(object sender, EventArgs e)
         {
             if (!m_bSelectMode)
