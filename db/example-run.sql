@@ -45,4 +45,6 @@ INSERT INTO Services (Servicename, Url) VALUES
  ('MUTLUSMSSORGUKONTOR', 'http://127.0.0.1:5080/xml/sms/webgetcredits'),
  ('MUTLUSMSRAPOR', 'http://127.0.0.1:5080/xml/sms/webgetlogs'),
  ('MUTLUSMSSEND', 'http://127.0.0.1:5080/xml/sms/webyeni'),
- ('MUTLUKARALISTE', 'http://127.0.0.1:5080/xml/sms/webgetblacklist')
+ ('MUTLUKARALISTE', 'http://127.0.0.1:5080/xml/sms/webgetblacklist'),
+ ('MUTLUKARALISTEEKLE', 'http://127.0.0.1:5080/xml/sms/webaddblacklist'),
+ ('MUTLUKARALISTECIKAR', 'http://127.0.0.1:5080/xml/sms/webdltblacklist')

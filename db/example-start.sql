@@ -1,9 +1,10 @@
 -- Example data for EvnoVex.exe, run after db/example-run.sql: the host's user admin (password 1234, started with userid=1 pwd=1234), his rights,
--- a study hall template and two messages waiting in the queue of Donem1.
+-- a study hall template and two messages waiting in the queue of Donem1. The password and the numbers are stored encoded (Crypto.GetEncoded)
+-- and MsgType is the operator name, as the program writes them.
 DECLARE @today smalldatetime = DATEADD(day, DATEDIFF(day, '2000-01-01', GETDATE()), '2000-01-01')
 
 USE ManagerDb
-INSERT INTO Users (UserName, UserPassword, BeniHatirla) VALUES ('admin', '1234', 0)
+INSERT INTO Users (UserName, UserPassword, BeniHatirla) VALUES ('admin', '<~0etOA~>', 0)
 INSERT INTO Security (UserId, FormId, FormName, Reading, Editing, Deleting, Adding, Printing, Import, Export, FullControl)
 VALUES (1, 1502, 'MainForm', 1, 1, 1, 1, 1, 1, 1, 1)
 INSERT INTO CustomMessage (MessageName, MessageRtf1, TemplateType, Keywords, Fields, MessageText) VALUES
@@ -12,6 +13,6 @@ INSERT INTO CustomMessage (MessageName, MessageRtf1, TemplateType, Keywords, Fie
 
 USE Donem1
 INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) VALUES
- (101, N'Sayın veli, yarın veli toplantısı vardır.', '905321234567', @today, 'Operator1(M)', 1),
- (102, N'Sayın veli, yarın veli toplantısı vardır.', '905321234569', @today, 'Operator1(M)', 2)
+ (101, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E(~>', @today, 'MUTLUCELL', 1),
+ (102, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E:~>', @today, 'MUTLUCELL', 2)
 INSERT INTO Definitions (Code, Type, Value1) VALUES (1, 18, N'Eğitim'), (2, 18, N'Yemek'), (3, 18, N'Servis')
