@@ -1,17 +1,21 @@
 using System;
 using System.Data;
+using System.Net;
+using System.Text;
+using System.Xml.Linq;
 
 namespace EvnoVex.Classes
 {
     /// <summary>
     /// Client of the second operator ("Operator2(A)"), modelled on Smses: messages are queued over
     /// ten tables of at most 1000 numbers, and each table is sent as its own package with its own
-    /// result.
+    /// result. Every call posts one XML element "sms" (attributes action, user, pass) to Services.SMSSEND,
+    /// set from Settings.SmsAhsuUrl by the account check. Replies are plain text: senders comma-separated,
+    /// credits a bare integer, report lines "number state", or an error code 01-10.
     /// </summary>
     class Smsesahsu
     {
         const int PackageSize = 1000;
-        private Smses smses = new Smses();
         private bool[] success = new bool[10];
         private string[] processNo = new string[10];
 
@@ -51,7 +55,7 @@ namespace EvnoVex.Classes
 
         public void SendSms(string custuser, string custpass, string orjname, bool delay, DateTime dtDate)
         {
-            ProcessMessage = "";
+            ProcessMessage = "Basarili";
             DataTable[] tables = Tables;
             for (int k = 0; k < 10; k++)
             {
@@ -59,28 +63,47 @@ namespace EvnoVex.Classes
                 processNo[k] = "";
                 if (tables[k].Rows.Count == 0)
                     continue;
-                smses.dtSms = tables[k].Copy();
-                smses.SendSms(custuser, custpass, orjname, delay, dtDate);
-                success[k] = smses.Success;
-                processNo[k] = smses.ProcessNo;
-                if (!smses.Success)
-                    ProcessMessage = smses.ProcessMessage;
+                // One <msg no="number">text</msg> per row; "time" only for a scheduled send. A
+                // package is accepted with "OK <job id>".
+                XElement[] msgs = new XElement[tables[k].Rows.Count];
+                for (int i = 0; i < msgs.Length; i++)
+                    msgs[i] = new XElement("msg", new XAttribute("no", tables[k].Rows[i]["Number"]), tables[k].Rows[i]["Body"]);
+                string s;
+                try { s = Post("send", custuser, custpass, new XAttribute("sender", orjname), delay ? new XAttribute("time", dtDate.ToString("yyyy-MM-dd HH:mm")) : null, msgs); }
+                catch (Exception ex) { s = ex.Message; }
+                success[k] = s.StartsWith("OK ");
+                if (success[k])
+                    processNo[k] = s.Substring(3);
+                else
+                    ProcessMessage = "Hata(" + s + ")";
             }
         }
 
         public string GetReport(string custuser, string custpass, string id)
         {
-            return smses.GetReport(custuser, custpass, id);
+            try { return Post("report", custuser, custpass, new XAttribute("id", id)); }
+            catch (Exception) { return ""; }
         }
 
         public string SorguOrj(string custuser, string custpass)
         {
-            return smses.SorguOrj(custuser, custpass);
+            try { return Post("senders", custuser, custpass); }
+            catch (Exception ex) { return "HATA (" + ex.Message + ")"; }
         }
 
         public string SorguKontor(string custuser, string custpass)
         {
-            return smses.SorguKontor(custuser, custpass);
+            try { return Post("credits", custuser, custpass); }
+            catch (Exception) { return ""; }
+        }
+
+        private string Post(string action, string custuser, string custpass, params object[] content)
+        {
+            XElement x = new XElement("sms", new XAttribute("action", action), new XAttribute("user", custuser), new XAttribute("pass", custpass), content);
+            WebClient httppost = new WebClient();
+            httppost.Headers.Add("Content-Type", "text/xml; charset=UTF-8");
+            byte[] cevapbyte = httppost.UploadData(Services.SMSSEND, "POST", Encoding.UTF8.GetBytes(x.ToString(SaveOptions.DisableFormatting)));
+            return Encoding.UTF8.GetString(cevapbyte);
         }
 
         public bool Success { get { return success[0]; } }

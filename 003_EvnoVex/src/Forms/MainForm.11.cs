@@ -447,7 +447,8 @@ namespace EvnoVex.Forms
                                                     pnlMesaj.BringToFront();
                                                     Application.DoEvents();
 
-                                                    string filterStr = _DbSms.bindsSms.Filter;
+                                                    // The rows just sent carry their SmsId now.
+                                                    string filterStr = _DbSms.bindsSms.Filter.Replace("SmsId IS NULL", "SmsId IS NOT NULL");
 
                                                     for (int n = 0; n < gelenSonuclar.Length; n++)
                                                     {
@@ -503,7 +504,7 @@ namespace EvnoVex.Forms
                                                     }
                                                     // The filter is restored so the next sub-batch
                                                     // starts from the same date filter.
-                                                    _DbSms.bindsSms.Filter = filterStr;
+                                                    _DbSms.bindsSms.Filter = filterStr.Replace("SmsId IS NOT NULL", "SmsId IS NULL");
                                                 }
                                             }
                                             pnlMesaj.Visible = false;

@@ -32,7 +32,7 @@ namespace EvnoVex.Forms
                 string MyResponse;
                 if (cmbSmsOperatoru.Text == "Operator2(A)")
                 {
-                    EvnoVex.Classes.Services.SMSSEND = "https://sms.ahsutelekom.com.tr/api/send/post";
+                    EvnoVex.Classes.Services.SMSSEND = Properties.Settings.Default.SmsAhsuUrl;
                     MyResponse = smsesahsu.SorguOrj(txtCustUser.Text.Trim(), txtCustPassword.Text.Trim());
 
                     if (MyResponse.Contains("HATA ("))

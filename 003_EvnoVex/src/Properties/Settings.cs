@@ -53,5 +53,8 @@ namespace EvnoVex.Properties
 
         [ApplicationScopedSetting, SpecialSetting(SpecialSetting.WebServiceUrl), DefaultSettingValue("http://127.0.0.1/ErrorLogs/ErrorLogs.asmx")]
         public string EvnoVex_ErrorLogs_ErrorLogs { get { return (string)this["EvnoVex_ErrorLogs_ErrorLogs"]; } }
+
+        [ApplicationScopedSetting, DefaultSettingValue("https://sms.ahsutelekom.com.tr/api/send/post")]
+        public string SmsAhsuUrl { get { return (string)this["SmsAhsuUrl"]; } }
     }
 }
