@@ -16,3 +16,10 @@ INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) 
  (101, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E(~>', @today, 'MUTLUCELL', 1),
  (102, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E:~>', @today, 'MUTLUCELL', 2)
 INSERT INTO Definitions (Code, Type, Value1) VALUES (1, 18, N'Eğitim'), (2, 18, N'Yemek'), (3, 18, N'Servis')
+-- The second operator: two messages queued for Operator2(A) (MsgType AHSU SMS, account demo2 / demo234 at the gateway
+-- stand-in) and the firm's (firm=1) row in Maker offering both operators (Mutlucell / Ahsusms = 1 hides Operator1(M) / Operator2(A)).
+INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) VALUES
+ (101, N'Sayın veli, yarın okul tatildir.', '<~2)@!B0ek@90JN~>', @today, 'AHSU SMS', 3),
+ (103, N'Sayın veli, yarın okul tatildir.', '<~1bga?1,CaE2E(~>', @today, 'AHSU SMS', 4)
+USE Maker
+INSERT INTO FirmSms (FirmCode, Mutlucell, Ahsusms) VALUES (1, 0, 0)

@@ -10,6 +10,12 @@
 // 30 (account not active); send "$<job id>#<credits used>.0"; credits "$<credits>.0"; senders
 // tab-separated; report and blacklist one "<number> <status>" / "<number>" per line ("\n");
 // blacklist add/remove "$<numbers changed>" (numbers: digit runs in the element's text).
+// The second operator (Classes/Smsesahsu.cs) posts to /api/send/post one element
+// <sms action="senders|credits|send|report" user=".." pass=".."> (send: sender, optional time "yyyy-MM-dd HH:mm",
+// <msg no="number">text</msg>...; report: id), for accounts with "operator2": true only (the first operator's paths
+// refuse them). Same rules and jobs; replies: senders comma-separated, credits "<n>", send "OK <job id>", report
+// "<number as sent> <1 delivered|2 waiting|3 failed>" per line; errors 01 (bad user/password or not active),
+// 02 (too few credits), 03 (unknown action), 05 (bad XML), 06 (sender not owned), 07 (no such job), 09 (bad time).
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
@@ -48,6 +54,7 @@ app.Run();
 string Handle(string host, string path, string body, ref int code)
 {
     if (path.Equals("/ServerSettings.xml", StringComparison.OrdinalIgnoreCase) && pages.TryGetValue(host, out var page)) return page;
+    if (path == "/api/send/post") return Operator2(body);
     string root = path switch
     {
         "/xml/sms/webyeni" => "smspack", "/xml/sms/webgetlogs" => "smsrapor", "/xml/sms/webgetorigs" => "smsorig",
@@ -58,7 +65,7 @@ string Handle(string host, string path, string body, ref int code)
     XElement x;
     try { x = XDocument.Parse(body).Root; } catch { return "20"; }
     if (x.Name.LocalName != root || x.Attribute("ka") == null || x.Attribute("pwd") == null) return "20";
-    var acc = store.Accounts.FirstOrDefault(a => a.User == (string)x.Attribute("ka"));
+    var acc = store.Accounts.FirstOrDefault(a => !a.Operator2 && a.User == (string)x.Attribute("ka"));
     if (acc == null || acc.Password != (string)x.Attribute("pwd")) return "23";
     if (!acc.Active) return "30";
     switch (root)
@@ -78,13 +85,7 @@ string Handle(string host, string path, string body, ref int code)
             if (msgs.Count == 0 || (x.Attribute("tarih") != null && !DateTime.TryParseExact((string)x.Attribute("tarih"), "yyyy-MM-dd HH:mm", null, 0, out when))) return "20";
             if (!acc.Senders.Contains((string)x.Attribute("org"))) return "21";
             if (acc.Credits < msgs.Count) return "22";
-            foreach (var m in msgs) m.Status = !Valid(m.Number) ? 13 : acc.Blacklist.Contains(m.Number) ? 21 : 3;
-            var nj = new Job { Id = store.Jobs.Count == 0 ? 100001 : store.Jobs.Max(j => j.Id) + 1, User = acc.User, Sender = (string)x.Attribute("org"),
-                Sent = DateTime.Now, Scheduled = x.Attribute("tarih") != null ? when : null, Messages = msgs };
-            store.Jobs.Add(nj);
-            acc.Credits -= msgs.Count;
-            Save();
-            return "$" + nj.Id + "#" + msgs.Count + ".0";
+            return "$" + NewJob(acc, (string)x.Attribute("org"), x.Attribute("tarih") != null ? when : null, msgs) + "#" + msgs.Count + ".0";
         default:
             int n = 0;
             foreach (var num in Regex.Matches(x.Value, @"\d+").Select(m => Norm(m.Value)).Where(Valid).Distinct())
@@ -92,6 +93,45 @@ string Handle(string host, string path, string body, ref int code)
             Save();
             return "$" + n;
     }
+}
+
+string Operator2(string body)
+{
+    XElement x;
+    try { x = XDocument.Parse(body).Root; } catch { return "05"; }
+    if (x.Name.LocalName != "sms" || x.Attribute("user") == null || x.Attribute("pass") == null) return "05";
+    var acc = store.Accounts.FirstOrDefault(a => a.Operator2 && a.User == (string)x.Attribute("user"));
+    if (acc == null || acc.Password != (string)x.Attribute("pass") || !acc.Active) return "01";
+    switch ((string)x.Attribute("action"))
+    {
+        case "senders": return string.Join(",", acc.Senders);
+        case "credits": return acc.Credits.ToString();
+        case "report":
+            var job = store.Jobs.FirstOrDefault(j => j.Id.ToString() == (string)x.Attribute("id") && j.User == acc.User);
+            if (job == null) return "07";
+            return string.Join("\n", job.Messages.Select(m => m.Number + " " + (m.Status != 3 ? 3 : job.Scheduled > DateTime.Now ? 2 : 1)));
+        case "send":
+            var msgs = x.Elements("msg").Select(m => new Msg { Number = ((string)m.Attribute("no") ?? "").Trim(), Text = m.Value }).ToList();
+            DateTime when = default;
+            if (msgs.Count == 0) return "05";
+            if (x.Attribute("time") != null && !DateTime.TryParseExact((string)x.Attribute("time"), "yyyy-MM-dd HH:mm", null, 0, out when)) return "09";
+            if (!acc.Senders.Contains((string)x.Attribute("sender"))) return "06";
+            if (acc.Credits < msgs.Count) return "02";
+            return "OK " + NewJob(acc, (string)x.Attribute("sender"), x.Attribute("time") != null ? when : null, msgs);
+        default: return "03";
+    }
+}
+
+// Fixes each number's status, keeps the job and takes the credits.
+long NewJob(Account acc, string sender, DateTime? when, List<Msg> msgs)
+{
+    foreach (var m in msgs) m.Status = !Valid(Norm(m.Number)) ? 13 : acc.Blacklist.Contains(Norm(m.Number)) ? 21 : 3;
+    var nj = new Job { Id = store.Jobs.Count == 0 ? 100001 : store.Jobs.Max(j => j.Id) + 1, User = acc.User, Sender = sender,
+        Sent = DateTime.Now, Scheduled = when, Messages = msgs };
+    store.Jobs.Add(nj);
+    acc.Credits -= msgs.Count;
+    Save();
+    return nj.Id;
 }
 
 void Save() => File.WriteAllText(dataFile, JsonSerializer.Serialize(store, json));
@@ -119,7 +159,7 @@ class Store { public List<Account> Accounts { get; set; } = new(); public List<J
 class Account
 {
     public string User { get; set; } public string Password { get; set; } public int Credits { get; set; }
-    public bool Active { get; set; } = true; public List<string> Senders { get; set; } = new(); public List<string> Blacklist { get; set; } = new();
+    public bool Active { get; set; } = true; public bool Operator2 { get; set; } public List<string> Senders { get; set; } = new(); public List<string> Blacklist { get; set; } = new();
 }
 class Job
 {
