@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     // J4 account check, J12 queue, J13 sent list, J14 delivery status, J19 blacklist: MainForm in-process against the
-    // gateway stand-in (account demo/demo123, senders OKULUM/DERSHANE, 905329999999 blacklisted) and the maker's database
-    // Maker, whose Services rows point the program at the gateway.
+    // gateway stand-in (account demo/demo123, senders OKULUM/DERSHANE, 905329999999 blacklisted; Operator2(A) account
+    // demo2/demo234, senders OKULUM/KURS) and the maker's database Maker, whose Services rows point the program at the gateway.
     [Collection("MainForm")]
     public class GatewayJobsTests
     {
@@ -38,9 +38,9 @@ namespace Tests
                 smsId, smsno, "Mesaj " + smsno, new Crypto().GetEncoded(number), DateTime.Today.AddDays(-daysAgo).AddHours(9), msgType);
         }
 
-        static void Check(MainFormFixture f, string pass = "demo123")
+        static void Check(MainFormFixture f, string pass = "demo123", string user = "demo")
         {
-            f.Get<TextBox>("txtCustUser").Text = "demo";
+            f.Get<TextBox>("txtCustUser").Text = user;
             f.Get<TextBox>("txtCustPassword").Text = pass;
             f.Click("btnKontrol_Click");
         }
@@ -151,6 +151,29 @@ namespace Tests
                     grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells["StudentNumber"].Value).Select(r => r.DefaultCellStyle.BackColor));
                 f.Get<CheckBox>("chkSend").Checked = true;
                 Assert.Equal(1, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void SecondOperatorChecksTheAccountSendsTheQueueAndStoresItsReports()
+        {
+            using (MainFormFixture f = Start(x =>
+            {
+                Queue(x, 1, "5321234567", msgType: "AHSU SMS"); Queue(x, 2, "4121234567", msgType: "AHSU SMS");
+                x.Exec(x.Term, "INSERT INTO Options (UserId, OptionType, OptionName, OptionValue) VALUES (-1, 'APPLICATION', 'MesajGonderimDurumuSorgulanmasin', 'True')");
+            }))
+            {
+                f.Get<ComboBox>("cmbSmsOperatoru").Text = "Operator2(A)";
+                Check(f, "demo234", "demo2");
+                Assert.Equal(new object[] { "OKULUM", "KURS" }, f.Get<ComboBox>("cmbOrjinator").Items.Cast<object>());
+                Assert.True(int.Parse(f.Get<TextBox>("txtKalanKontor").Text) > 0);
+                f.Click("commandBar1_ClickSendButton");
+                Assert.Contains("2 adet mesaj gönderimi başarılı.", f.Messages);
+                Assert.True(int.Parse(f.Query(f.Term, "SELECT DISTINCT SmsId FROM Sms").Rows.Cast<DataRow>().Single()[0].ToString()) > 100000);
+                f.Click("btnTop3_LinkClicked");
+                f.Click("btnLeft3_LinkClicked");
+                f.Click("btnListStatus_Click");
+                Assert.Equal(new[] { "İLETİLDİ", "İLETİLEMEDİ" }, Statuses(f));
             }
         }
 

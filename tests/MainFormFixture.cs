@@ -19,7 +19,7 @@ namespace Tests
     // Sets up what EvnoVex.Program.Main sets before it builds MainForm: the settings and SqlHelper connections on the
     // test's own term / manager databases (db/Term.sql, db/Manager.sql on SQL_STANDIN), the user logged in through
     // Security from the host's arguments, Program's static fields. The proxy points at the gateway (GATEWAY_STANDIN,
-    // default 127.0.0.1:5080) so the maker's settings page is reached. Message boxes are answered with Answer and their
+    // default 127.0.0.1:5080) so the maker's settings page is reached, and so does the second operator's address. Message boxes are answered with Answer and their
     // texts kept in Messages; Dialog is called once for each other modal form (it drives and closes it).
     public class MainFormFixture : IDisposable
     {
@@ -46,6 +46,7 @@ namespace Tests
             SqlHelper.BaseConnection2.ConnectionString = DataConnection.GetConnectionString("ManagerDb");
             SqlHelper.BaseConnection3.ConnectionString = DataConnection.GetConnectionString("GeneralDb");
             WebRequest.DefaultWebProxy = new WebProxy("http://" + Gateway, true);
+            s["SmsAhsuUrl"] = "http://" + Gateway + "/api/send/post";
             EvnoVex.Program._ExecutedFromOtherApplication = school;
             EvnoVex.Program.m_intType = 0; EvnoVex.Program.m_strNumbers = new string[0]; EvnoVex.Program.m_strDuyuru = "";
             EvnoVex.Program.m_intFirmCode = school ? 1 : 0;
