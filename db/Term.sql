@@ -589,3 +589,10 @@ CREATE TABLE LessonSubjects (
     Code int NOT NULL, LessonCode int NOT NULL, SubjectName nvarchar(100)
 )
 GO
+
+-- Homework of a student in a lesson (LessonCode = Definitions Type 11), given on HomeworkDate, due on FinishDate.
+CREATE TABLE StudentHomework (
+    HomeworkId int IDENTITY(1,1) NOT NULL, StudentNumber int NOT NULL, TeacherCode int, LessonCode smallint, Homework nvarchar(100),
+    HomeworkDate smalldatetime, FinishDate smalldatetime, Finished bit, Comment nvarchar(200), Incomplate bit
+)
+GO

@@ -214,6 +214,21 @@ namespace Tests
         }
 
         [Fact]
+        public void J10_HomeworkReminderGivesTheLessonAndTheHomeworkGivenOnTheChosenDays()
+        {
+            using (MainFormFixture f = Start(8, "Öğrenci_Adı için Ders_Adi ödevi: Ödev", "Öğrenci_Adı;Ders_Adi;Ödev", "StudentName;LessonName;Homework", x =>
+                x.Exec(x.Term, "INSERT INTO StudentHomework (StudentNumber, LessonCode, Homework, HomeworkDate) VALUES (201, 1, 'Sayfa 10-20', @p0), (202, 2, 'Test 3', @p1)", DateTime.Now, DateTime.Today.AddDays(-3))))
+            {
+                Prepare(f, "btnTop2_LinkClicked", "btnLeft5_LinkClicked", Tick(s =>
+                {
+                    MainFormFixture.Get<CheckBox>(s, "chkOdevBildirim").Checked = true;   // "Ödev bildirimi": homework given today
+                    MainFormFixture.Click(s, "btnGenelGetir_Click");
+                }, "cbGuardian"));
+                Assert.Equal(new[] { "5321110002 Ali için Matematik ödevi: Sayfa 10-20" }, Send(f));
+            }
+        }
+
+        [Fact]
         public void J11_GradesOfTheChosenLessonGoToTheGuardians()
         {
             using (MainFormFixture f = Start(12, "Öğrenci_Adı Ders_Adı notları: Not_1 ve Not_2.", "Öğrenci_Adı;Ders_Adı;Not_1;Not_2", "StudentName;LessonName;Point1;Point2", x =>
