@@ -4,6 +4,7 @@
 CREATE TABLE Term (
     TermId int IDENTITY(1,1) NOT NULL,
     TermName nvarchar(50) NOT NULL,
+    TermCaption nvarchar(50) NULL,
     DbType nvarchar(1) NULL,
     UseOut bit NULL
 )
@@ -110,7 +111,7 @@ GO
 CREATE PROCEDURE ListTerm
     @DbType nvarchar(1)
 AS
-SELECT TermId, TermName, DbType, UseOut FROM Term WHERE DbType = @DbType ORDER BY TermId
+SELECT TermId, TermName, TermCaption, DbType, UseOut FROM Term WHERE DbType = @DbType ORDER BY TermId
 GO
 
 -- The SMS program's settings row (DbSms.daSmsSetting, one row); AutoSms reads the same row.

@@ -5,7 +5,7 @@
 DECLARE @today smalldatetime = DATEADD(day, DATEDIFF(day, '2000-01-01', GETDATE()), '2000-01-01')
 
 USE ManagerDb
-INSERT INTO Term (TermName, DbType, UseOut) VALUES ('Donem1', 'D', 0)
+INSERT INTO Term (TermName, TermCaption, DbType, UseOut) VALUES ('Donem1', N'Dönem 1', 'D', 0)
 INSERT INTO SmsSetting (PhonePriority, PaymentReminder, PayRemTempId, PayRemDay, PayRemMsg, PaymentWarning, PayWarTempId,
     PayWarDay, PayWarCount, PayWarMsg, BirthdayReminder, BirRemTempId, BirRemMsg, BirthdayReminder2, BirRemTempId2, BirRemMsg2,
     BirthdayReminder3, BirthdayReminder4, OdemeMsg)
