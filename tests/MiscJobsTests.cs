@@ -164,6 +164,34 @@ namespace Tests
         }
 
         [Fact]
+        public void OneOffMessageAfterAQueueSendKeepsTheStatusesOfItsNumbers()
+        {
+            string[] n = Enumerable.Range(0, 2).Select(i => "53" + Rnd.Next(10000000, 99999999)).ToArray();
+            Crypto c = new Crypto();
+            using (MainFormFixture f = Start(true, x =>
+            {
+                x.Exec(x.Term, "INSERT INTO Sms (StudentNumber, SmsText, SenderNum, ToNumber, ProcessDate, MsgType, Smsno) VALUES (501, 'Kuyruk', 'Y', @p0, @p1, 'MUTLUCELL', 1)", c.GetEncoded("5321110001"), DateTime.Today);
+                x.Exec(x.Term, "INSERT INTO Student (StudentNumber, StudentName, Gsm, GuardianGsm, Deleted) VALUES (501, 'Ali', @p0, @p1, 0)", c.GetEncoded(n[0]), c.GetEncoded(n[1]));
+            }))
+            {
+                f.Click("btnTop3_LinkClicked");
+                f.Click("btnLeft1_LinkClicked");
+                f.Click("commandBar1_ClickSendButton");   // the queue: the progress bar is left full
+                Assert.Contains("1 adet mesaj gönderimi başarılı.", f.Messages);
+                f.Messages.Clear();
+                f.Click("btnTop6_LinkClicked");
+                f.Get<TextBox>("txtUserPassword").Text = "1234";
+                f.Click("btnUserPassTamam_Click");
+                CheckedListBox terms = f.Get<CheckedListBox>("chkLbTerm");
+                terms.SetItemChecked(Enumerable.Range(0, terms.Items.Count).Single(i => terms.GetItemText(terms.Items[i]) == f.Term), true);
+                f.Get<RichTextBox>("rtbMsg").Text = "Yarın okulumuz tatildir.";
+                f.Click("commandBar1_ClickSendButton");
+                Assert.Equal(new[] { "2 adet mesajı göndermek istiyormusunuz", "Mesaj gönderimi tamamlandı" }, f.Messages.ToArray());
+                Assert.Equal(new object[] { "BAŞARILI", "BAŞARILI" }, f.Query(f.Term, "SELECT SmsStatus FROM Sms WHERE StudentNumber = 501 AND SmsText <> 'Kuyruk'").Rows.Cast<DataRow>().Select(r => r[0]));
+            }
+        }
+
+        [Fact]
         public void ExcelRowsOfTheFilterAreQueuedToDataFilesAndSentFromTheQueue()
         {
             using (MainFormFixture f = Excel())

@@ -390,6 +390,8 @@ namespace EvnoVex.Forms
                                                         int iIndexOfSpace = 0;
 
                                                         sArray = strPrcs.Split('\n');
+                                                        pbGauge.Value = 0;
+                                                        pbGauge.Maximum = sArray.Length;
                                                         for (int r = 0; r < sArray.Length; r++)
                                                         {
                                                             // Lines shorter than 12 characters are skipped. This
@@ -529,6 +531,8 @@ namespace EvnoVex.Forms
                                                         int iIndexOfSpace = 0;
 
                                                         sArray = strPrcs.Split('\n');
+                                                        pbGauge.Value = 0;
+                                                        pbGauge.Maximum = sArray.Length;
                                                         for (int r = 0; r < sArray.Length; r++)
                                                         {
                                                             // Lines shorter than 14 characters are skipped. That
