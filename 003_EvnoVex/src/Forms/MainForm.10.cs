@@ -88,6 +88,8 @@ namespace EvnoVex.Forms
                         pnlMesaj.Visible = true;
                         pnlMesaj.BringToFront();
                         Application.DoEvents();
+                        m_strHataliTlfler = "";
+                        m_intHataliTlfCount = 0;
                         for (int i = 0; i < grdPeoples.Rows.Count; i++)
                         {
                             pbGauge.Value++;

@@ -42,6 +42,8 @@ namespace EvnoVex.Forms
                 pnlMesaj.Visible = true; pnlMesaj.BringToFront();
                 // Lets the wait panel paint before the long loop starts.
                 Application.DoEvents();
+                m_strHataliTlfler = "";
+                m_intHataliTlfCount = 0;
                 for (int wRow = 0; wRow < grdPeoples.Rows.Count; wRow++)
                 {
                     pbGauge.Value += 1;
