@@ -16,6 +16,9 @@ INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) 
  (101, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E(~>', @today, 'MUTLUCELL', 1),
  (102, N'Sayın veli, yarın veli toplantısı vardır.', '<~2)@!B1,CaE2E:~>', @today, 'MUTLUCELL', 2)
 INSERT INTO Definitions (Code, Type, Value1) VALUES (1, 18, N'Eğitim'), (2, 18, N'Yemek'), (3, 18, N'Servis')
+-- The user started with leg=True sees the records of the kind GecerliKayıtTuru names.
+INSERT INTO Options (OptionName, OptionValue) VALUES (N'GecerliKayıtTuru', 'A')
+UPDATE Student SET Leg = 'A'
 -- The second operator: two messages queued for Operator2(A) (MsgType AHSU SMS, account demo2 / demo234 at the gateway
 -- stand-in) and the firm's (firm=1) row in Maker offering both operators (Mutlucell / Ahsusms = 1 hides Operator1(M) / Operator2(A)).
 INSERT INTO Sms (StudentNumber, SmsText, ToNumber, ProcessDate, MsgType, Smsno) VALUES

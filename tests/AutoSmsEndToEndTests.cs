@@ -116,7 +116,7 @@ namespace Tests
         public void PasifFirmStopsTheSmsRun()
         {
             int before = Jobs().Length;
-            SqlStandInTests.Exec("Maker", "INSERT INTO FirmSms (FirmCode, SmsUser, Pasif) VALUES (1, 'demo', 1)");
+            SqlStandInTests.Exec("Maker", "DELETE FROM FirmSms; INSERT INTO FirmSms (FirmCode, SmsUser, Pasif) VALUES (1, 'demo', 1)");
             try
             {
                 Assert.Equal(0, RunAutoSms("Sms"));

@@ -427,9 +427,8 @@ namespace EvnoVex.Forms
 					this.pbGauge.Maximum = this.grdPeoples.Rows.Count;
 					this.pnlMesaj.Visible = true;
 					this.pnlMesaj.BringToFront();
-					// Unlike ReplaceField, this method does not clear m_strHataliTlfler or
-					// m_intHataliTlfCount, so numbers from an earlier run can appear in the list
-					// again.
+					this.m_strHataliTlfler = "";
+					this.m_intHataliTlfCount = 0;
 					Application.DoEvents();
 
 					for (int k = 0; k < this.grdPeoples.Rows.Count; k++)

@@ -42,6 +42,8 @@ namespace EvnoVex.Forms
                 // The gauge maximum is the grid row count and is raised once per row, including
                 // skipped rows, so it reaches exactly the maximum.
                 pbGauge.Maximum = grdPeoples.Rows.Count;
+                m_strHataliTlfler = "";
+                m_intHataliTlfCount = 0;
                 pnlMesaj.Visible = true;
                 pnlMesaj.BringToFront();
                 // DoEvents lets the progress panel paint before the long loop starts. User input
@@ -331,6 +333,8 @@ namespace EvnoVex.Forms
                 // The gauge follows grid rows, not loaded data rows, because the loop below walks
                 // the grid.
                 pbGauge.Maximum = grdPeoples.Rows.Count;
+                m_strHataliTlfler = "";
+                m_intHataliTlfCount = 0;
                 pnlMesaj.Visible = true;
                 pnlMesaj.BringToFront();
                 Application.DoEvents();

@@ -41,6 +41,8 @@ namespace EvnoVex.Forms
                             hdMesaj.HeaderText = "Mesajlar hazırlanıyor, Lütfen bekleyiniz";
                             pbGauge.Value = 0;
                             pbGauge.Maximum = m_dtMsg.Rows.Count;
+                            m_strHataliTlfler = "";
+                            m_intHataliTlfCount = 0;
                             pnlMesaj.Visible = true;
                             pnlMesaj.BringToFront();
                             // DoEvents lets the progress panel repaint during the long loop. It
@@ -170,6 +172,8 @@ namespace EvnoVex.Forms
                         // The progress bar counts grid rows, including duplicates that are
                         // skipped.
                         pbGauge.Maximum = grdPeoples.Rows.Count;
+                        m_strHataliTlfler = "";
+                        m_intHataliTlfCount = 0;
                         pnlMesaj.Visible = true;
                         pnlMesaj.BringToFront();
                         Application.DoEvents();

@@ -102,6 +102,8 @@ namespace EvnoVex.Forms
                         // The gauge counts grid rows, duplicates included, so it ends at its
                         // maximum even when students are skipped.
                         pbGauge.Maximum = (int)grdPeoples.Rows.Count;
+                        m_strHataliTlfler = "";
+                        m_intHataliTlfCount = 0;
                         pnlMesaj.Visible = true;
                         pnlMesaj.BringToFront();
                         // DoEvents lets the panel repaint during the long loop. It also lets other
