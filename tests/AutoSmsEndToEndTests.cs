@@ -22,7 +22,6 @@ namespace Tests
     public class AutoSmsEndToEndTests
     {
         static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
-        static readonly string StubRun = Environment.GetEnvironmentVariable("STUB_RUN") ?? Path.Combine(Root, "out", "run");
         readonly string home = Path.Combine(Path.GetTempPath(), "autosms-" + Guid.NewGuid().ToString("N"));
         readonly string term = SqlStandInTests.NewDb("Term"), manager = SqlStandInTests.NewDb("Manager");
         const string BirthdayOnly = "UPDATE SmsSetting SET PaymentReminder = 0, PaymentWarning = 0, BirthdayReminder2 = 0";
@@ -58,16 +57,10 @@ namespace Tests
                 AppDomain.CurrentDomain.BaseDirectory);
         }
 
-        static XElement[] Jobs()
-        {
-            using (XmlDictionaryReader r = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(Path.Combine(StubRun, "gateway", "gateway.json")), XmlDictionaryReaderQuotas.Max))
-                return XElement.Load(r).Element("jobs").Elements().ToArray();
-        }
-
         // "job number text" for each message the gateway got after the first `skip` jobs.
         static string[] Sent(int skip)
         {
-            return Jobs().Skip(skip).SelectMany(j => j.Element("messages").Elements().Select(m =>
+            return MainFormFixture.Jobs().Skip(skip).SelectMany(j => j.Element("messages").Elements().Select(m =>
                 j.Element("id").Value + " " + m.Element("number").Value + " " + m.Element("text").Value)).ToArray();
         }
 
@@ -81,13 +74,13 @@ namespace Tests
         [Fact]
         public void SmsRunSendsTodaysMessagesAndStoresThemWithJobAndStatus()
         {
-            int before = Jobs().Length;
+            int before = MainFormFixture.Jobs().Length;
             Assert.Equal(0, RunAutoSms("Sms"));
 
             string[] sent = Sent(before);
             Assert.Equal(new[] { "905321110002 " + Greeting, "905321110004 " + Reminder, "905321110005 Sayın veli, Deniz için 1 taksit, toplam 1000 TL gecikmiştir.",
                 "905321110004 Sayın Elif Demir, doğum gününüz kutlu olsun!" }, sent.Select(s => s.Substring(s.IndexOf(' ') + 1)));
-            Assert.All(Jobs().Skip(before), j => Assert.Equal("demo OKULUM", j.Element("user").Value + " " + j.Element("sender").Value));
+            Assert.All(MainFormFixture.Jobs().Skip(before), j => Assert.Equal("demo OKULUM", j.Element("user").Value + " " + j.Element("sender").Value));
             DataTable sms = Query(term, "SELECT SmsId, ToNumber, SmsText, SmsStatus FROM Sms ORDER BY IdSms");
             Assert.Equal(sent, sms.Rows.Cast<DataRow>().Select(r => r["SmsId"] + " 90" + new Crypto().GetDecoded(r["ToNumber"].ToString()) + " " + r["SmsText"]));
             Assert.All(sms.Rows.Cast<DataRow>(), r => Assert.Equal("BAŞARILI", r["SmsStatus"]));
@@ -96,7 +89,7 @@ namespace Tests
         [Fact]
         public void MailRunSendsTodaysMailsAndStoresThemAsGone()
         {
-            string mail = Path.Combine(StubRun, "mail");
+            string mail = Path.Combine(MainFormFixture.StubRun, "mail");
             string[] before = Directory.GetFiles(mail, "*.eml");
             Assert.Equal(0, RunAutoSms("Mail"));
 
@@ -115,7 +108,7 @@ namespace Tests
         [Fact]
         public void PasifFirmStopsTheSmsRun()
         {
-            int before = Jobs().Length;
+            int before = MainFormFixture.Jobs().Length;
             SqlStandInTests.Exec("Maker", "DELETE FROM FirmSms; INSERT INTO FirmSms (FirmCode, SmsUser, Pasif) VALUES (1, 'demo', 1)");
             try
             {
@@ -125,7 +118,7 @@ namespace Tests
             {
                 SqlStandInTests.Exec("Maker", "DELETE FROM FirmSms");
             }
-            Assert.Equal(before, Jobs().Length);
+            Assert.Equal(before, MainFormFixture.Jobs().Length);
             Assert.Equal(0, Query(term, "SELECT * FROM Sms").Rows.Count);
         }
 
@@ -133,13 +126,13 @@ namespace Tests
         public void SecondSmsRunTheSameDaySendsNothing()
         {
             SqlStandInTests.Exec(manager, BirthdayOnly);
-            int before = Jobs().Length;
+            int before = MainFormFixture.Jobs().Length;
             Assert.Equal(0, RunAutoSms("Sms"));
-            Assert.Equal(before + 1, Jobs().Length);
+            Assert.Equal(before + 1, MainFormFixture.Jobs().Length);
             Assert.Equal(DateTime.Now.ToShortDateString(), Query(manager, "SELECT SmsDate FROM SmsSetting").Rows[0][0]);
 
             Assert.Equal(0, RunAutoSms("Sms"));
-            Assert.Equal(before + 1, Jobs().Length);
+            Assert.Equal(before + 1, MainFormFixture.Jobs().Length);
             Assert.Equal(1, Query(term, "SELECT * FROM Sms").Rows.Count);
         }
 
@@ -147,21 +140,21 @@ namespace Tests
         public void PhonePriorityPicksTheGuardianBeforeTheStudent()
         {
             SqlStandInTests.Exec(manager, BirthdayOnly);
-            int before = Jobs().Length;
+            int before = MainFormFixture.Jobs().Length;
             Assert.Equal(0, RunAutoSms("Sms"));
-            Assert.Equal(new[] { "905321110002" }, Jobs().Skip(before).SelectMany(j => j.Element("messages").Elements()).Select(m => m.Element("number").Value));
+            Assert.Equal(new[] { "905321110002" }, MainFormFixture.Jobs().Skip(before).SelectMany(j => j.Element("messages").Elements()).Select(m => m.Element("number").Value));
 
             SqlStandInTests.Exec(term, "DELETE FROM Sms");
             SqlStandInTests.Exec(manager, "UPDATE SmsSetting SET PhonePriority = '0;1;2;3', SmsDate = NULL");
             Assert.Equal(0, RunAutoSms("Sms"));
-            Assert.Equal(new[] { "905321110001" }, Jobs().Skip(before + 1).SelectMany(j => j.Element("messages").Elements()).Select(m => m.Element("number").Value));
+            Assert.Equal(new[] { "905321110001" }, MainFormFixture.Jobs().Skip(before + 1).SelectMany(j => j.Element("messages").Elements()).Select(m => m.Element("number").Value));
         }
 
         [Fact]
         public void KeywordsOfTheTemplateAreReplacedWithTheStudentsValues()
         {
             SqlStandInTests.Exec(manager, "UPDATE SmsSetting SET BirthdayReminder = 0, PaymentWarning = 0, BirthdayReminder2 = 0");
-            int before = Jobs().Length;
+            int before = MainFormFixture.Jobs().Length;
             Assert.Equal(0, RunAutoSms("Sms"));
             Assert.Equal(new[] { "905321110004 " + Reminder }, Sent(before).Select(s => s.Substring(s.IndexOf(' ') + 1)));
         }

@@ -2,9 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
 using EvnoVex.Business;
 using EvnoVex.Classes;
 using EvnoVex.Forms;
@@ -25,6 +30,9 @@ namespace Tests
     {
         public static readonly string Server = Environment.GetEnvironmentVariable("SQL_STANDIN") ?? "127.0.0.1,1433";
         public static readonly string Gateway = Environment.GetEnvironmentVariable("GATEWAY_STANDIN") ?? "127.0.0.1:5080";
+        public static readonly string StubRun = Environment.GetEnvironmentVariable("STUB_RUN") ?? Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../out/run"));   // .ci/stubs sets it
+        static readonly string[] Services = { "MUTLUSMSSORGUORJ:webgetorigs", "MUTLUSMSSORGUKONTOR:webgetcredits", "MUTLUSMSRAPOR:webgetlogs",
+            "MUTLUSMSSEND:webyeni", "MUTLUKARALISTE:webgetblacklist", "MUTLUKARALISTEEKLE:webaddblacklist", "MUTLUKARALISTECIKAR:webdltblacklist" };
         public readonly string Term = SqlStandInTests.NewDb("Term"), Manager = SqlStandInTests.NewDb("Manager");
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
@@ -116,6 +124,21 @@ namespace Tests
             catch (TargetInvocationException x) { throw x.InnerException; }
         }
         public static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); Application.DoEvents(); }
+
+        // The maker's Services rows point the program's gateway calls at the gateway stand-in.
+        public void UseGateway()
+        {
+            foreach (string s in Services)
+                Exec("Maker", "DELETE FROM Services WHERE Servicename = @p0; INSERT INTO Services (Servicename, Url) VALUES (@p0, @p1)",
+                    s.Split(':')[0], "http://" + Gateway + "/xml/sms/" + s.Split(':')[1]);
+        }
+
+        // The jobs the gateway stand-in got, as it keeps them in gateway.json.
+        public static XElement[] Jobs()
+        {
+            using (XmlDictionaryReader r = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(Path.Combine(StubRun, "gateway", "gateway.json")), XmlDictionaryReaderQuotas.Max))
+                return XElement.Load(r).Element("jobs").Elements().ToArray();
+        }
 
         public void Exec(string db, string sql, params object[] values) { SqlStandInTests.Exec(db, sql, values); }
         public DataTable Query(string db, string sql, params object[] values)

@@ -20,8 +20,6 @@ namespace Tests
     [Collection("MainForm")]
     public class MessageJobsTests : IDisposable
     {
-        static readonly string[] Services = { "MUTLUSMSSORGUORJ:webgetorigs", "MUTLUSMSSORGUKONTOR:webgetcredits", "MUTLUSMSRAPOR:webgetlogs", "MUTLUSMSSEND:webyeni" };
-        static readonly string StubRun = Environment.GetEnvironmentVariable("STUB_RUN") ?? "/work/main/out/run";
         const string Ali = "<~2)@!B0ek@90JN~>", AliVeli = "<~2)@!B0ek@90JW~>", Ayse = "<~2)@!B0ek@90J`~>", AyseVeli = "<~2)@!B0ek@90Ji~>"; // 532111000 1..4
         readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         string preview;
@@ -37,9 +35,7 @@ namespace Tests
             string iys = Application.StartupPath + "\\iys.rtf";   // SmsDialog reads it beside the program (here the test runner)
             if (!File.Exists(iys)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "iys.rtf"), iys);
             EvnoVex.Program.m_intFirmCode = new Random().Next(100000, 900000);
-            foreach (string s in Services)
-                f.Exec("Maker", "DELETE FROM Services WHERE Servicename = @p0; INSERT INTO Services (Servicename, Url) VALUES (@p0, @p1)",
-                    s.Split(':')[0], "http://" + MainFormFixture.Gateway + "/xml/sms/" + s.Split(':')[1]);
+            f.UseGateway();
             string rtf = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Tahoma;}}\f0 " + string.Concat(text.Select(c => c < 128 ? c.ToString() : @"\u" + (int)c + "?")) + "}";
             f.Exec(f.Manager, "INSERT INTO CustomMessage (MessageName, MessageRtf1, TemplateType, Keywords, Fields) VALUES ('Şablon', @p0, @p1, @p2, @p3)", rtf, templateType, keywords, fields);
             f.Exec(f.Term, "INSERT INTO Options (OptionName, OptionValue) VALUES ('DonemTipi', '1'), ('GecerliKayıtTuru', 'A')");   // the user (leg) sees records of kind A
@@ -93,9 +89,7 @@ namespace Tests
         {
             f.Click("commandBar1_ClickSendButton");
             Assert.Null(f.DialogError);
-            XElement[] jobs;
-            using (XmlDictionaryReader r = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(Path.Combine(StubRun, "gateway", "gateway.json")), XmlDictionaryReaderQuotas.Max))
-                jobs = XElement.Load(r).Element("jobs").Elements().ToArray();
+            XElement[] jobs = MainFormFixture.Jobs();
             return f.Query(f.Term, "SELECT SmsId, ToNumber, SmsText FROM Sms ORDER BY Smsno").Rows.Cast<DataRow>().Select(row =>
             {
                 string number = new Crypto().GetDecoded(row["ToNumber"].ToString()), text = row["SmsText"].ToString();

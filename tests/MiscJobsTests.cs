@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.IO.Compression;
@@ -21,8 +20,6 @@ namespace Tests
     [Collection("MainForm")]
     public class MiscJobsTests : IDisposable
     {
-        static readonly string[] Services = { "MUTLUSMSSORGUORJ:webgetorigs", "MUTLUSMSSORGUKONTOR:webgetcredits", "MUTLUSMSRAPOR:webgetlogs", "MUTLUSMSSEND:webyeni" };
-        static readonly string StubRun = Environment.GetEnvironmentVariable("STUB_RUN") ?? "/work/main/out/run";
         static readonly Random Rnd = new Random();
         // The Excel queue lives in Data\ beside the program (here the test runner), written as the program writes it.
         static readonly string Data = new FileInfo(Application.ExecutablePath).Directory + "\\Data";
@@ -50,9 +47,7 @@ namespace Tests
             string iys = Application.StartupPath + "\\iys.rtf";   // SmsDialog reads it beside the program
             if (!File.Exists(iys)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "iys.rtf"), iys);
             if (school) EvnoVex.Program.m_intFirmCode = Rnd.Next(100000, 900000);
-            foreach (string s in Services)
-                f.Exec("Maker", "DELETE FROM Services WHERE Servicename = @p0; INSERT INTO Services (Servicename, Url) VALUES (@p0, @p1)",
-                    s.Split(':')[0], "http://" + MainFormFixture.Gateway + "/xml/sms/" + s.Split(':')[1]);
+            f.UseGateway();
             if (seed != null) seed(f);
             f.Open();
             f.Get<TextBox>("txtCustUser").Text = "demo";
@@ -63,11 +58,7 @@ namespace Tests
 
         static bool Key(Form form, Keys keys) { return (bool)MainFormFixture.Call(form, "ProcessCmdKey", new Message(), keys); }
 
-        static XElement Job(string id)
-        {
-            using (XmlDictionaryReader r = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(Path.Combine(StubRun, "gateway", "gateway.json")), XmlDictionaryReaderQuotas.Max))
-                return XElement.Load(r).Element("jobs").Elements().Single(j => j.Element("id").Value == id);
-        }
+        static XElement Job(string id) { return MainFormFixture.Jobs().Single(j => j.Element("id").Value == id); }
 
         // A one-sheet .xlsx of inline strings: row 1 holds the field names.
         static string Xlsx(string dir, params string[][] rows)
@@ -116,23 +107,28 @@ namespace Tests
 
         static DataTable Xml(string file) { DataSet ds = new DataSet(); ds.ReadXml(file); return ds.Tables[0]; }
 
+        // "İzin Mesajı": the user's password, the test's term ticked, the text, send.
+        static void SendOneOff(MainFormFixture f, string text)
+        {
+            f.Click("btnTop6_LinkClicked");
+            f.Get<TextBox>("txtUserPassword").Text = "1234";
+            f.Click("btnUserPassTamam_Click");
+            CheckedListBox terms = f.Get<CheckedListBox>("chkLbTerm");
+            terms.SetItemChecked(Enumerable.Range(0, terms.Items.Count).Single(i => terms.GetItemText(terms.Items[i]) == f.Term), true);
+            f.Get<RichTextBox>("rtbMsg").Text = text;
+            f.Click("commandBar1_ClickSendButton");
+        }
+
         [Fact]
         public void OneOffMessageGoesOnceToEveryNumberOfTheChosenTerms()
         {
-            try { SqlStandInTests.Exec("master", "CREATE DATABASE GeneralDb"); } catch (SqlException) { }
             string[] n = Enumerable.Range(0, 4).Select(i => "53" + Rnd.Next(10000000, 99999999)).ToArray();
             Crypto c = new Crypto();
             using (MainFormFixture f = Start(true, x => x.Exec(x.Term, "INSERT INTO Student (StudentNumber, StudentName, Gsm, GuardianGsm, MotherGSM, FatherGSM, Deleted) " +
                 "VALUES (501, 'Ali', @p0, @p1, @p0, '<~~>', 0), (502, 'Can', @p2, @p3, NULL, NULL, 0)", c.GetEncoded(n[0]), c.GetEncoded(n[1]), c.GetEncoded("0" + n[2]),
                 "(" + n[3].Substring(0, 3) + ") " + n[3].Substring(3, 3) + "-" + n[3].Substring(6))))
             {
-                f.Click("btnTop6_LinkClicked");
-                f.Get<TextBox>("txtUserPassword").Text = "1234";
-                f.Click("btnUserPassTamam_Click");
-                CheckedListBox terms = f.Get<CheckedListBox>("chkLbTerm");
-                terms.SetItemChecked(Enumerable.Range(0, terms.Items.Count).Single(i => terms.GetItemText(terms.Items[i]) == f.Term), true);
-                f.Get<RichTextBox>("rtbMsg").Text = "Sayın veli, yarın okulumuz tatildir.";
-                f.Click("commandBar1_ClickSendButton");
+                SendOneOff(f, "Sayın veli, yarın okulumuz tatildir.");
                 Assert.Equal(new[] { "3 adet mesajı göndermek istiyormusunuz", "Mesaj gönderimi tamamlandı" }, f.Messages.ToArray());
 
                 DataRow[] sms = f.Query(f.Term, "SELECT StudentNumber, ToNumber, SmsText, SmsStatus, SmsId FROM Sms ORDER BY IdSms").Rows.Cast<DataRow>().ToArray();
@@ -179,13 +175,7 @@ namespace Tests
                 f.Click("commandBar1_ClickSendButton");   // the queue: the progress bar is left full
                 Assert.Contains("1 adet mesaj gönderimi başarılı.", f.Messages);
                 f.Messages.Clear();
-                f.Click("btnTop6_LinkClicked");
-                f.Get<TextBox>("txtUserPassword").Text = "1234";
-                f.Click("btnUserPassTamam_Click");
-                CheckedListBox terms = f.Get<CheckedListBox>("chkLbTerm");
-                terms.SetItemChecked(Enumerable.Range(0, terms.Items.Count).Single(i => terms.GetItemText(terms.Items[i]) == f.Term), true);
-                f.Get<RichTextBox>("rtbMsg").Text = "Yarın okulumuz tatildir.";
-                f.Click("commandBar1_ClickSendButton");
+                SendOneOff(f, "Yarın okulumuz tatildir.");
                 Assert.Equal(new[] { "2 adet mesajı göndermek istiyormusunuz", "Mesaj gönderimi tamamlandı" }, f.Messages.ToArray());
                 Assert.Equal(new object[] { "BAŞARILI", "BAŞARILI" }, f.Query(f.Term, "SELECT SmsStatus FROM Sms WHERE StudentNumber = 501 AND SmsText <> 'Kuyruk'").Rows.Cast<DataRow>().Select(r => r[0]));
             }
