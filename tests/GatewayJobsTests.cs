@@ -14,8 +14,6 @@ namespace Tests
     [Collection("MainForm")]
     public class GatewayJobsTests
     {
-        static readonly string[] Services = { "MUTLUSMSSORGUORJ:webgetorigs", "MUTLUSMSSORGUKONTOR:webgetcredits", "MUTLUSMSRAPOR:webgetlogs",
-            "MUTLUSMSSEND:webyeni", "MUTLUKARALISTE:webgetblacklist", "MUTLUKARALISTEEKLE:webaddblacklist", "MUTLUKARALISTECIKAR:webdltblacklist" };
         static readonly Random Rnd = new Random();
         readonly int firm = Rnd.Next(1000, 100000);
 
@@ -24,9 +22,7 @@ namespace Tests
             MainFormFixture f = new MainFormFixture();
             EvnoVex.Program.m_intFirmCode = firm;
             f.Exec("Maker", "DELETE FROM FirmSms WHERE FirmCode = @p0", firm);
-            foreach (string s in Services)
-                f.Exec("Maker", "DELETE FROM Services WHERE Servicename = @p0; INSERT INTO Services (Servicename, Url) VALUES (@p0, @p1)",
-                    s.Split(':')[0], "http://" + MainFormFixture.Gateway + "/xml/sms/" + s.Split(':')[1]);
+            f.UseGateway();
             if (seed != null) seed(f);
             f.Open();
             return f;
@@ -174,6 +170,10 @@ namespace Tests
                 f.Click("btnLeft3_LinkClicked");
                 f.Click("btnListStatus_Click");
                 Assert.Equal(new[] { "İLETİLDİ", "İLETİLEMEDİ" }, Statuses(f));
+                DataGridView grid = f.Get<DataGridView>("grdStatus");
+                Assert.Equal(new[] { Color.LightGreen, Color.LightCoral }, grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells["StudentNumber"].Value).Select(r => r.DefaultCellStyle.BackColor));
+                f.Get<CheckBox>("chkSend").Checked = true;
+                Assert.Equal(1, grid.Rows.Count);
             }
         }
 

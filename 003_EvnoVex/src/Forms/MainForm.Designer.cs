@@ -323,9 +323,9 @@ namespace EvnoVex.Forms
                     grdStatus.Rows[i].DefaultCellStyle = m_styDeleted;
                 if (strStatus == "BEKLIYOR" || strStatus == "GÖNDERİLMEDİ" || strStatus == "İŞLENİYOR" || strStatus == "BEKLEMEDE" || strStatus == "BİLİNMİYOR" || strStatus == "ROAMING")
                     grdStatus.Rows[i].DefaultCellStyle = m_styWaiting;
-                if (strStatus == "ILETILDI" || strStatus == "GÖNDERİLDİ" || strStatus == "BAŞARILI")
+                if (strStatus == "İLETİLDİ" || strStatus == "GÖNDERİLDİ" || strStatus == "BAŞARILI")
                     grdStatus.Rows[i].DefaultCellStyle = m_stySend;
-                if (strStatus == "ILETILEMEDI" || strStatus == "BAŞARISIZ" || strStatus == "REDDEDİLDİ")
+                if (strStatus == "İLETİLEMEDİ" || strStatus == "BAŞARISIZ" || strStatus == "REDDEDİLDİ")
                     grdStatus.Rows[i].DefaultCellStyle = m_styNotSend;
                 if (strStatus == "KARA LİSTE")
                     grdStatus.Rows[i].DefaultCellStyle = m_styKaraListe;
@@ -342,9 +342,9 @@ namespace EvnoVex.Forms
                     grdStatusExcel.Rows[i].DefaultCellStyle = m_styDeleted;
                 if (strStatus == "BEKLIYOR" || strStatus == "GÖNDERİLMEDİ" || strStatus == "İŞLENİYOR" || strStatus == "BEKLEMEDE" || strStatus == "BİLİNMİYOR" || strStatus == "ROAMING")
                     grdStatusExcel.Rows[i].DefaultCellStyle = m_styWaiting;
-                if (strStatus == "ILETILDI" || strStatus == "GÖNDERİLDİ" || strStatus == "BAŞARILI")
+                if (strStatus == "İLETİLDİ" || strStatus == "GÖNDERİLDİ" || strStatus == "BAŞARILI")
                     grdStatusExcel.Rows[i].DefaultCellStyle = m_stySend;
-                if (strStatus == "ILETILEMEDI" || strStatus == "BAŞARISIZ" || strStatus == "REDDEDİLDİ")
+                if (strStatus == "İLETİLEMEDİ" || strStatus == "BAŞARISIZ" || strStatus == "REDDEDİLDİ")
                     grdStatusExcel.Rows[i].DefaultCellStyle = m_styNotSend;
                 if (strStatus == "KARA LİSTE")
                     grdStatusExcel.Rows[i].DefaultCellStyle = m_styKaraListe;
@@ -370,9 +370,9 @@ namespace EvnoVex.Forms
 
                 string strStatus = "";
                 if (chkNotSend.Checked)
-                    strStatus += "'ILETILEMEDI','BAŞARISIZ','REDDEDİLDİ','KARA LİSTE','SMS ALMAYA KAPALI','SILINDI','ZAMANAŞIMI','REDDEDİLDİ','HAT YOK','HATALI','KULLANILMAYAN NUMARA','MESAJ HAFIZASI DOLU','TELESERVİS KAPALI','TAŞINACAK NUMARA',";
+                    strStatus += "'İLETİLEMEDİ','BAŞARISIZ','REDDEDİLDİ','KARA LİSTE','SMS ALMAYA KAPALI','SILINDI','ZAMANAŞIMI','REDDEDİLDİ','HAT YOK','HATALI','KULLANILMAYAN NUMARA','MESAJ HAFIZASI DOLU','TELESERVİS KAPALI','TAŞINACAK NUMARA',";
                 if (chkSend.Checked)
-                    strStatus += "'ILETILDI','GÖNDERİLDİ','BAŞARILI',";
+                    strStatus += "'İLETİLDİ','GÖNDERİLDİ','BAŞARILI',";
                 if (chkWaiting.Checked)
                     strStatus += "'BEKLIYOR','GÖNDERİLMEDİ','İŞLENİYOR','BEKLEMEDE','BİLİNMİYOR','ROAMING',";
 
@@ -437,9 +437,9 @@ namespace EvnoVex.Forms
 
                 string strStatus = "";
                 if (chkNotSendExcel.Checked)
-                    strStatus += "'ILETILEMEDI','BAŞARISIZ','REDDEDİLDİ','KARA LİSTE','SMS ALMAYA KAPALI','SILINDI','ZAMANAŞIMI','REDDEDİLDİ','HAT YOK','HATALI','KULLANILMAYAN NUMARA','MESAJ HAFIZASI DOLU','TELESERVİS KAPALI','TAŞINACAK NUMARA',";
+                    strStatus += "'İLETİLEMEDİ','BAŞARISIZ','REDDEDİLDİ','KARA LİSTE','SMS ALMAYA KAPALI','SILINDI','ZAMANAŞIMI','REDDEDİLDİ','HAT YOK','HATALI','KULLANILMAYAN NUMARA','MESAJ HAFIZASI DOLU','TELESERVİS KAPALI','TAŞINACAK NUMARA',";
                 if (chkSendExcel.Checked)
-                    strStatus += "'ILETILDI','GÖNDERİLDİ','BAŞARILI',";
+                    strStatus += "'İLETİLDİ','GÖNDERİLDİ','BAŞARILI',";
                 if (chkWaitingExcel.Checked)
                     strStatus += "'BEKLIYOR','GÖNDERİLMEDİ','İŞLENİYOR','BEKLEMEDE','BİLİNMİYOR','ROAMING',";
 
