@@ -74,7 +74,6 @@ namespace EvnoVex.Forms
                 #region Değişken tanımlamaları ve çağrılmaları...
                 string strMsgTemp = rtxtMsgExcel.Text;
                 string strTlfNo = "";
-                string strTemp = "";
 
 
                 string strYil = DateTime.Now.Year.ToString();
@@ -129,7 +128,6 @@ namespace EvnoVex.Forms
                 else
                 {
                     #region Excel dosyasından aktarma
-                    int iIndex = -1;
                     if (grdExcel.Rows.Count > 0)
                     {
                         hdMesaj.HeaderText = "Mesajlar hazırlanıyor, Lütfen bekleyiniz";
@@ -145,19 +143,7 @@ namespace EvnoVex.Forms
                             Application.DoEvents();
 
                             #region mesaj oluşturuluyor
-                            strMsgTemp = rtxtMsgExcel.Text;
-
-                            #region mesaj içindeki alan adları bulunuyor
-                            for (int j = 0; j < m_dtAlanAdi.Rows.Count; j++)
-                            {
-                                // Placeholders in the template use underscores for spaces, so the
-                                // field name is matched in that form.
-                                strTemp = grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace(" ", "_");
-                                iIndex = strMsgTemp.IndexOf(strTemp);
-                                if (iIndex > -1)
-                                    strMsgTemp = strMsgTemp.Replace(strTemp, grdExcel.Rows[i].Cells[grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace("<", "").Replace(">", "").Replace("_", " ")].Value.ToString().TrimEnd());
-                            }
-                            #endregion
+                            strMsgTemp = ExcelMessage(grdExcel.Rows[i]);
 
                             #region Mesaj içindeki alanlar, bulunan alandan çekiliyor
                             string Test = "";
@@ -519,6 +505,26 @@ namespace EvnoVex.Forms
                 pnlMesaj.Visible = false;
                 MessageBox.Show("MainForm.cs <SmsHazirlaExcel> Hata : " + Hata.Message);
             }
+        }
+
+        /// <summary>
+        /// The Excel template with the fields of the sheet's row put in.
+        /// </summary>
+        private string ExcelMessage(DataGridViewRow row)
+        {
+            string strMsgTemp = rtxtMsgExcel.Text;
+            #region mesaj içindeki alan adları bulunuyor
+            for (int j = 0; j < m_dtAlanAdi.Rows.Count; j++)
+            {
+                // Placeholders in the template use underscores for spaces, so the
+                // field name is matched in that form.
+                string strTemp = grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace(" ", "_");
+                int iIndex = strMsgTemp.IndexOf(strTemp);
+                if (iIndex > -1)
+                    strMsgTemp = strMsgTemp.Replace(strTemp, row.Cells[grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace("<", "").Replace(">", "").Replace("_", " ")].Value.ToString().TrimEnd());
+            }
+            #endregion
+            return strMsgTemp;
         }
         #endregion
 

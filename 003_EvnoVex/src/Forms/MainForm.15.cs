@@ -475,7 +475,7 @@ namespace EvnoVex.Forms
         }
 
         /// <summary>
-        /// Shows the message with the selected record's fields put in, as SmsHazirlaExcel puts them.
+        /// Shows the message with the selected record's fields put in, as SmsHazirlaExcel puts them (ExcelMessage).
         /// </summary>
         private void btnOnizle_Click(object sender, EventArgs e)
         {
@@ -486,13 +486,7 @@ namespace EvnoVex.Forms
                     MessageBox.Show("Kayıt seçiniz");
                     return;
                 }
-                string strMsgTemp = rtxtMsgExcel.Text;
-                for (int j = 0; j < m_dtAlanAdi.Rows.Count; j++)
-                {
-                    string strTemp = grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace(" ", "_");
-                    strMsgTemp = strMsgTemp.Replace(strTemp, grdExcel.CurrentRow.Cells[grdAlanAdi.Rows[j].Cells["AlanAdi"].Value.ToString().Replace("<", "").Replace(">", "").Replace("_", " ")].Value.ToString().TrimEnd());
-                }
-                new EvnoVex.Forms.PopupForms.MessagePreview(strMsgTemp).ShowDialog();
+                new EvnoVex.Forms.PopupForms.MessagePreview(ExcelMessage(grdExcel.CurrentRow)).ShowDialog();
             }
             catch (Exception ex)
             {
