@@ -277,10 +277,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -306,6 +310,8 @@ namespace AutoSms.Business
                 cmd.Parameters.AddWithValue("@EmailType", strMailType);
 
                 object result = cmd.ExecuteScalar();
+
+                mDataBase.Close();
 
                 if (result != null)
                 {
@@ -343,10 +349,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -385,10 +395,14 @@ namespace AutoSms.Business
                 if (recordSet.HasRows)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -480,10 +494,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -547,10 +565,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -580,10 +602,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -616,10 +642,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -652,10 +682,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -698,10 +732,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -774,10 +812,14 @@ namespace AutoSms.Business
                 if (recordSet.FieldCount > 0)
                 {
                     mTable.Load(recordSet);
+                    recordSet.Close();
+                    mDataBase.Close();
                     return mTable;
                 }
                 else
                 {
+                    recordSet.Close();
+                    mDataBase.Close();
                     return null;
                 }
             }
@@ -803,6 +845,8 @@ namespace AutoSms.Business
                 cmd.Parameters.AddWithValue("@EmailType", strMsgType);
 
                 object result = cmd.ExecuteScalar();
+
+                mDataBase.Close();
 
                 if (result != null)
                 {
