@@ -97,7 +97,7 @@ namespace EvnoVex.Business
 
         /// <summary>
         /// Opens the shared connection if needed and points the shared command at it with the given
-        /// text and type. Parameters are appended to whatever the command already holds.
+        /// text and type. Parameters from any earlier call are cleared before the given ones are added.
         /// </summary>
         public void PrepareCommand(
            CommandType commandType,
@@ -128,6 +128,7 @@ namespace EvnoVex.Business
             CommandBase.CommandText = commandText;
             CommandBase.CommandType = commandType;
 
+            CommandBase.Parameters.Clear();
             if (commandParameters != null)
                 foreach (DbParameter p in commandParameters)
                     CommandBase.Parameters.Add(p);
@@ -242,6 +243,7 @@ namespace EvnoVex.Business
                 // Fill leaves a connection in the state it found it in. The connection was opened
                 // just above, so it is still open after a successful fill.
                 DataAdapterBase.Fill(ds);
+                ConnectionBase.Close();
                 return ds;
             }
             catch
@@ -264,6 +266,7 @@ namespace EvnoVex.Business
 
                 DataSet ds = new DataSet();
                 DataAdapterBase.Fill(ds);
+                ConnectionBase.Close();
 
                 return ds;
 
@@ -440,15 +443,16 @@ namespace EvnoVex.Business
                 PrepareConnection();
                 PrepareDataAdapter();
 
-                cmd.Prepare();
-
                 // Unlike ExecuteDataSet(DbCommand), this always replaces the command's connection
                 // with the shared one.
                 cmd.Connection = ConnectionBase;
 
+                cmd.Prepare();
+
                 DataAdapterBase.SelectCommand = cmd;
                 DataTable dt = new DataTable();
                 DataAdapterBase.Fill(dt);
+                ConnectionBase.Close();
 
                 return dt;
             }
@@ -476,6 +480,7 @@ namespace EvnoVex.Business
 
                 DataTable dt = new DataTable();
                 DataAdapterBase.Fill(dt);
+                ConnectionBase.Close();
 
                 return dt;
             }
@@ -549,11 +554,11 @@ namespace EvnoVex.Business
             return da;
         }
         /// <summary>
-        /// This always builds a SqlClient command, whatever provider the factory was set to.
+        /// This builds a command from the provider factory that was set.
         /// </summary>
         public DbCommand CreateCommand()
         {
-            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
+            DbCommand cmd = ProviderFactoryBase.CreateCommand();
             return cmd;
         }
         public DbCommand CreateCommand(string cmdText)
