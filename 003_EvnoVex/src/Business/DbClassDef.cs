@@ -51,6 +51,7 @@ namespace EvnoVex.Business
                  e.Row["ClassCode"] == DBNull.Value ||
                  e.Row["ClassCode"] == null)
             {
+                e.Row.AcceptChanges();
                 e.Row.Delete();
                 e.Row.EndEdit();
                 ReflectChanges(dsClassDef, "ClassDef");
@@ -58,6 +59,7 @@ namespace EvnoVex.Business
             else if (string.IsNullOrEmpty(e.Row["ClassName"].ToString().Trim()) ||
                      string.IsNullOrEmpty(e.Row["ClassCode"].ToString().Trim()))
             {
+                e.Row.AcceptChanges();
                 e.Row.Delete();
                 e.Row.EndEdit();
                 ReflectChanges(dsClassDef, "ClassDef");
@@ -259,13 +261,20 @@ namespace EvnoVex.Business
                 if (drReader.FieldCount > 0)
                 {
                     ClassCodeList.Load(drReader);
+                    drReader.Close();
+                    SqlHelper.BaseConnection.Close();
                     return ClassCodeList;
                 }
                 else
+                {
+                    drReader.Close();
+                    SqlHelper.BaseConnection.Close();
                     return null;
+                }
             }
             catch (Exception ex)
             {
+                SqlHelper.BaseConnection.Close();
                 MessageBox.Show("GetClassName(int intClassCode) ---> " + ex.Message, "HATA");
                 logger.ADD("DbClassDef.cs", "GetClassCodeByCourseCode(Int16 intCourseCode)", ex.Source, ex.Message);
                 return null;
@@ -292,13 +301,20 @@ namespace EvnoVex.Business
                 if (drReader.FieldCount > 0)
                 {
                     ClassCodeList.Load(drReader);
+                    drReader.Close();
+                    SqlHelper.BaseConnection.Close();
                     return ClassCodeList;
                 }
                 else
+                {
+                    drReader.Close();
+                    SqlHelper.BaseConnection.Close();
                     return null;
+                }
             }
             catch (Exception ex)
             {
+                SqlHelper.BaseConnection.Close();
                 MessageBox.Show("GetClassName(int intClassCode) ---> " + ex.Message, "HATA");
                 logger.ADD("DbClassDef.cs", "GetClassCodeWithStudentCount()", ex.Source, ex.Message);
                 return null;
