@@ -32,20 +32,20 @@ namespace EvnoVex.Business
 
         /// <summary>
         /// Keeps saved LessonSubject rows complete. A row saved with no LessonCode, CourseCode or
-        /// SubjectName, or with a blank SubjectName, is deleted from the table and saved again, so
-        /// the database also loses it.
+        /// SubjectName, or with a blank SubjectName, is deleted from the table, and the same
+        /// ReflectChanges call saves the deletion, so the database also loses it.
         /// </summary>
         void daLessonSubject_RowUpdated(object sender, SqlRowUpdatedEventArgs e)
         {
             // Deletes are skipped, so the deletes this handler makes do not come back through the
             // same checks.
-            if (e.StatementType != StatementType.Delete)
+            if (e.StatementType != StatementType.Delete && e.Status == UpdateStatus.Continue)
             {
                 if (e.Row["LessonCode"] == DBNull.Value || e.Row["LessonCode"] == null || e.Row["CourseCode"] == DBNull.Value || e.Row["CourseCode"] == null || e.Row["SubjectName"] == DBNull.Value || e.Row["SubjectName"] == null)
                 {
+                    e.Row.AcceptChanges();
                     e.Row.Delete();
-                    e.Row.EndEdit();
-                    ReflectChanges(dsDefinitions, "LessonSubject");
+                    e.Status = UpdateStatus.SkipCurrentRow;
                 }
                 else
                 {
@@ -53,35 +53,35 @@ namespace EvnoVex.Business
                     // null or DBNull. A SubjectName of only spaces counts as empty.
                     if (string.IsNullOrEmpty(e.Row["SubjectName"].ToString().Trim()))
                     {
+                        e.Row.AcceptChanges();
                         e.Row.Delete();
-                        e.Row.EndEdit();
-                        ReflectChanges(dsDefinitions, "LessonSubject");
+                        e.Status = UpdateStatus.SkipCurrentRow;
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Same rule for Definitions: a row saved without a non-blank Value1 is deleted and the
-        /// deletion is saved at once.
+        /// Same rule for Definitions: a row saved without a non-blank Value1 is deleted, and the
+        /// same ReflectChanges call saves the deletion.
         /// </summary>
         void daDefinitions_RowUpdated(object sender, SqlRowUpdatedEventArgs e)
         {
-            if (e.StatementType != StatementType.Delete)
+            if (e.StatementType != StatementType.Delete && e.Status == UpdateStatus.Continue)
             {
                 if (e.Row["Value1"] == DBNull.Value || e.Row["Value1"] == null)
                 {
+                    e.Row.AcceptChanges();
                     e.Row.Delete();
-                    e.Row.EndEdit();
-                    ReflectChanges(dsDefinitions, "Definitions");
+                    e.Status = UpdateStatus.SkipCurrentRow;
                 }
                 else
                 {
                     if (string.IsNullOrEmpty(e.Row["Value1"].ToString().Trim()))
                     {
+                        e.Row.AcceptChanges();
                         e.Row.Delete();
-                        e.Row.EndEdit();
-                        ReflectChanges(dsDefinitions, "Definitions");
+                        e.Status = UpdateStatus.SkipCurrentRow;
                     }
                 }
             }
@@ -175,12 +175,11 @@ namespace EvnoVex.Business
         {
             try
             {
-                daDefinitions.SelectCommand.Parameters.Clear();
-                daDefinitions.SelectCommand.CommandText = "ListDefinitionsAll";
-                daDefinitions.SelectCommand.CommandType = CommandType.StoredProcedure;
+                SqlCommand cmd = new SqlCommand("ListDefinitionsAll", daDefinitions.SelectCommand.Connection);
+                cmd.CommandType = CommandType.StoredProcedure;
 
                 // Fills only the column layout of dt, with no rows.
-                daDefinitions.FillSchema(dt, SchemaType.Source);
+                new SqlDataAdapter(cmd).FillSchema(dt, SchemaType.Source);
             }
             catch (Exception ex)
             {
@@ -196,7 +195,11 @@ namespace EvnoVex.Business
             #region new rows are
             // ProcedureSelect picks the select command. Any other value uses the typed list with
             // the current m_intType.
-            if (ProcedureSelect == "ListDefinitionsAll") daDefinitions.SelectCommand = cmdListDefinitionsAll;
+            if (ProcedureSelect == "ListDefinitionsAll")
+            {
+                daDefinitions.SelectCommand = new SqlCommand("ListDefinitionsAll");
+                daDefinitions.SelectCommand.CommandType = CommandType.StoredProcedure;
+            }
             else
             {
                 cmdListDefinitions.Parameters["@Type"].Value = m_intType;
@@ -253,9 +256,13 @@ namespace EvnoVex.Business
                 {
                     case "Definitions":
                         nRowsChanged = daDefinitions.Update(dsDataSet, srcTable);
+                        // Sends the deletions queued for blank rows during the first pass.
+                        nRowsChanged += daDefinitions.Update(dsDataSet, srcTable);
                         break;
                     case "LessonSubject":
                         nRowsChanged = daLessonSubject.Update(dsDataSet, srcTable);
+                        // Sends the deletions queued for blank rows during the first pass.
+                        nRowsChanged += daLessonSubject.Update(dsDataSet, srcTable);
                         break;
                 }
             }
@@ -281,7 +288,7 @@ namespace EvnoVex.Business
             {
                 DataTable dtable = new DataTable();
                 // Works only while the select command has an @Type parameter, which is not the
-                // case after LoadDefinitionSchema.
+                // case for the list-all select.
                 daDefinitions.SelectCommand.Parameters["@Type"].Value = intType; ;
                 // Fill opens and closes the connection itself if it is closed.
                 daDefinitions.Fill(dtable);
