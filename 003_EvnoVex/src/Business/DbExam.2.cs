@@ -300,8 +300,7 @@ namespace EvnoVex.Business
             {
                 SqlHelper.OpenConnection();
                 dsExam.Tables["ExamMaster"].Clear();
-                // This uses whatever command text and parameters the adapter currently has,
-                // including those left behind by the overload below.
+                // This uses whatever command text and parameters the adapter currently has.
                 daExamMaster.Fill(dsExam.Tables["ExamMaster"]);
                 SqlHelper.BaseConnection.Close();
             }
@@ -318,9 +317,11 @@ namespace EvnoVex.Business
             try
             {
                 SqlHelper.OpenConnection();
+                string strListCommandText = daExamMaster.SelectCommand.CommandText;
+                SqlParameter[] listParameters = new SqlParameter[daExamMaster.SelectCommand.Parameters.Count];
+                daExamMaster.SelectCommand.Parameters.CopyTo(listParameters, 0);
                 // This replaces the command text and parameter list on the shared adapter for
-                // good. Any later call to LoadExamMaster() without arguments runs this procedure
-                // with whatever parameter values were set last.
+                // this call. They are put back after the fill.
                 daExamMaster.SelectCommand.CommandText = "ListExamMasterBySingle";
 
                 // The parameters are cleared before re-adding them, so repeated calls do not add
@@ -333,8 +334,10 @@ namespace EvnoVex.Business
                 daExamMaster.Fill(dsExam.Tables["ExamMaster"]);
                 SqlHelper.BaseConnection.Close();
 
-                // The adapter is left pointing at the single-exam procedure after this call.
-                daExamMaster.SelectCommand.CommandText = "ListExamMasterBySingle";
+                // The adapter is set back to its previous command text and parameters.
+                daExamMaster.SelectCommand.CommandText = strListCommandText;
+                daExamMaster.SelectCommand.Parameters.Clear();
+                daExamMaster.SelectCommand.Parameters.AddRange(listParameters);
             }
             catch (Exception e)
             {
@@ -795,7 +798,7 @@ namespace EvnoVex.Business
                 SqlHelper.OpenConnection();
                 // The table is emptied before its schema is loaded.
                 dsExam.Tables["ExamOsymSbs"].Clear();
-                daExamYgs.FillSchema(dsExam.Tables["ExamOsymSbs"], SchemaType.Mapped);
+                daExamOsymSbs.FillSchema(dsExam.Tables["ExamOsymSbs"], SchemaType.Mapped);
                 SqlHelper.BaseConnection.Close();
             }
             catch (Exception e)
@@ -813,7 +816,7 @@ namespace EvnoVex.Business
                 SqlHelper.OpenConnection();
                 // The table is emptied before its schema is loaded.
                 dsExam.Tables["ExamOsymKps"].Clear();
-                daExamYgs.FillSchema(dsExam.Tables["ExamOsymKps"], SchemaType.Mapped);
+                daExamOsymKps.FillSchema(dsExam.Tables["ExamOsymKps"], SchemaType.Mapped);
                 SqlHelper.BaseConnection.Close();
             }
             catch (Exception e)
