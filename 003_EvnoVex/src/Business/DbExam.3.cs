@@ -163,13 +163,15 @@ namespace EvnoVex.Business
 
 		public void LoadPointType2()
 		{
+			string strPointTypeCommand = this.daPointType.SelectCommand.CommandText;
+			SqlParameter[] prPointType = new SqlParameter[daPointType.SelectCommand.Parameters.Count];
+			daPointType.SelectCommand.Parameters.CopyTo(prPointType, 0);
 			try 
 			{
 				SqlHelper.OpenConnection2();
 				// This rewrites the command of the shared daPointType adapter and removes its
-				// parameters, and nothing here puts them back. After this runs, LoadPointType
-				// finds no "@PointType" parameter and only logs an error until the adapter is set
-				// up again.
+				// parameters. The original command text and parameters are put back in the
+				// finally block, so LoadPointType keeps working afterwards.
 				this.daPointType.SelectCommand.CommandText="ListPointType2";
 				daPointType.SelectCommand.Parameters.Clear();
 				if(dsExam.Tables["PointType"].Rows.Count > 0)dsExam.Tables["PointType"].Rows.Clear();
@@ -179,6 +181,12 @@ namespace EvnoVex.Business
 			catch(Exception ex)
 			{
 				this.logger.ADD("DbExam.cs", "LoadPointType2()", ex.Source, ex.Message);
+			}
+			finally
+			{
+				this.daPointType.SelectCommand.CommandText=strPointTypeCommand;
+				daPointType.SelectCommand.Parameters.Clear();
+				daPointType.SelectCommand.Parameters.AddRange(prPointType);
 			}
 		}
 
