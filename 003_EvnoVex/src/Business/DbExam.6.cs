@@ -27,7 +27,7 @@ namespace EvnoVex.Business
                 // null rather than an empty table, so they must check for both.
                 if (reader.FieldCount > 0)
                 { table.Load(reader); return table; }
-                else return null;
+                else { reader.Close(); return null; }
             }
             catch (Exception ex)
             {SqlHelper.BaseConnection.Close();
@@ -52,7 +52,7 @@ namespace EvnoVex.Business
                 DataTable table = new DataTable();
                 if (reader.FieldCount > 0)
                 { table.Load(reader); return table; }
-                else return null;
+                else { reader.Close(); return null; }
             }
             catch (Exception ex)
             {SqlHelper.BaseConnection.Close();
@@ -92,7 +92,7 @@ namespace EvnoVex.Business
                 DataTable table = new DataTable();
                 if (reader.FieldCount > 0)
                 { table.Load(reader); return table; }
-                else return null;
+                else { reader.Close(); return null; }
             }
             catch (Exception ex)
             {SqlHelper.BaseConnection.Close();
@@ -116,7 +116,7 @@ namespace EvnoVex.Business
                 DataTable table = new DataTable();
                 if (reader.FieldCount > 0)
                 { table.Load(reader); return table; }
-                else return null;
+                else { reader.Close(); return null; }
             }
             catch (Exception ex)
             {
@@ -139,7 +139,7 @@ namespace EvnoVex.Business
                 DataTable table = new DataTable();
                 if (reader.FieldCount > 0)
                 { table.Load(reader); return table; }
-                else return null;
+                else { reader.Close(); return null; }
             }
             catch (Exception ex)
             {SqlHelper.BaseConnection.Close();
