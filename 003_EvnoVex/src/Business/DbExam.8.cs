@@ -77,7 +77,7 @@ namespace EvnoVex.Business
                   (SELECT ClassName FROM ClassDef WHERE Student.ClassCode = ClassDef.ClassCode) AS ClassName
                   FROM ExamSbs LEFT OUTER JOIN ExamMaster ON ExamSbs.ExamNo = ExamMaster.ExamNo AND ExamSbs.ExamTypeCode = ExamMaster.ExamTypeCode AND ExamSbs.CourseCode = ExamMaster.CourseCode
                   LEFT OUTER JOIN Student ON ExamSbs.StudentNumber = Student.StudentNumber
-                  WHERE (ExamSbs.ExamNo = @ExamNo) AND (ExamSbs.CourseCode = @CourseCode) AND (ExamSbs.ExamTypeCode = @ExamTypeCode)";
+                  WHERE (ExamSbs.ExamNo = @ExamNo) AND (@CourseCode IS NULL OR ExamSbs.CourseCode = @CourseCode) AND (ExamSbs.ExamTypeCode = @ExamTypeCode)";
               
                 #endregion QUERY
 
@@ -91,6 +91,8 @@ namespace EvnoVex.Business
                 if (intCourseCode != -2)
                     command.Parameters.AddWithValue("@CourseCode", intCourseCode);
              
+                else
+                    command.Parameters.AddWithValue("@CourseCode", DBNull.Value);
                 SqlDataReader reader = command.ExecuteReader();
                 DataTable dtReturn = new DataTable();
                 // A result set with columns but no rows still passes this check. In that case the
@@ -235,7 +237,7 @@ namespace EvnoVex.Business
                   (SELECT ClassName FROM ClassDef WHERE Student.ClassCode = ClassDef.ClassCode) AS ClassName
                   FROM ExamKpss LEFT OUTER JOIN ExamMaster ON ExamKpss.ExamNo = ExamMaster.ExamNo AND ExamKpss.ExamTypeCode = ExamMaster.ExamTypeCode AND ExamKpss.CourseCode = ExamMaster.CourseCode
                   LEFT OUTER JOIN Student ON ExamKpss.StudentNumber = Student.StudentNumber
-                  WHERE (ExamKpss.ExamNo = @ExamNo) AND (ExamKpss.CourseCode = @CourseCode) AND (ExamKpss.ExamTypeCode = @ExamTypeCode)";
+                  WHERE (ExamKpss.ExamNo = @ExamNo) AND (@CourseCode IS NULL OR ExamKpss.CourseCode = @CourseCode) AND (ExamKpss.ExamTypeCode = @ExamTypeCode)";
               
                 #endregion QUERY
 
@@ -248,6 +250,8 @@ namespace EvnoVex.Business
                 if (intCourseCode != -2)
                     command.Parameters.AddWithValue("@CourseCode", intCourseCode);
 
+                else
+                    command.Parameters.AddWithValue("@CourseCode", DBNull.Value);
                 SqlDataReader reader = command.ExecuteReader();
                 DataTable dtReturn = new DataTable();
                 // Null is returned only when the reader has no result set. A query that matches no
