@@ -90,7 +90,7 @@ namespace EvnoVex.Business
                        // then NULL.
                        strSql += "FROM ExamDks LEFT OUTER JOIN ExamMaster ON ExamDks.ExamNo = ExamMaster.ExamNo AND ExamDks.ExamTypeCode = ExamMaster.ExamTypeCode AND ExamDks.CourseCode = ExamMaster.CourseCode ";
                        strSql += "LEFT OUTER JOIN Student ON ExamDks.StudentNumber = Student.StudentNumber ";
-                       strSql += "WHERE (ExamDks.ExamNo = @ExamNo) AND (ExamDks.CourseCode = @CourseCode) AND (ExamDks.ExamTypeCode = @ExamTypeCode)";
+                       strSql += "WHERE (ExamDks.ExamNo = @ExamNo) AND " + (intCourseCode != -2 ? "(ExamDks.CourseCode = @CourseCode) AND " : "") + "(ExamDks.ExamTypeCode = @ExamTypeCode)";
 
 
                 SqlCommand cmd = new SqlCommand(strSql, SqlHelper.BaseConnection);
@@ -101,8 +101,8 @@ namespace EvnoVex.Business
                 cmd.Parameters.AddWithValue("@ExamTypeCode", intExamTypeCode);
                 cmd.Parameters.AddWithValue("@ExamNo", intExamNo);
                 
-                // The query text always refers to @CourseCode, but the parameter is only added
-                // when the course code is not -2.
+                // The query text refers to @CourseCode only when the course code is not -2, and
+                // the parameter is added under the same condition.
                 if (intCourseCode != -2)
                     cmd.Parameters.AddWithValue("@CourseCode", intCourseCode);
 
@@ -235,6 +235,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -281,6 +282,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -320,6 +322,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -359,6 +362,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -398,6 +402,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -433,6 +438,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
@@ -468,6 +474,7 @@ namespace EvnoVex.Business
                 }
                 else
                 {
+                    rdr.Close();
                     return null;
                 }
             }
