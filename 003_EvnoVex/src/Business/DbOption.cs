@@ -110,8 +110,9 @@ namespace EvnoVex.Business
                 this.dc.conn.Close();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                logger.ADD("EvnoVex.Business.DbOptions.cs", "LoadData()", ex.Message, ex.Source);
             }
 
         }
@@ -188,8 +189,9 @@ namespace EvnoVex.Business
                                         int iResult = this.daOption.InsertCommand.ExecuteNonQuery();
                                         this.dc.conn.Close();
                                     }
-                                    catch (Exception)
+                                    catch (Exception ex)
                                     {
+                                        logger.ADD("EvnoVex.Business.DbOptions.cs", "SetOption()", ex.Message, ex.Source);
                                     }
            }
 
