@@ -169,6 +169,8 @@ namespace EvnoVex.Business
                 // rows of a previously selected person would stay visible.
                 if (dsPersonnel.Tables["Personnel"].Rows.Count > 0)
                     dsPersonnel.Tables["Personnel"].Clear();
+                if (dsPersonnel.Tables["PersonnelPhoto"].Rows.Count > 0)
+                    dsPersonnel.Tables["PersonnelPhoto"].Clear();
 
                 if (m_intPersonnelNo > 0)
                 {
@@ -283,9 +285,8 @@ namespace EvnoVex.Business
 
         #region Fill Methods of Personnel2 DataTable
         /// <summary>
-        /// Runs whatever CommandText the adapter holds at that moment. After the three-argument
-        /// overload has run once, that text is ListPersonnel2WithNo with its month, year and number
-        /// parameters still attached, not ListPersonnel2.
+        /// Runs the adapter's designer command, ListPersonnel2. The three-argument overload puts
+        /// that command back after its own Fill.
         /// </summary>
         public void FillPersonnel2()
         {
@@ -309,9 +310,8 @@ namespace EvnoVex.Business
             try
             {
                 SqlHelper.OpenConnection();
-                // This changes the shared adapter's select command for the rest of the component's
-                // life. The parameters are added only on the first call, and later calls just
-                // overwrite their values.
+                // This changes the shared adapter's select command. The designer command is put
+                // back, and these parameters removed, after the Fill below.
                 daPersonnel2.SelectCommand.CommandText = "ListPersonnel2WithNo";
 
                 if (!daPersonnel2.SelectCommand.Parameters.Contains("@OperationMonth"))
@@ -329,6 +329,10 @@ namespace EvnoVex.Business
                 if (dsPersonnel.Tables["Personnel2"].Rows.Count > 0)
                     dsPersonnel.Tables["Personnel2"].Clear();
                 daPersonnel2.Fill(dsPersonnel.Tables["Personnel2"]);
+                daPersonnel2.SelectCommand.CommandText = "dbo.ListPersonnel2";
+                daPersonnel2.SelectCommand.Parameters.RemoveAt("@OperationMonth");
+                daPersonnel2.SelectCommand.Parameters.RemoveAt("@OperationYear");
+                daPersonnel2.SelectCommand.Parameters.RemoveAt("@PersonnelNo");
                 SqlHelper.BaseConnection.Close();
             }
             catch (Exception ex)
