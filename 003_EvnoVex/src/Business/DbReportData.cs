@@ -62,7 +62,7 @@ namespace EvnoVex.Business
                 DataTable myTable = new DataTable();
                 myTable.Load(myReader);
                 myReader.Close();
-                SqlHelper.BaseConnection.Close();
+                myConnection.Close();
                 return myTable;
             }
             catch (Exception exp)
@@ -90,7 +90,7 @@ namespace EvnoVex.Business
                 DataTable myTable = new DataTable();
                 myTable.Load(myReader);
                 myReader.Close();
-                SqlHelper.BaseConnection.Close();
+                myConnection.Close();
                 return myTable;
             }
             catch (Exception exp)
@@ -253,7 +253,7 @@ namespace EvnoVex.Business
                     DataTable myTable = new DataTable();
                     myTable.Load(myReader);
                     myReader.Close();
-                    SqlHelper.BaseConnection.Close();
+                    myConnection.Close();
                     return myTable;
                 }
                 else return null;
@@ -404,7 +404,7 @@ namespace EvnoVex.Business
                     }
                 }
                 int result = myCommand.ExecuteNonQuery();
-                SqlHelper.BaseConnection.Close();
+                myConnection.Close();
                 return result;
             }
             catch (Exception exp)
@@ -463,6 +463,7 @@ namespace EvnoVex.Business
                 s = "SELECT A.StudyDate, StudyStartClock, A.LessonCode, A.SubjectCode, A.TeacherCode, ";
                 s += "Student.StudentName + ' ' + Student.StudentSurname AS FullName ";
                 s += "FROM Study A LEFT OUTER JOIN Student ON A.StudentNumber = Student.StudentNumber ";
+                s += "WHERE (A.StudyDate >= @Date1) AND (A.StudyDate <= @Date2) ";
                 s += "ORDER BY StudyDate, StudyStartClock, A.LessonCode, A.SubjectCode, A.TeacherCode, FullName";
 
 
@@ -534,7 +535,7 @@ namespace EvnoVex.Business
                     dt4 = dt4.Substring(0, dt4.Length - 9);
                     myTable.Rows[0]["LastDate"] = dt4;
                 }
-                myTable1.Rows[0].EndEdit();
+                myTable.Rows[0].EndEdit();
 
                 SqlHelper.BaseConnection.Close();
 
