@@ -77,6 +77,7 @@ namespace EvnoVex.Business
 
         private void SetPropertiesOfColumns()
         {
+            if (dsSecurity.Tables["Security"].Columns.Count == 0) return;
             dsSecurity.Tables["Security"].Columns["Reading"].DefaultValue = false;
             dsSecurity.Tables["Security"].Columns["Deleting"].DefaultValue = false;
             dsSecurity.Tables["Security"].Columns["Editing"].DefaultValue = false;
@@ -87,15 +88,16 @@ namespace EvnoVex.Business
         
         public void LoadData()
         {
-            // Failures are swallowed silently, so the tables may stay empty or partly filled. If
+            // Failures are logged and not rethrown, so the tables may stay empty or partly filled. If
             // the Security fill throws, Users is never filled. The Forms table is not filled here.
             try
             {               
                 daSecurity.Fill(dsSecurity.Tables["Security"]);
                 daUsers.Fill(dsSecurity.Tables["Users"]);                
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Classes.ExceptionLogger.WriteLog(e, "SecurityDB", "LoadData");
             }          
         }
 
