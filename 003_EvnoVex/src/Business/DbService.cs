@@ -210,9 +210,8 @@ namespace EvnoVex.Business
                 // encoding and casing.
                 string key = crypto.GetEncoded("ConnectionDonem");
                 string connectionString = registry.Read(key.ToUpper());
-                // ToUpper() runs before the null check, so a null registry value throws here and
-                // the method returns "" through the catch rather than trying the second key.
-                if (string.IsNullOrEmpty(connectionString.ToUpper()))
+                // A null or empty registry value falls through to the second key.
+                if (string.IsNullOrEmpty(connectionString))
                 {
                     key = crypto.GetEncoded("ConnectionString");
                     connectionString = registry.Read(key.ToUpper());
@@ -316,8 +315,7 @@ namespace EvnoVex.Business
             try
             {
                 // GetSysConnection can return null, and Open() then throws NullReferenceException,
-                // which is only logged. The update is silently skipped and no exception reaches
-                // the caller.
+                // which is logged and passed on to the caller.
                 using (SqlConnection connection = this.GetSysConnection(Settings.Default.DonemDb))
                 {
                     connection.Open();
@@ -338,6 +336,7 @@ namespace EvnoVex.Business
             catch (Exception ex)
             {
                 this.logger.ADD("EvnoVex.Business.DbService.cs", "UpdateSrv()", ex.Message, ex.Source);
+                throw;
             }
         }
 
@@ -367,6 +366,7 @@ namespace EvnoVex.Business
             catch (Exception ex)
             {
                 this.logger.ADD("EvnoVex.Business.DbService.cs", "InsertIntoSrv()", ex.Message, ex.Source);
+                throw;
             }
         }
 
