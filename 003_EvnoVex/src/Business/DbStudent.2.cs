@@ -238,9 +238,9 @@ namespace EvnoVex.Business
             try
             {
                 SqlHelper.OpenConnection();
-                // Rows with Deleted NULL fail "Deleted <> 1", so they are not counted. The Int16
+                // Rows with Deleted NULL count as active, like those with Deleted 0. The Int16
                 // argument is compared against ClassCode.
-                string strSQL = "SELECT COUNT(*) FROM Student WHERE (ClassCode = @ClassCode) AND (Deleted <> 1)";
+                string strSQL = "SELECT COUNT(*) FROM Student WHERE (ClassCode = @ClassCode) AND (Deleted IS NULL OR Deleted <> 1)";
 
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(strSQL, SqlHelper.BaseConnection);
                 myCommand.CommandType = System.Data.CommandType.Text;
@@ -528,11 +528,11 @@ namespace EvnoVex.Business
             try
             {
                 SqlHelper.OpenConnection();
-                // Rows with Deleted NULL are excluded by "Deleted <> 1", just as in
+                // Rows with Deleted NULL count as active, just as in
                 // ListClassCount. Each result row gives one ClassCode and DepartmentCode pair and
                 // its active student count.
                 string strSQL = "SELECT ClassCode, DepartmentCode, COUNT(*) AS StudentCount FROM Student WHERE ClassCode is not null AND DepartmentCode is not null";
-                strSQL += " AND Deleted <> 1 AND CourseCode=@CourseCode GROUP BY ClassCode, DepartmentCode ORDER BY ClassCode, DepartmentCode";
+                strSQL += " AND (Deleted IS NULL OR Deleted <> 1) AND CourseCode=@CourseCode GROUP BY ClassCode, DepartmentCode ORDER BY ClassCode, DepartmentCode";
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(strSQL, SqlHelper.BaseConnection);
                 myCommand.CommandType = System.Data.CommandType.Text;
                 myCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
