@@ -64,7 +64,7 @@ namespace EvnoVex.Business
                 if (intStudentNumber > 0)
                     strSql += "AND StudentHomework.StudentNumber = @StudentNumber ";
                 if (intRecordType == 1)
-                    strSql += "AND ((StudentHomework.Finished = 'False' OR StudentHomework.Finished is null) AND InComplate = 'False' OR InComplate is null) ";
+                    strSql += "AND ((StudentHomework.Finished = 'False' OR StudentHomework.Finished is null) AND (InComplate = 'False' OR InComplate is null)) ";
                 if (intRecordType == 2)
                     strSql += "AND InComplate = 'True' ";
                 if (intRecordType == 3)
@@ -430,7 +430,7 @@ namespace EvnoVex.Business
                 daStudentDetail.InsertCommand.Parameters["@DiscountCode4"].Value = DBNull.Value;
                 daStudentDetail.InsertCommand.Parameters["@Quota"].Value = false;
                 daStudentDetail.InsertCommand.Parameters["@Definited"].Value = false;
-                daStudentDetail.InsertCommand.Parameters["@PaymentPlaceCode"].Value = dTotalPrice;
+                daStudentDetail.InsertCommand.Parameters["@PaymentPlaceCode"].Value = DBNull.Value;
                 daStudentDetail.InsertCommand.Parameters["@PayedCreditCard"].Value = false;
                 daStudentDetail.InsertCommand.Parameters["@TakedSingle"].Value = false;
                 daStudentDetail.InsertCommand.Parameters["@OnOther"].Value = false;
