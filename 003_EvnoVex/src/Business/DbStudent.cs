@@ -287,7 +287,7 @@ namespace EvnoVex.Business
                 cmd.Parameters.AddWithValue("@DefaultUser", Security.DefaultUser);
                 // The total-payment query has no @Odeme1 or @Odeme2 in its SQL, so the date
                 // parameters are added only for the other two branches.
-                if(!bToplamOdeme)
+                if(bLate || !bToplamOdeme)
                 {
                     cmd.Parameters.AddWithValue("@Odeme1", dtDate1);
                     cmd.Parameters.AddWithValue("@Odeme2", dtDate2);
@@ -299,7 +299,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     // The totals returned by the first query are overwritten in place, so both
                     // columns must be made writable first.
-                    if (bToplamOdeme && dt!=null && dt.Rows.Count>0)
+                    if (!bLate && bToplamOdeme && dt!=null && dt.Rows.Count>0)
                     {
                         dt.Columns["Total"].ReadOnly = false;
                         dt.Columns["PayedTotal"].ReadOnly = false;
