@@ -345,6 +345,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListGrupList1", SqlHelper.BaseConnection);
                 else if (CourseCode == 2)
                     xCommand = new SqlCommand("ListGrupList1ForSbs", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 // Exam number, type and course arrive as strings and are sent with AddWithValue.
@@ -393,6 +398,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListGrupList4", SqlHelper.BaseConnection);
                 else if (CourseCode == 2)
                     xCommand = new SqlCommand("ListGrupList4ForSbs", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
@@ -437,6 +447,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListGrupList2", SqlHelper.BaseConnection);
                 else if (CourseCode == 2)
                     xCommand = new SqlCommand("ListGrupList2ForSbs", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
@@ -491,6 +506,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListGrupList3", SqlHelper.BaseConnection);
                 else if (CourseCode == 2)
                     xCommand = new SqlCommand("ListGrupList3ForSbs", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
@@ -632,6 +652,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListDrshSuccesGraphReportForSbs", SqlHelper.BaseConnection);
                 else if (CourseCode == 3)
                     xCommand = new SqlCommand("ListDrshSuccesGraphReportForKpss", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
@@ -726,6 +751,11 @@ namespace EvnoVex.Business
                     xCommand = new SqlCommand("ListStudentLessonStateForSbs", SqlHelper.BaseConnection);
                 else if (CourseCode == 3)
                     xCommand = new SqlCommand("ListStudentLessonStateForKpss", SqlHelper.BaseConnection);
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 
@@ -768,6 +798,11 @@ namespace EvnoVex.Business
                 else if (CourseCode == 2)
                     xCommand = new SqlCommand("ListSuccessFullStudentForSbs", SqlHelper.BaseConnection);
 
+                if (xCommand == null)
+                {
+                    SqlHelper.BaseConnection.Close();
+                    return null;
+                }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
                 xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
@@ -782,6 +817,7 @@ namespace EvnoVex.Business
                     return datatable;
                 }
 
+                xReader.Close();
                 return null;
             }
             catch (Exception err)
@@ -819,6 +855,7 @@ namespace EvnoVex.Business
                     return datatable;
                 }
 
+                xReader.Close();
                 return null;
             }
             catch (Exception err)
