@@ -61,7 +61,7 @@ namespace EvnoVex.Classes
             try
             {
                 System.Text.RegularExpressions.Regex rex =
-                         new System.Text.RegularExpressions.Regex(@"^[1-9][0-9]{0,2}(,{0,1}[0-9]{3})*(\.[0-9]{0,2})$");
+                         new System.Text.RegularExpressions.Regex(@"^[1-9][0-9]{0,2}(,{0,1}[0-9]{3})*(\.[0-9]{0,2})?$");
 
                 return rex.IsMatch(strValue);
             }
