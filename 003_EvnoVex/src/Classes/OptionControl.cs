@@ -57,7 +57,7 @@ namespace EvnoVex.Classes
                 m_dvOption.Sort = "OptionName";
                 int iPosition = m_dvOption.Find(OptionName);
                 if (iPosition > -1)
-                    return (DataRowView)m_dvOption[iPosition]["OptionValue"];
+                    return m_dvOption[iPosition];
                 else
                     return null;
             }
@@ -445,7 +445,8 @@ namespace EvnoVex.Classes
                 {
                     UserOptionList.Sort = "OptionValue2";
                     DataView dv = UserOptionList.Table.Copy().DefaultView;
-                    dv.RowFilter = "OptionName = '" + (strOptionName ?? "").Replace("'", "''") + "'";
+                    string strFilter = "OptionName = '" + (strOptionName ?? "").Replace("'", "''") + "'";
+                    dv.RowFilter = string.IsNullOrEmpty(UserOptionList.RowFilter) ? strFilter : "(" + UserOptionList.RowFilter + ") AND " + strFilter;
 
                     return dv;
                 }
