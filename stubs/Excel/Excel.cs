@@ -13,6 +13,8 @@ namespace Microsoft.Office.Interop.Excel
     public class ApplicationClass
     {
         public Workbooks Workbooks { get; } = new Workbooks();
+        /// <summary>No Excel process runs behind this stand-in, so there is nothing to quit.</summary>
+        public void Quit() { }
     }
 
     public class Workbooks

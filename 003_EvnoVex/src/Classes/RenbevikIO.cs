@@ -62,13 +62,13 @@ namespace EvnoVex.Classes
 
                 CultureInfo Culture = Thread.CurrentThread.CurrentCulture;
                 // IndexOf > 0 only matches "tr" past the first character, as in "tr-TR", where
-                // "TR" is found at index 3. The culture is switched to en-US and is not restored
+                // "TR" is found at index 3. The culture is switched to en-US and is restored
                 // afterwards.
                 if (Culture.Name.ToString().IndexOf("tr") > 0 || Culture.Name.ToString().IndexOf("TR") > 0)
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 
-                Excel.ApplicationClass excel;
-                Excel.Workbook workbook;
+                Excel.ApplicationClass excel = null;
+                Excel.Workbook workbook = null;
                 Excel.Worksheet worksheet;
                 Excel.Range range;
 
@@ -79,9 +79,11 @@ namespace EvnoVex.Classes
                 int totalColumns;
                 string[] RowValues;
 
+                try
+                {
                 excel = new Excel.ApplicationClass();
-                // The workbook is opened read-only (third argument true). Excel is not quit
-                // afterwards, only the workbook is closed.
+                // The workbook is opened read-only (third argument true). The workbook is closed
+                // and Excel is quit afterwards, also on errors.
                 workbook = excel.Workbooks.Open(path, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
                 worksheet = (Excel.Worksheet)workbook.ActiveSheet;
 
@@ -103,7 +105,7 @@ namespace EvnoVex.Classes
                             {
                                 // A header read that fails becomes null. Contains(null) and
                                 // Add(null) then give an auto-named column. A repeated header name
-                                // is skipped, which leaves fewer columns than RowValues holds.
+                                // also gets an auto-named column, so columns match RowValues.
                                 name = System.Convert.ToString(((Excel.Range)worksheet.Cells[1, cl]).Value2);
                             }
                             catch
@@ -112,6 +114,8 @@ namespace EvnoVex.Classes
                             }
                             if (!dtResult.Columns.Contains(name))
                                 dtResult.Columns.Add(name);
+                            else
+                                dtResult.Columns.Add();
                         }
                         for (rw = 2; rw <= totalRows; rw++)
                         {
@@ -133,7 +137,15 @@ namespace EvnoVex.Classes
                     }
                 }
 
-                workbook.Close(false, false, null);
+                }
+                finally
+                {
+                    if (workbook != null)
+                        workbook.Close(false, false, null);
+                    if (excel != null)
+                        excel.Quit();
+                    Thread.CurrentThread.CurrentCulture = Culture;
+                }
 
                 return dtResult;
             }
