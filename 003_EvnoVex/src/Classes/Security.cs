@@ -48,7 +48,8 @@ namespace EvnoVex.Classes
 
 		/// <summary>
 		/// The row must contain all six columns, even when their values are DBNull. A missing
-		/// column throws, and the catch only logs it, which leaves any remaining fields unset.
+		/// column throws, and the catch logs it and empties the permission view, which leaves any
+		/// remaining fields unset.
 		/// </summary>
 		public Security(DataRow dr)
 		{
@@ -73,6 +74,7 @@ namespace EvnoVex.Classes
 			catch(Exception xcp)
 			{
 				this.logger.ADD("Security.cs", "Security(DataRow dr)",xcp.Source,xcp.Message);
+				m_dvSecurity = new DataView();
 			}
 		}
 
@@ -195,6 +197,7 @@ namespace EvnoVex.Classes
         {
             try
             {
+                m_dvSecurity.RowFilter = "";
                 if (m_dvSecurity.Count > 0)
                 {
                     // Setting the filter changes the shared static view. Later readers see only
