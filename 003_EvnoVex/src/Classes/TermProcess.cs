@@ -444,6 +444,11 @@ namespace EvnoVex.Classes
             {
                 logger.ADD("EvnoVex.Classes.TermProcess.cs", "WriteToTable2()", err.Message, err.Source);
             }
+            finally
+            {
+                if (conn != null)
+                    conn.Close();
+            }
         }
         #endregion
     }
