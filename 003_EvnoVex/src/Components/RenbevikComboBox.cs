@@ -68,7 +68,7 @@ namespace EvnoVex.Components
 
         protected override void OnSelectionChangeCommitted(EventArgs e)
         {
-
+            base.OnSelectionChangeCommitted(e);
         }
         /// <summary>
         /// Saves SelectedValue and the current BackColor before the highlight, so OnLeave can
@@ -121,7 +121,6 @@ namespace EvnoVex.Components
                 {
                     MessageBox.Show("Bu alan boş geçilemez", "Gerekli Alan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Focus();
-                    m_BackColor = this.BackColor;
                     this.BackColor = OptionControl.GetOptionColor("InputActiveColor", m_BackColor);
                 }
                 else
