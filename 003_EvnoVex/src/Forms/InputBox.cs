@@ -117,6 +117,7 @@ namespace EvnoVex.Forms
             // is changed. Null leaves the box empty, and an empty string gives the same result.
             if (DefaultInputText != null)
                 txtInput.Text = DefaultInputText;
+            m_BtnResult = InputBoxButtonResult.Cancel;
             // Blocks until the dialog closes. The constructor therefore returns only after the
             // user has pressed a button, and every later step reads the final state.
             ShowDialog();
