@@ -186,41 +186,41 @@ namespace EvnoVex.Forms
                                                 // Class keywords in teacher mode take the class name
                                                 // from the grid rather than from the code column.
                                                 if ((strKeywords[j] == "Sinif_Adi") && grdPeoples.Columns.Contains("ClassName"))
-                                                    msg = msg.Replace("Sinif_Adi", grdPeoples.CurrentRow.Cells["ClassName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Sinif_Adi", grdPeoples.Rows[i].Cells["ClassName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Sinif") && grdPeoples.Columns.Contains("ClassName"))
-                                                    msg = msg.Replace("Sinif", grdPeoples.CurrentRow.Cells["ClassName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Sinif", grdPeoples.Rows[i].Cells["ClassName"].Value.ToString().TrimEnd());
                                             }
                                             //SendToTeacher
                                             else
                                             {
                                                 //Eski sınav ve etüt Sınıf kullanmaktaydı şimdi yöneticiden sınıf,şube,brans ve okul secenekleri verildi.
                                                 if ((strKeywords[j] == "Sinif") && grdPeoples.Columns.Contains("ClassName"))
-                                                    msg = msg.Replace("Sinif", grdPeoples.CurrentRow.Cells["ClassName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Sinif", grdPeoples.Rows[i].Cells["ClassName"].Value.ToString().TrimEnd());
                                                 // These keywords use display-name columns of the
                                                 // grid. Each one is replaced only when that column
                                                 // exists in the current grid layout.
                                                 if ((strKeywords[j] == "Sube_No") && grdPeoples.Columns.Contains("DepartmentName"))
-                                                    msg = msg.Replace("Sube_No", grdPeoples.CurrentRow.Cells["DepartmentName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Sube_No", grdPeoples.Rows[i].Cells["DepartmentName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Brans") && grdPeoples.Columns.Contains("BranchName"))
-                                                    msg = msg.Replace("Brans", grdPeoples.CurrentRow.Cells["BranchName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Brans", grdPeoples.Rows[i].Cells["BranchName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Okul_Kodu") && grdPeoples.Columns.Contains("SchoolName"))
-                                                    msg = msg.Replace("Okul_Kodu", grdPeoples.CurrentRow.Cells["SchoolName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Okul_Kodu", grdPeoples.Rows[i].Cells["SchoolName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Son_Durum_Kodu") && grdPeoples.Columns.Contains("LastStateName"))
-                                                    msg = msg.Replace("Son_Durum_Kodu", grdPeoples.CurrentRow.Cells["LastStateName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Son_Durum_Kodu", grdPeoples.Rows[i].Cells["LastStateName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Kurs_Tipi") && grdPeoples.Columns.Contains("CourseName"))
-                                                    msg = msg.Replace("Kurs_Tipi", grdPeoples.CurrentRow.Cells["CourseName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Kurs_Tipi", grdPeoples.Rows[i].Cells["CourseName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Referans_Kodu") && grdPeoples.Columns.Contains("ReferanceName"))
-                                                    msg = msg.Replace("Referans_Kodu", grdPeoples.CurrentRow.Cells["ReferanceName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Referans_Kodu", grdPeoples.Rows[i].Cells["ReferanceName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Ozel1") && grdPeoples.Columns.Contains("PrivateName1"))
-                                                    msg = msg.Replace("Ozel1", grdPeoples.CurrentRow.Cells["PrivateName1"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Ozel1", grdPeoples.Rows[i].Cells["PrivateName1"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Ozel2") && grdPeoples.Columns.Contains("PrivateName2"))
-                                                    msg = msg.Replace("Ozel2", grdPeoples.CurrentRow.Cells["PrivateName2"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Ozel2", grdPeoples.Rows[i].Cells["PrivateName2"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Özel3") && grdPeoples.Columns.Contains("PrivateName3"))
-                                                    msg = msg.Replace("Özel3", grdPeoples.CurrentRow.Cells["PrivateName3"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Özel3", grdPeoples.Rows[i].Cells["PrivateName3"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "Danisman_Ogretmen") && grdPeoples.Columns.Contains("AdvisorName"))
-                                                    msg = msg.Replace("Danisman_Ogretmen", grdPeoples.CurrentRow.Cells["AdvisorName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("Danisman_Ogretmen", grdPeoples.Rows[i].Cells["AdvisorName"].Value.ToString().TrimEnd());
                                                 if ((strKeywords[j] == "EgitimDanismani") && grdPeoples.Columns.Contains("RecordedName"))
-                                                    msg = msg.Replace("EgitimDanismani", grdPeoples.CurrentRow.Cells["RecordedName"].Value.ToString().TrimEnd());
+                                                    msg = msg.Replace("EgitimDanismani", grdPeoples.Rows[i].Cells["RecordedName"].Value.ToString().TrimEnd());
 
                                             }
                                             // For teachers, the student-name keyword becomes the
@@ -464,12 +464,13 @@ namespace EvnoVex.Forms
                 int intSmsNo = 0;
                 // New SmsNo values go up by one from the current maximum for each added row.
                 intSmsNo = _DbSms.GetMaxSmsno();
+                string strDuz = strKodlu;
                 for (int i = 0; i < strToplu.Length; i++)
                 {
                     if (Program._ExecutedFromOtherApplication)
                     {
                         cryp = new Crypto();
-                        strKodlu = cryp.GetEncoded(strTel);
+                        strKodlu = cryp.GetEncoded(strDuz);
                         bool bl1 = false;
                         // An unsent row with the same text, operator and encoded number already in
                         // the binding counts as a duplicate, and nothing is added for it.
@@ -494,7 +495,7 @@ namespace EvnoVex.Forms
                             cryp = new Crypto();
                             // Brackets, spaces and dashes are removed before encoding. For
                             // example, "(532) 123-45 67" is stored encoded as "5321234567".
-                            drvNewSms["ToNumber"] = cryp.GetEncoded(strTel.Replace("(", "").Replace(")", "").Replace(" ", "").Replace("-", ""));
+                            drvNewSms["ToNumber"] = cryp.GetEncoded(strDuz.Replace("(", "").Replace(")", "").Replace(" ", "").Replace("-", ""));
                             drvNewSms["SmsText"] = strToplu[i];
                             // m_strDate, when set, is used as the process time. Otherwise the time
                             // is set to the next whole minute: 14:05:37 becomes 14:06:00, with
