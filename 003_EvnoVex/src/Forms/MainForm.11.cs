@@ -365,7 +365,7 @@ namespace EvnoVex.Forms
                                                     // list. A second message with the same number and
                                                     // text therefore matches the next bound row, not the
                                                     // same one again.
-                                                    if (sTelNo == MsgNumber && ((DataRowView)_DbSms.bindsSms.List[j])["SmsText"].ToString() == MsgBody)
+                                                    if ((sTelNo == MsgNumber || sTelNo == "90" + MsgNumber) && ((DataRowView)_DbSms.bindsSms.List[j])["SmsText"].ToString().Replace("&", " ") == MsgBody)
                                                     {
                                                         ((DataRowView)_DbSms.bindsSms.List[j])["SmsId"] = ProcessNo;
                                                         _DbSms.bindsSms.EndEdit();
