@@ -257,6 +257,11 @@ namespace EvnoVex.Forms
                     if (!m_bKontrol)
                     {
                         MessageBox.Show("Kullanıcı adı ve Şifre bilgisini giriniz ve\n<Hesap durumunu kontrol et> butonunu tıklayınız");
+                        while (m_dtExcelSms.DefaultView.Count > 0)
+                            m_dtExcelSms.DefaultView[0].Delete();
+                        m_dtExcelSms.AcceptChanges();
+                        m_dtExcelSms.DefaultView.RowFilter = "";
+                        pnlMesaj.Visible = false;
                         return;
                     }
                     #endregion
@@ -375,8 +380,8 @@ namespace EvnoVex.Forms
                             }
                             else
                             {
-                                m_dtExcelMaster.DefaultView[i].Delete();
                                 m_dtExcelMaster.DefaultView[i].EndEdit();
+                                m_dtExcelMaster.DefaultView[i].Delete();
                                 // Deleting a row drops it from the default view, so the next row
                                 // slides into index i; stepping back keeps that row from being
                                 // skipped.
@@ -773,7 +778,7 @@ namespace EvnoVex.Forms
                         string[] rowdata = new string[noOfCol];
                         string coldata = string.Empty;
                         // Row 1 of the used range gives the column names; a header that is already
-                        // present is not added a second time.
+                        // present gets a default column name instead.
                         for (int j = 1; j <= noOfCol; j++)
                         {
                             try
@@ -786,6 +791,8 @@ namespace EvnoVex.Forms
                             }
                             if (!dt_ExcelData.Columns.Contains(coldata))
                                 dt_ExcelData.Columns.Add(coldata);
+                            else
+                                dt_ExcelData.Columns.Add();
                         }
                         hdMesaj.HeaderText = "Excel dosyası yükleniyor, Lütfen bekleyiniz";
                         pbGauge.Value = 0;
@@ -819,8 +826,11 @@ namespace EvnoVex.Forms
                         pnlMesaj.Visible = false;
                     }
                 }
-                // The workbook is closed without saving; it was opened read-only.
+                // The workbook is closed without saving; it was opened read-only. Excel is quit and
+                // the thread's culture put back.
                 workbook.Close(false, false, null);
+                app.Quit();
+                System.Threading.Thread.CurrentThread.CurrentCulture = TRculture;
 
                 return dt_ExcelData;
             }
