@@ -164,7 +164,7 @@ namespace EvnoVex.Forms
                     this.header2.HeaderText = "   <Mesaj Durumu> Mesaj Durumu                          (" + this._DbSms.bindsSms.Count.ToString() + " Adet)";
                     this.commandBar1.VisibleSendButton = false;
                 }
-                else
+                else if (this.m_intTopClick > 3)
                 {
                     this.rtxtMsg.Clear();
                     this.defGet.GetCustomMessage(this.cmbSablon, "MessageId", "MessageName", false, Convert.ToInt16(this.m_intMsgType));
