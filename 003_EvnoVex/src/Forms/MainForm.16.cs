@@ -279,7 +279,7 @@ namespace EvnoVex.Forms
                                 else if (strArray.Length <= 4 || (strArray.Length > 4 && string.IsNullOrEmpty(strArray[4])))
                                     cmd.Parameters.AddWithValue("@Orjinator5", strArray[0]);
                                 else
-                                    cmd.Parameters.AddWithValue("@Orjinator1", strArray[0].Substring(strArray[0].Length - 11, 11));
+                                    cmd.Parameters["@Orjinator1"].Value = strArray[0].Substring(strArray[0].Length - 11, 11);
                             }
                             else
                                 cmd.Parameters.AddWithValue("@Orjinator1", strArray[0] );
