@@ -388,7 +388,7 @@ namespace EvnoVex.Forms
                     if (Program.m_intType < 4) intStudentNumber = Convert.ToInt32(m_dtMsg.DefaultView[intFindRow]["StudentNumber"]);
                     if (Program.m_intType == 4) intStudentNumber = Convert.ToInt32(m_dtMsg.DefaultView[intFindRow]["InterviewId"]);
                     if (Program.m_intType == 5) intStudentNumber = Convert.ToInt32(m_dtMsg.DefaultView[intFindRow]["PersonnelNo"]);
-                    if (Program.m_intType == 6) intStudentNumber = Convert.ToInt32(m_dtMsg.DefaultView[intFindRow]["StudentNumber"]);
+                    if (Program.m_intType == 6 || Program.m_intType == 7) intStudentNumber = Convert.ToInt32(m_dtMsg.DefaultView[intFindRow]["StudentNumber"]);
 
                     // Each person starts from the raw template, because the Replace calls below
                     // overwrite strMsgFldName with that person's data.
