@@ -32,6 +32,7 @@ namespace EvnoVex.Forms
             string strNumbers = "0123456789";
 
             bool bErrorOccured = false;
+            bool bSendSucceeded = false;
             int iIndexOfTlf = -1;
 
             try
@@ -252,6 +253,7 @@ namespace EvnoVex.Forms
                             // This term's rows are selected by their term name. The same view is
                             // used later for the notified-numbers insert.
                             dtSend.DefaultView.RowFilter = "TermName = '" + strConnName + "'";
+                            bSendSucceeded = false;
 
                             if (dtSend.DefaultView.Count > 0)
                             {
@@ -318,6 +320,7 @@ namespace EvnoVex.Forms
                                         #region Send
                                         bErrorOccured = false;
                                         smsesahsu.AutoBulkId = m_bAutoBulkId;
+                                        bool bUpdateBulkIdErrorOccured = false;
                                         try
                                         {
                                             smsesahsu.SendSms(txtCustUser.Text.Trim(), txtCustPassword.Text.Trim(), cmbOrjinator.Text, false, dtPlannedDate);
@@ -334,7 +337,8 @@ namespace EvnoVex.Forms
                                         if ((smsesahsu.Success) && (!bErrorOccured))
                                         {
                                             #region update bulkid
-                                            bool bUpdateBulkIdErrorOccured = false;
+                                            bSendSucceeded = true;
+                                            bUpdateBulkIdErrorOccured = false;
                                             string strBulkId = smsesahsu.ProcessNo;
                                             try
                                             {
@@ -441,35 +445,45 @@ namespace EvnoVex.Forms
                                             }
                                             #endregion
 
-                                            // bErrorOccured is always false here, because this
-                                            // block runs only when it is false. So the cleanup
-                                            // runs only when writing the bulk id failed. It
-                                            // removes this term's rows that still have a null
-                                            // SmsId.
-                                            if ((bErrorOccured) || (bUpdateBulkIdErrorOccured))
-                                            {
-                                                for (int j = 0; j < dtSend.DefaultView.Count; j++)
-                                                {
-                                                    pbProgress.Value++;
-                                                    // Rows are matched by encoded number and text, so
-                                                    // the number must be encoded the same way as on
-                                                    // insert.
-                                                    strSql = "DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm";
-                                                    SqlCommand cmd = new SqlCommand(strSql, conn);
-                                                    cmd.CommandTimeout = 0;
-                                                    cryp = new Crypto();
-                                                    strTlf = cryp.GetEncoded(dtSend.DefaultView[j]["Gsm"].ToString());
-
-                                                    cmd.Parameters.AddWithValue("@Gsm", strTlf);
-                                                    cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
-                                                    cmd.ExecuteNonQuery();
-                                                }
-                                            }
-
-                                            // This clears the provider's queued messages so the
-                                            // next term's batch does not send them again.
-                                            smsesahsu.dtSms = new DataTable();
                                         }
+
+                                        // The cleanup runs when the send threw, the provider
+                                        // reported failure or writing the bulk id failed. It
+                                        // removes this term's rows that still have a null
+                                        // SmsId.
+                                        if ((bErrorOccured) || (!smsesahsu.Success) || (bUpdateBulkIdErrorOccured))
+                                        {
+                                            pbProgress.Value = 0;
+                                            for (int j = 0; j < dtSend.DefaultView.Count; j++)
+                                            {
+                                                pbProgress.Value++;
+                                                // Rows are matched by encoded number and text, so
+                                                // the number must be encoded the same way as on
+                                                // insert.
+                                                strSql = "DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm";
+                                                SqlCommand cmd = new SqlCommand(strSql, conn);
+                                                cmd.CommandTimeout = 0;
+                                                cryp = new Crypto();
+                                                strTlf = cryp.GetEncoded(dtSend.DefaultView[j]["Gsm"].ToString());
+
+                                                cmd.Parameters.AddWithValue("@Gsm", strTlf);
+                                                cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
+                                                cmd.ExecuteNonQuery();
+                                            }
+                                        }
+
+                                        // This clears the provider's queued messages so the
+                                        // next term's batch does not send them again.
+                                        smsesahsu.dtSms = new DataTable();
+                                        smsesahsu.dtSms2 = new DataTable();
+                                        smsesahsu.dtSms3 = new DataTable();
+                                        smsesahsu.dtSms4 = new DataTable();
+                                        smsesahsu.dtSms5 = new DataTable();
+                                        smsesahsu.dtSms6 = new DataTable();
+                                        smsesahsu.dtSms7 = new DataTable();
+                                        smsesahsu.dtSms8 = new DataTable();
+                                        smsesahsu.dtSms9 = new DataTable();
+                                        smsesahsu.dtSms10 = new DataTable();
 
                                         #endregion
 
@@ -491,6 +505,7 @@ namespace EvnoVex.Forms
                                         if (smses.Success)
                                         {
                                             #region update bulkid
+                                            bSendSucceeded = true;
                                             string strBulkId = smses.ProcessNo;
                                             try
                                             {
@@ -593,6 +608,27 @@ namespace EvnoVex.Forms
                                             }
                                             #endregion
                                         }
+                                        else
+                                        {
+                                            // As for the other provider, this term's rows that still
+                                            // have a null SmsId are removed when the send failed.
+                                            pbProgress.Value = 0;
+                                            for (int j = 0; j < dtSend.DefaultView.Count; j++)
+                                            {
+                                                pbProgress.Value++;
+                                                strSql = "DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm";
+                                                SqlCommand cmd = new SqlCommand(strSql, conn);
+                                                cmd.CommandTimeout = 0;
+                                                cryp = new Crypto();
+                                                cmd.Parameters.AddWithValue("@Gsm", cryp.GetEncoded(dtSend.DefaultView[j]["Gsm"].ToString()));
+                                                cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
+                                                cmd.ExecuteNonQuery();
+                                            }
+                                        }
+
+                                        // This clears the provider's queued messages so the
+                                        // next term's batch does not send them again.
+                                        smses.dtSms = new DataTable();
 
                                         #endregion
                                     }
@@ -613,8 +649,8 @@ namespace EvnoVex.Forms
                             if (conn != null) ((IDisposable)conn).Dispose();
                         }
 
-                        // Every number of this term is recorded as notified, whatever the send or
-                        // status result was. Later runs will skip these numbers.
+                        // Every number of this term is recorded as notified when the provider
+                        // accepted the send. Later runs will skip these numbers.
                         conn = dbService.GetSysConnection("GeneralDb");
                         try
                         {
@@ -622,7 +658,7 @@ namespace EvnoVex.Forms
                             pbProgress.Maximum = dtSend.DefaultView.Count;
                             pbProgress.Value = 0;
                             pbProgress.Visible = true;
-                            for (int j = 0; j < dtSend.DefaultView.Count; j++)
+                            for (int j = 0; bSendSucceeded && j < dtSend.DefaultView.Count; j++)
                             {
                                 // Each insert has its own try, so a failing row is skipped and the
                                 // rest are still recorded.
