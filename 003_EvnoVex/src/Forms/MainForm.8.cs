@@ -57,6 +57,7 @@ namespace EvnoVex.Forms
                                 // LessonTotal counts full days as 1 and morning or afternoon half
                                 // days as 0.5 each. For example, AllDay 2, HalfDayMorning 1 and
                                 // HalfDayAfternoon 1 give 3.
+                                lessonTotal = 0;
                                 if (m_dtMsg.Rows[j]["AllDay"] != DBNull.Value)
                                     lessonTotal = Convert.ToDouble(m_dtMsg.Rows[j]["AllDay"]);
 
