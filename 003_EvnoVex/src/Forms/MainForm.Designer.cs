@@ -113,7 +113,7 @@ namespace EvnoVex.Forms
                                         SmsSilExcel();
                                         pnlMesaj.Visible = false;
                                         MessageBox.Show("Mesaj gönderme işleminde hata : " + ex.Message);
-                                        return;
+                                        break;
                                     }
 
                                     pnlMesaj.Visible = false;
@@ -151,7 +151,7 @@ namespace EvnoVex.Forms
                                             SmsSilExcel();
                                             pnlMesaj.Visible = false;
                                             MessageBox.Show("Mesaj gönderildi fakat BulkId yazma işleminde hata : " + ex.Message);
-                                            return;
+                                            break;
                                         }
                                         string sExcelDataFileName = fi.Directory + "\\Data\\Data_" + dt.Rows[i]["ProcessDate"].ToString().Replace(".", "") + "_" + dt.Rows[i]["ProcessTime"].ToString().Replace(":", "") + ".xml";
                                         m_dsExcelSms = new DataSet();
@@ -280,7 +280,7 @@ namespace EvnoVex.Forms
                             catch (Exception ex)
                             {
                                 MessageBox.Show("Hata: " + ex.Message);
-                                return;
+                                break;
                             }
                         }
                     }
