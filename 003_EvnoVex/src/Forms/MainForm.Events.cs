@@ -823,9 +823,10 @@ namespace EvnoVex.Forms
 
                             strFile = file.Directory + "\\Data\\" + strDetail;
 
-                            // Unlike the pending view, this loop does not check that the file
-                            // exists, so a missing detail file throws and ends the whole handler
-                            // in the outer catch.
+                            // A batch whose detail file is missing is skipped here, without
+                            // removing its master entry, so the other batches still load.
+                            if (!System.IO.File.Exists(strFile)) continue;
+
                             m_dsExcelSms = new DataSet();
 
                             m_dsExcelSms.ReadXml(strFile);
