@@ -305,7 +305,8 @@ namespace EvnoVex.Forms.PopupForms
                         // In the -2 layout the exam number comes from RecNo, and the type code is
                         // the one passed to the constructor, not a value read from the row.
                         m_intSelectedExamNo = Convert.ToInt32(grdExams.CurrentRow.Cells["RecNo"].Value);
-                        m_dtDate = Convert.ToDateTime(grdExams.CurrentRow.Cells["ExamDate"].Value);
+                        if (!(grdExams.CurrentRow.Cells["ExamDate"].Value == DBNull.Value))
+                            m_dtDate = Convert.ToDateTime(grdExams.CurrentRow.Cells["ExamDate"].Value);
                         m_strSelectedExamName = grdExams.CurrentRow.Cells["ExamName"].Value.ToString();
                         m_drSelectedExamRow = grdExams.CurrentRow;
                     }
