@@ -71,7 +71,7 @@ namespace EvnoVex.Forms.PopupForms
             {
                 System.Windows.Forms.MessageBox.Show(strFileName+" dosyası bulunamadı veya hatalı");
                 intResult=0;
-                this.Close();
+                this.Load += delegate { this.Close(); };
             }
             m_intKanun = 1;
         }
@@ -108,7 +108,7 @@ namespace EvnoVex.Forms.PopupForms
         /// </summary>
         private void btn1_Click(object sender, System.EventArgs e)
         {
-            m_bReklamVar=true;
+            m_bReklamVar=!rbHayir.Checked;
             intResult=1;
             this.Close();
         }
@@ -118,7 +118,7 @@ namespace EvnoVex.Forms.PopupForms
         /// </summary>
         private void btn2_Click(object sender, System.EventArgs e)
         {
-            m_bReklamVar=true;
+            m_bReklamVar=!rbHayir.Checked;
             intResult=2;
             this.Close();
         }
