@@ -89,7 +89,7 @@ namespace EvnoVex.Forms.PopupForms
                                 // For every other type the filter was opened with "(". A lone "("
                                 // means no combo was chosen, so it is cleared; otherwise the last
                                 // " AND " is trimmed and the bracket closed, giving a string that
-                                // starts with "(" and can follow "(Girdi = 'EVET')" directly.
+                                // starts with "(" and is joined to "(Girdi = 'EVET')" with " AND ".
                                 if (strSearchFilter == "(") strSearchFilter = "";
                                 else strSearchFilter = strSearchFilter.Substring(0, strSearchFilter.Length - 4) + ")";
                             }
@@ -101,7 +101,7 @@ namespace EvnoVex.Forms.PopupForms
                         if ((m_intMsgType == 14) || (m_intMsgType == 22))
                             strFilter = strSearchFilter;
                         else
-                            strFilter = "((Girdi = 'EVET')" + strSearchFilter + ")";
+                            strFilter = "((Girdi = 'EVET')" + (string.IsNullOrEmpty(strSearchFilter) ? "" : " AND " + strSearchFilter) + ")";
 
                         if (m_intMsgType == 22)
                         {
