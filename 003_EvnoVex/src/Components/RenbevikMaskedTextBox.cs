@@ -66,7 +66,6 @@ namespace EvnoVex.Components
                 {
                     MessageBox.Show("Bu alan boş geçilemez", "Gerekli Alan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Focus();
-                    m_BackColor = this.BackColor;
                     this.BackColor = OptionControl.GetOptionColor("InputActiveColor", m_BackColor);
                 }
                 else
