@@ -233,6 +233,7 @@ namespace EvnoVex.Business
                     dt.Load(reader);
                     return dt;
                 }
+                reader.Close();
                 return null;
             }
             catch (Exception exp)
