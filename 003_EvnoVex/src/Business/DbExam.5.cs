@@ -64,6 +64,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 // A null here means "no result set", which callers cannot tell apart from the null
                 // returned after a logged exception.
                 return null;
@@ -102,6 +103,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -157,6 +159,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -221,6 +224,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -255,6 +259,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -332,6 +337,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -368,6 +374,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);                    
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -397,6 +404,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -430,6 +438,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -463,6 +472,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -499,6 +509,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -535,6 +546,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -567,6 +579,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -605,6 +618,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -637,6 +651,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -669,6 +684,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -792,6 +808,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -826,6 +843,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -859,6 +877,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
@@ -894,6 +913,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)
