@@ -140,6 +140,7 @@ namespace EvnoVex.Business
                 if (dsExam.Tables["ExamPointResult"].Rows.Count > 0)
                     dsExam.Tables["ExamPointResult"].Rows.Clear();
                 daExamPointResult.Fill(dsExam.Tables["ExamPointResult"]);
+                daExamPointResult.SelectCommand.CommandText = "dbo.ListExamPointResult";
                 SqlHelper.BaseConnection.Close();
             }
             catch (Exception ex)
