@@ -28,10 +28,10 @@ namespace Tests
             return f;
         }
 
-        static void Queue(MainFormFixture f, int smsno, string number, string smsId = null, string msgType = "MUTLUCELL", int daysAgo = 0)
+        static void Queue(MainFormFixture f, int smsno, string number, string smsId = null, string msgType = "MUTLUCELL", int daysAgo = 0, string text = null)
         {
             f.Exec(f.Term, "INSERT INTO Sms (SmsId, StudentNumber, SmsText, SenderNum, ToNumber, ProcessDate, MsgType, Smsno) VALUES (@p0, @p1, @p2, 'Y', @p3, @p4, @p5, @p1)",
-                smsId, smsno, "Mesaj " + smsno, new Crypto().GetEncoded(number), DateTime.Today.AddDays(-daysAgo).AddHours(9), msgType);
+                smsId, smsno, text ?? "Mesaj " + smsno, new Crypto().GetEncoded(number), DateTime.Today.AddDays(-daysAgo).AddHours(9), msgType);
         }
 
         static void Check(MainFormFixture f, string pass = "demo123", string user = "demo")
@@ -155,7 +155,7 @@ namespace Tests
         {
             using (MainFormFixture f = Start(x =>
             {
-                Queue(x, 1, "5321234567", msgType: "AHSU SMS"); Queue(x, 2, "4121234567", msgType: "AHSU SMS");
+                Queue(x, 1, "5321234567", msgType: "AHSU SMS", text: "Ders & etüt"); Queue(x, 2, "4121234567", msgType: "AHSU SMS");
                 x.Exec(x.Term, "INSERT INTO Options (UserId, OptionType, OptionName, OptionValue) VALUES (-1, 'APPLICATION', 'MesajGonderimDurumuSorgulanmasin', 'True')");
             }))
             {

@@ -171,14 +171,16 @@ namespace Tests
         [Fact]
         public void J8_StudyHallReminderGivesTheSessionsDateAndLesson()
         {
-            using (MainFormFixture f = Start(6, "Öğrenci_Adı için Etüt_Tarihi Ders_Adi etüdü.", "Öğrenci_Adı;Etüt_Tarihi;Ders_Adi", "StudentName;StudyDate;LessonName", x =>
+            using (MainFormFixture f = Start(6, "Öğrenci_Adı (Sinif) için Etüt_Tarihi Ders_Adi etüdü.", "Öğrenci_Adı;Sinif;Etüt_Tarihi;Ders_Adi", "StudentName;ClassCode;StudyDate;LessonName", x =>
             {
                 x.Exec(x.Term, "INSERT INTO Personnel (PersonnelNo, PersName, Surname, Gsm, GroupCode) VALUES (1, 'Hasan', 'Hoca', '5321110031', 1)");
-                x.Exec(x.Term, "INSERT INTO Study (StudentNumber, TeacherCode, ClassCode, StudyDate, StudyStartClock, LessonCode) VALUES (202, 1, 12, @p0, '15:00', 2)", DateTime.Today);
+                x.Exec(x.Term, "INSERT INTO Student (StudentNumber, StudentName, StudentSurname, ClassCode, DepartmentCode, CourseCode, Gsm, Deleted, Leg) VALUES (302, 'Ece', 'Su', 8, 1, 2, '5321110013', 0, 'A')");
+                x.Exec(x.Term, "INSERT INTO Study (StudentNumber, TeacherCode, ClassCode, StudyDate, StudyStartClock, LessonCode) VALUES (202, 1, 12, @p0, '15:00', 2), (302, 1, 8, @p0, '16:00', 1)", DateTime.Today);
             }))
             {
                 Prepare(f, "btnTop2_LinkClicked", "btnLeft3_LinkClicked", Tick(null, "cbStudent"));
-                Assert.Equal(new[] { "5321110003 Ayşe için " + DateTime.Today.ToString("dd.MM.yyyy") + " Fizik etüdü." }, Send(f));
+                string day = DateTime.Today.ToString("dd.MM.yyyy");
+                Assert.Equal(new[] { "5321110003 Ayşe (12. Sınıf) için " + day + " Fizik etüdü.", "5321110013 Ece (8. Sınıf) için " + day + " Matematik etüdü." }, Send(f));
             }
         }
 
@@ -211,7 +213,7 @@ namespace Tests
         public void J10_HomeworkReminderGivesTheLessonAndTheHomeworkGivenOnTheChosenDays()
         {
             using (MainFormFixture f = Start(8, "Öğrenci_Adı için Ders_Adi ödevi: Ödev", "Öğrenci_Adı;Ders_Adi;Ödev", "StudentName;LessonName;Homework", x =>
-                x.Exec(x.Term, "INSERT INTO StudentHomework (StudentNumber, LessonCode, Homework, HomeworkDate) VALUES (201, 1, 'Sayfa 10-20', @p0), (202, 2, 'Test 3', @p1)", DateTime.Now, DateTime.Today.AddDays(-3))))
+                x.Exec(x.Term, "INSERT INTO StudentHomework (StudentNumber, LessonCode, Homework, HomeworkDate, Finished) VALUES (201, 1, 'Sayfa 10-20', @p0, NULL), (202, 2, 'Test 3', @p1, NULL), (202, 1, 'Test 4', @p0, 1)", DateTime.Now, DateTime.Today.AddDays(-3))))
             {
                 Prepare(f, "btnTop2_LinkClicked", "btnLeft5_LinkClicked", Tick(s =>
                 {

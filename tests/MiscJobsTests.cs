@@ -128,7 +128,14 @@ namespace Tests
                 "VALUES (501, 'Ali', @p0, @p1, @p0, '<~~>', 0), (502, 'Can', @p2, @p3, NULL, NULL, 0)", c.GetEncoded(n[0]), c.GetEncoded(n[1]), c.GetEncoded("0" + n[2]),
                 "(" + n[3].Substring(0, 3) + ") " + n[3].Substring(3, 3) + "-" + n[3].Substring(6))))
             {
+                // A send the gateway refuses leaves no queued rows and notifies nobody.
+                f.Get<TextBox>("txtCustPassword").Text = "demo124";
                 SendOneOff(f, "Sayın veli, yarın okulumuz tatildir.");
+                Assert.Equal(0, f.Query(f.Term, "SELECT * FROM Sms").Rows.Count);
+                Assert.Equal(0, f.Query("GeneralDb", "SELECT Gsm FROM SendIkazMsg WHERE TermName = @p0", f.Term).Rows.Count);
+                f.Get<TextBox>("txtCustPassword").Text = "demo123";
+                f.Messages.Clear();
+                f.Click("commandBar1_ClickSendButton");
                 Assert.Equal(new[] { "3 adet mesajı göndermek istiyormusunuz", "Mesaj gönderimi tamamlandı" }, f.Messages.ToArray());
 
                 DataRow[] sms = f.Query(f.Term, "SELECT StudentNumber, ToNumber, SmsText, SmsStatus, SmsId FROM Sms ORDER BY IdSms").Rows.Cast<DataRow>().ToArray();
