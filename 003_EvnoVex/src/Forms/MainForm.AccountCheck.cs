@@ -236,7 +236,7 @@ namespace EvnoVex.Forms
                                 MessageBox.Show("EVNOVEX programını kullanamazsınız");
                                 return;
                             }
-                            string strTempo = cmbSmsOperatoru.Text;
+                            string strPreviousOperator = cmbSmsOperatoru.Text;
                             cmbSmsOperatoru.Items.Clear();
                             if (dtFirmSms.Rows[0]["Mutlucell"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[0]["Mutlucell"]) &&
                                 dtFirmSms.Rows[0]["Ahsusms"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[0]["Ahsusms"]))
@@ -248,7 +248,7 @@ namespace EvnoVex.Forms
                                 cmbSmsOperatoru.Items.Add("Operator1(M)");
                             if (dtFirmSms.Rows[0]["Ahsusms"] == DBNull.Value || !Convert.ToBoolean(dtFirmSms.Rows[0]["Ahsusms"]))
                                 cmbSmsOperatoru.Items.Add("Operator2(A)");
-                            try { cmbSmsOperatoru.Text = strTempo; }
+                            try { cmbSmsOperatoru.Text = strPreviousOperator; }
                             catch { }
                             //Kayıt günceller sms tablosuna
                             sqlFirmSms = "UPDATE FirmSms SET Bos2=@SmsOperatoru, SmsUser=@SmsUser, SmsPass=@SmsPass, " 
@@ -320,21 +320,21 @@ namespace EvnoVex.Forms
                         dtFirmSms.Clear();
                         da.Fill(dtFirmSms);
 
-                        bool insertSmsPasif = false;
-                        bool insertSmsMussss = false;
-                        bool insertSmsAhsussss = false;
+                        bool bFirmPassive = false;
+                        bool bOperator1Disabled = false;
+                        bool bOperator2Disabled = false;
                         if (dtFirmSms != null && dtFirmSms.Rows.Count > 0)
                         {
                             for (int i = 0; i < dtFirmSms.Rows.Count; i++)
                             {
                                 if (dtFirmSms.Rows[i]["Pasif"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[i]["Pasif"]))
-                                    insertSmsPasif = true;
+                                    bFirmPassive = true;
                                 if (dtFirmSms.Rows[i]["Mutlucell"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[i]["Mutlucell"]))
-                                    insertSmsMussss = true;
+                                    bOperator1Disabled = true;
                                 if (dtFirmSms.Rows[i]["Ahsusms"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[i]["Ahsusms"]))
-                                    insertSmsAhsussss = true;
+                                    bOperator2Disabled = true;
                             }
-                            string strTempo = cmbSmsOperatoru.Text;
+                            string strPreviousOperator = cmbSmsOperatoru.Text;
                             cmbSmsOperatoru.Items.Clear();
                             if ((dtFirmSms.Rows[0]["Mutlucell"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[0]["Mutlucell"]) &&
                                 dtFirmSms.Rows[0]["Ahsusms"] != DBNull.Value && Convert.ToBoolean(dtFirmSms.Rows[0]["Ahsusms"])))
@@ -342,13 +342,13 @@ namespace EvnoVex.Forms
                                 MessageBox.Show("Tanımlı Sms Operatoru bulunamadı, RENBEVIK Excel SMS programını kullanamazsınız");
                                 return;
                             }
-                            if (!insertSmsMussss) cmbSmsOperatoru.Items.Add("Operator1(M)");
-                            if (!insertSmsAhsussss) cmbSmsOperatoru.Items.Add("Operator2(A)");
-                            try { cmbSmsOperatoru.Text = strTempo; }
+                            if (!bOperator1Disabled) cmbSmsOperatoru.Items.Add("Operator1(M)");
+                            if (!bOperator2Disabled) cmbSmsOperatoru.Items.Add("Operator2(A)");
+                            try { cmbSmsOperatoru.Text = strPreviousOperator; }
                             catch { }
                         }
 
-                        if (insertSmsPasif)
+                        if (bFirmPassive)
                         {
                             MessageBox.Show("RENBEVIK Excel SMS programını kullanamazsınız");
                             return;

@@ -119,7 +119,7 @@ namespace EvnoVex.Forms
 
             {
 
-                EvnoVex.Forms.PopupForms.StudentInExam ed = new EvnoVex.Forms.PopupForms.StudentInExam(m_intMsgType);
+                EvnoVex.Forms.PopupForms.StudentInExam frmStudentInExam = new EvnoVex.Forms.PopupForms.StudentInExam(m_intMsgType);
 
                 // The people already in the grid are passed to the popup as a table copy, so the
                 // popup can start from the current selection.
@@ -129,55 +129,55 @@ namespace EvnoVex.Forms
 
                     DataView dv = (DataView)grdPeoples.DataSource;
 
-                    ed.m_dtSecili = dv.ToTable();
+                    frmStudentInExam.m_dtSecili = dv.ToTable();
 
                 }
 
-                ed.ShowDialog();
+                frmStudentInExam.ShowDialog();
 
-                if (!ed.Canceled)
+                if (!frmStudentInExam.Canceled)
 
                 {
 
-                    m_intRecordType = ed.m_intRecordType;
+                    m_intRecordType = frmStudentInExam.m_intRecordType;
 
-                    m_dtpicDate1 = ed.m_dtpicDate1;
+                    m_dtpicDate1 = frmStudentInExam.m_dtpicDate1;
 
-                    m_dtpicDate2 = ed.m_dtpicDate2;
+                    m_dtpicDate2 = frmStudentInExam.m_dtpicDate2;
 
-                    m_dGecTutar = ed.m_dGecTutar;
+                    m_dGecTutar = frmStudentInExam.m_dGecTutar;
 
-                    m_intStatus = ed.m_intStatus;
+                    m_intStatus = frmStudentInExam.m_intStatus;
 
-                    m_strClassCode = ed.ClassCode;
+                    m_strClassCode = frmStudentInExam.ClassCode;
 
-                    m_bSendToInExam = ed.SendToInExam;
+                    m_bSendToInExam = frmStudentInExam.SendToInExam;
 
-                    m_bSendAlert = ed.SendAlert;
+                    m_bSendAlert = frmStudentInExam.SendAlert;
 
-                    m_bSendTeacher = ed.SendTeacher;
+                    m_bSendTeacher = frmStudentInExam.SendTeacher;
 
-                    m_strWeb = ed.m_strWeb;
+                    m_strWeb = frmStudentInExam.m_strWeb;
 
-                    m_strTel = ed.m_strTel;
+                    m_strTel = frmStudentInExam.m_strTel;
 
-                    m_bIsTysMsg = ed.m_IsTysMsg;
+                    m_bIsTysMsg = frmStudentInExam.m_IsTysMsg;
 
-                    m_intDetailNumber = ed.m_intDetailNumber;
+                    m_intDetailNumber = frmStudentInExam.m_intDetailNumber;
 
-                    m_bLate = ed.m_bLate;
+                    m_bLate = frmStudentInExam.m_bLate;
 
                     // The value is reset before it is read from the popup, so it stays 0 whenever
                     // lateness is not selected and no earlier value carries over.
                     m_intAvukatta = 0;
 
-                    if (m_bLate) m_intAvukatta = ed.m_intAvukatta;
+                    if (m_bLate) m_intAvukatta = frmStudentInExam.m_intAvukatta;
 
-                    m_bToplamOdeme = ed.m_bToplamOdeme;
+                    m_bToplamOdeme = frmStudentInExam.m_bToplamOdeme;
 
-                    m_bBildirim = ed.m_bBildirim;
+                    m_bBildirim = frmStudentInExam.m_bBildirim;
 
-                    m_bBankaGecikme = ed.m_bBankaGecikme;
+                    m_bBankaGecikme = frmStudentInExam.m_bBankaGecikme;
 
                     // These flags are cleared on every accepted selection, so they only become
                     // true again when the message type branches below copy them from the popup.
@@ -191,17 +191,17 @@ namespace EvnoVex.Forms
 
                     if (m_intMsgType == 12)
 
-                        cmbLesson.SelectedIndex = ed.m_intLessonIndex;
+                        cmbLesson.SelectedIndex = frmStudentInExam.m_intLessonIndex;
 
                     if (m_intMsgType == 6)
 
                     {
 
-                        m_bSonEtut = ed.m_bSonEtut;
+                        m_bSonEtut = frmStudentInExam.m_bSonEtut;
 
-                        m_bEtutIn = ed.m_bEtutIn;
+                        m_bEtutIn = frmStudentInExam.m_bEtutIn;
 
-                        m_bEtutOut = ed.m_bEtutOut;
+                        m_bEtutOut = frmStudentInExam.m_bEtutOut;
 
                     }
 
@@ -215,56 +215,56 @@ namespace EvnoVex.Forms
 
                     // The non-short-circuit & evaluates both sides. Both operands are plain bools,
                     // so the result matches &&.
-                    if (m_intMsgType == 8 & ed.m_bOdev)
+                    if (m_intMsgType == 8 & frmStudentInExam.m_bOdev)
 
                     {
 
-                        m_bOdev = ed.m_bOdev;
+                        m_bOdev = frmStudentInExam.m_bOdev;
 
-                        m_intDDType = ed.m_intDDType;
+                        m_intDDType = frmStudentInExam.m_intDDType;
 
                         // For homework messages the date range and record type are copied again
                         // from the popup, which repeats the values already assigned above.
-                        m_dtpicDate1 = ed.m_dtpicDate1;
+                        m_dtpicDate1 = frmStudentInExam.m_dtpicDate1;
 
-                        m_dtpicDate2 = ed.m_dtpicDate2;
+                        m_dtpicDate2 = frmStudentInExam.m_dtpicDate2;
 
-                        m_intRecordType = ed.m_intRecordType;
+                        m_intRecordType = frmStudentInExam.m_intRecordType;
 
-                        m_bKardes = ed.m_bKardes;
+                        m_bKardes = frmStudentInExam.m_bKardes;
 
                     }
 
-                    if (m_intMsgType == 8 & ed.m_bOnceki)
+                    if (m_intMsgType == 8 & frmStudentInExam.m_bOnceki)
 
                     {
 
-                        m_bOnceki = ed.m_bOnceki;
+                        m_bOnceki = frmStudentInExam.m_bOnceki;
 
-                        m_strOncekiTermNeme = ed.m_strOncekiTermNeme;
+                        m_strOncekiTermNeme = frmStudentInExam.m_strOncekiTermNeme;
 
                     }
 
-                    if (m_intMsgType == 8 & ed.m_bServis)
+                    if (m_intMsgType == 8 & frmStudentInExam.m_bServis)
 
-                        m_bServis = ed.m_bServis;
+                        m_bServis = frmStudentInExam.m_bServis;
 
 
 
-                    if (ed.SmsList != null)
+                    if (frmStudentInExam.SmsList != null)
 
                     {
 
                         // Rows are always narrowed to SMSGitsin = 'True'. When the popup already
                         // set a filter, this condition is appended with AND so the earlier filter
                         // is kept.
-                        if (string.IsNullOrEmpty(ed.SmsList.DefaultView.RowFilter))
+                        if (string.IsNullOrEmpty(frmStudentInExam.SmsList.DefaultView.RowFilter))
 
-                            ed.SmsList.DefaultView.RowFilter = "SMSGitsin = 'True'";
+                            frmStudentInExam.SmsList.DefaultView.RowFilter = "SMSGitsin = 'True'";
 
                         else
 
-                            ed.SmsList.DefaultView.RowFilter += " AND (SMSGitsin = 'True')";
+                            frmStudentInExam.SmsList.DefaultView.RowFilter += " AND (SMSGitsin = 'True')";
 
                         // For these message types the recipients are narrowed further. Rows with
                         // Yabanci = 'EVET' need a student Gsm. Rows with Yabanci = 'HAYIR' qualify
@@ -306,17 +306,17 @@ namespace EvnoVex.Forms
                             // This must append to the filter set just above, so the SMSGitsin
                             // condition is still applied with AND in front of the recipient
                             // groups.
-                            ed.SmsList.DefaultView.RowFilter = ed.SmsList.DefaultView.RowFilter + " AND ((Yabanci = 'EVET' AND Gsm is not null)" + strAdd + ")";
+                            frmStudentInExam.SmsList.DefaultView.RowFilter = frmStudentInExam.SmsList.DefaultView.RowFilter + " AND ((Yabanci = 'EVET' AND Gsm is not null)" + strAdd + ")";
 
                         }
 
-                        m_intExamNo = ed.ExamNo;
+                        m_intExamNo = frmStudentInExam.ExamNo;
 
-                        m_intCourseCode = ed.m_intCourseCode;
+                        m_intCourseCode = frmStudentInExam.m_intCourseCode;
 
-                        m_intExamTypeCode = ed.m_intExamTypeCode;
+                        m_intExamTypeCode = frmStudentInExam.m_intExamTypeCode;
 
-                        AdjustGrid(grdPeoples, ed.SmsList.DefaultView);
+                        AdjustGrid(grdPeoples, frmStudentInExam.SmsList.DefaultView);
 
                         // After the grid is rebound, the display columns ("...Acik") are filled
                         // for every row. How a row is filled depends on the program type and on

@@ -427,20 +427,20 @@ namespace EvnoVex.Forms
         private void pnlKaraliste_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
-            SwTik1 = 1;
-            FrmX1 = e.X;
-            FrmY1 = e.Y;
+            m_bDragging = true;
+            m_intDragStartX = e.X;
+            m_intDragStartY = e.Y;
         }
 
         private void pnlKaraliste_MouseMove(object sender, MouseEventArgs e)
         {
-            if (SwTik1 == 1)
-                pnlKaraliste.Location = new Point(pnlKaraliste.Left + e.X - FrmX1, pnlKaraliste.Top + e.Y - FrmY1);
+            if (m_bDragging)
+                pnlKaraliste.Location = new Point(pnlKaraliste.Left + e.X - m_intDragStartX, pnlKaraliste.Top + e.Y - m_intDragStartY);
         }
 
         private void pnlKaraliste_MouseUp(object sender, MouseEventArgs e)
         {
-            SwTik1 = 0;
+            m_bDragging = false;
         }
 
         private void rbKaralistekontrol_CheckedChanged(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace EvnoVex.Forms
                 // Reset so the "no messages" check at the end covers only this run.
                 m_intMsgCount = 0;
                 DataRowView drv = (DataRowView)cmbSablon.SelectedItem;
-                string speakHello = rtxtMsg.Text;
+                string strMsg = rtxtMsg.Text;
                 // Both arrays default to one empty entry so the loop below still runs once with no
                 // template selected. The generic replacement then skips that entry because its
                 // keyword is empty.
@@ -74,7 +74,7 @@ namespace EvnoVex.Forms
 
                         // Restarts from the raw template for each student so placeholders filled
                         // for the previous student do not carry over.
-                        speakHello = rtxtMsg.Text;
+                        strMsg = rtxtMsg.Text;
 
                         for (int index = 0; index < keywords.Length; index++)
                         {
@@ -83,41 +83,41 @@ namespace EvnoVex.Forms
                             // column exists. The generic rule at the end of the loop can replace
                             // the same keyword again from Fields.
                             if (keywords[index] == "Sinif" && m_dtMsg.Columns.Contains("ClassName"))
-                                speakHello = speakHello.Replace("Sinif", (m_dtMsg.DefaultView[0]["ClassName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Sinif", (m_dtMsg.DefaultView[0]["ClassName"]).ToString().TrimEnd());
                             if (keywords[index] == "Sube_No" && m_dtMsg.Columns.Contains("DepartmentName"))
-                                speakHello = speakHello.Replace("Sube_No", (m_dtMsg.DefaultView[0]["DepartmentName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Sube_No", (m_dtMsg.DefaultView[0]["DepartmentName"]).ToString().TrimEnd());
                             if (keywords[index] == "Brans" && m_dtMsg.Columns.Contains("BranchName"))
-                                speakHello = speakHello.Replace("Brans", (m_dtMsg.DefaultView[0]["BranchName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Brans", (m_dtMsg.DefaultView[0]["BranchName"]).ToString().TrimEnd());
                             if (keywords[index] == "Okul_Kodu" && m_dtMsg.Columns.Contains("SchoolName"))
-                                speakHello = speakHello.Replace("Okul_Kodu", (m_dtMsg.DefaultView[0]["SchoolName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Okul_Kodu", (m_dtMsg.DefaultView[0]["SchoolName"]).ToString().TrimEnd());
                             if (keywords[index] == "Son_Durum_Kodu" && m_dtMsg.Columns.Contains("LastStateName"))
-                                speakHello = speakHello.Replace("Son_Durum_Kodu", (m_dtMsg.DefaultView[0]["LastStateName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Son_Durum_Kodu", (m_dtMsg.DefaultView[0]["LastStateName"]).ToString().TrimEnd());
                             if (keywords[index] == "Kurs_Tipi" && m_dtMsg.Columns.Contains("CourseName"))
-                                speakHello = speakHello.Replace("Kurs_Tipi", (m_dtMsg.DefaultView[0]["CourseName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Kurs_Tipi", (m_dtMsg.DefaultView[0]["CourseName"]).ToString().TrimEnd());
                             if (keywords[index] == "Referans_Kodu" && m_dtMsg.Columns.Contains("ReferanceName"))
-                                speakHello = speakHello.Replace("Referans_Kodu", (m_dtMsg.DefaultView[0]["ReferanceName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Referans_Kodu", (m_dtMsg.DefaultView[0]["ReferanceName"]).ToString().TrimEnd());
                             if (keywords[index] == "Ozel1" && m_dtMsg.Columns.Contains("PrivateName1"))
-                                speakHello = speakHello.Replace("Ozel1", (m_dtMsg.DefaultView[0]["PrivateName1"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Ozel1", (m_dtMsg.DefaultView[0]["PrivateName1"]).ToString().TrimEnd());
                             if (keywords[index] == "Ozel2" && m_dtMsg.Columns.Contains("PrivateName2"))
-                                speakHello = speakHello.Replace("Ozel2", (m_dtMsg.DefaultView[0]["PrivateName2"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Ozel2", (m_dtMsg.DefaultView[0]["PrivateName2"]).ToString().TrimEnd());
                             if (keywords[index] == "Özel3" && m_dtMsg.Columns.Contains("PrivateName3"))
-                                speakHello = speakHello.Replace("Özel3", (m_dtMsg.DefaultView[0]["PrivateName3"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Özel3", (m_dtMsg.DefaultView[0]["PrivateName3"]).ToString().TrimEnd());
                             if (keywords[index] == "Danisman_Ogretmen" && m_dtMsg.Columns.Contains("AdvisorName"))
-                                speakHello = speakHello.Replace("Danisman_Ogretmen", (m_dtMsg.DefaultView[0]["AdvisorName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("Danisman_Ogretmen", (m_dtMsg.DefaultView[0]["AdvisorName"]).ToString().TrimEnd());
                             if (keywords[index] == "EgitimDanismani" && m_dtMsg.Columns.Contains("RecordedName"))
-                                speakHello = speakHello.Replace("EgitimDanismani", (m_dtMsg.DefaultView[0]["RecordedName"]).ToString().TrimEnd());
+                                strMsg = strMsg.Replace("EgitimDanismani", (m_dtMsg.DefaultView[0]["RecordedName"]).ToString().TrimEnd());
                             // This is the generic placeholder rule. Keywords and Fields are
                             // matched by position, so Fields needs at least as many entries as
                             // Keywords, or the index throws and the catch below ends the whole
                             // run. Removing " 00:00:00" leaves only the date part of a date-only
                             // value, so "... 00:00:00" prints as just the date.
                             if (keywords[index] != "" && m_dtMsg.Columns.Contains(fields[index]))
-                                speakHello = speakHello.Replace(keywords[index],
+                                strMsg = strMsg.Replace(keywords[index],
                                     (m_dtMsg.Rows[0][fields[index]]).ToString().TrimEnd().Replace(" 00:00:00", ""));
                         }
 
                         // An empty template sends nothing for any student.
-                        if (speakHello != "")
+                        if (strMsg != "")
                         {
                             if (Program.m_bSendToAnyone)
                             {
@@ -145,17 +145,17 @@ namespace EvnoVex.Forms
                                                 !String.IsNullOrEmpty((grdPeoples.Rows[wRow].Cells[strField + "Acik"].Value).ToString()))
                                             {
                                                 // The owner name is written straight into
-                                                // speakHello. This is safe only because the loop
+                                                // strMsg. This is safe only because the loop
                                                 // stops after the first message.
-                                                if (speakHello.Contains("GSM_Sahibi_Adi"))
+                                                if (strMsg.Contains("GSM_Sahibi_Adi"))
                                                 {
-                                                    if (strField == "Gsm") speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["StudentName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["StudentSurname"]).ToString().TrimEnd());
-                                                    if (strField == "GuardianGsm") speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["GuardianName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["GuardianSurname"]).ToString().TrimEnd());
-                                                    if (strField == "MotherGsm") speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["MotherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["MotherSurname"]).ToString().TrimEnd());
-                                                    if (strField == "FatherGsm") speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["FatherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["FatherSurname"]).ToString().TrimEnd());
+                                                    if (strField == "Gsm") strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["StudentName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["StudentSurname"]).ToString().TrimEnd());
+                                                    if (strField == "GuardianGsm") strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["GuardianName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["GuardianSurname"]).ToString().TrimEnd());
+                                                    if (strField == "MotherGsm") strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["MotherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["MotherSurname"]).ToString().TrimEnd());
+                                                    if (strField == "FatherGsm") strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["FatherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["FatherSurname"]).ToString().TrimEnd());
                                                 }
 
-                                                AddMessageToDb(speakHello, grdPeoples.Rows[wRow].Cells[strField + "Acik"].Value.ToString(), intStudent);
+                                                AddMessageToDb(strMsg, grdPeoples.Rows[wRow].Cells[strField + "Acik"].Value.ToString(), intStudent);
                                                 // Forces the priority loop to end, so this mode
                                                 // queues at most one message per student: the first
                                                 // listed contact that passes the checks and has a
@@ -170,7 +170,7 @@ namespace EvnoVex.Forms
                                 // Keeps the text from before the owner name is filled in, so each
                                 // recipient below starts from it and gets their own name. Without
                                 // the placeholder, every recipient gets the same text.
-                                string strDesign = speakHello;
+                                string strDesign = strMsg;
                                 // Recipients are tried in the order father, mother, guardian,
                                 // student, and each may get a message. With alerts on, a null
                                 // opt-out cell counts as not allowed.
@@ -178,20 +178,20 @@ namespace EvnoVex.Forms
                                 {
                                     if (strDesign.Contains("GSM_Sahibi_Adi"))
                                     {
-                                        speakHello = strDesign;
-                                        speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["FatherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["FatherSurname"]).ToString().TrimEnd());
+                                        strMsg = strDesign;
+                                        strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["FatherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["FatherSurname"]).ToString().TrimEnd());
                                     }
-                                    AddMessageToDb(speakHello, grdPeoples.Rows[wRow].Cells["FatherGsmAcik"].Value.ToString(), intStudent);
+                                    AddMessageToDb(strMsg, grdPeoples.Rows[wRow].Cells["FatherGsmAcik"].Value.ToString(), intStudent);
                                 }
 
                                 if (Program.m_bSendToMother && !String.IsNullOrEmpty((grdPeoples.Rows[wRow].Cells["MotherGsmAcik"].Value).ToString()) && (!m_bSendAlert || (m_bSendAlert && (grdPeoples.Rows[wRow].Cells["SendAlertMother"].Value != DBNull.Value && !Convert.ToBoolean(grdPeoples.Rows[wRow].Cells["SendAlertMother"].Value)))))
                                 {
                                     if (strDesign.Contains("GSM_Sahibi_Adi"))
                                     {
-                                        speakHello = strDesign;
-                                        speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["MotherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["MotherSurname"]).ToString().TrimEnd());
+                                        strMsg = strDesign;
+                                        strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["MotherName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["MotherSurname"]).ToString().TrimEnd());
                                     }
-                                    AddMessageToDb(speakHello, grdPeoples.Rows[wRow].Cells["MotherGsmAcik"].Value.ToString(), intStudent);
+                                    AddMessageToDb(strMsg, grdPeoples.Rows[wRow].Cells["MotherGsmAcik"].Value.ToString(), intStudent);
                                 }
 
                                 if (Program.m_bSendToGuardian && !String.IsNullOrEmpty((grdPeoples.Rows[wRow].Cells["GuardianGsmAcik"].Value).ToString()) && (!m_bSendAlert || (m_bSendAlert && (grdPeoples.Rows[wRow].Cells["SendAlert"].Value != DBNull.Value && !Convert.ToBoolean(grdPeoples.Rows[wRow].Cells["SendAlert"].Value)))))
@@ -199,10 +199,10 @@ namespace EvnoVex.Forms
 
                                     if (strDesign.Contains("GSM_Sahibi_Adi"))
                                     {
-                                        speakHello = strDesign;
-                                        speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["GuardianName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["GuardianSurname"]).ToString().TrimEnd());
+                                        strMsg = strDesign;
+                                        strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["GuardianName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["GuardianSurname"]).ToString().TrimEnd());
                                     }
-                                    AddMessageToDb(speakHello, grdPeoples.Rows[wRow].Cells["GuardianGsmAcik"].Value.ToString(), intStudent);
+                                    AddMessageToDb(strMsg, grdPeoples.Rows[wRow].Cells["GuardianGsmAcik"].Value.ToString(), intStudent);
                                 }
 
                                 // The student uses the same SendAlert cell as the guardian, not a
@@ -211,10 +211,10 @@ namespace EvnoVex.Forms
                                 {
                                     if (strDesign.Contains("GSM_Sahibi_Adi"))
                                     {
-                                        speakHello = strDesign;
-                                        speakHello = speakHello.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["StudentName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["StudentSurname"]).ToString().TrimEnd());
+                                        strMsg = strDesign;
+                                        strMsg = strMsg.Replace("GSM_Sahibi_Adi", (m_dtMsg.Rows[0]["StudentName"]).ToString().TrimEnd() + " " + (m_dtMsg.Rows[0]["StudentSurname"]).ToString().TrimEnd());
                                     }
-                                    AddMessageToDb(speakHello, grdPeoples.Rows[wRow].Cells["GsmAcik"].Value.ToString(), intStudent);
+                                    AddMessageToDb(strMsg, grdPeoples.Rows[wRow].Cells["GsmAcik"].Value.ToString(), intStudent);
                                 }
 
                             }

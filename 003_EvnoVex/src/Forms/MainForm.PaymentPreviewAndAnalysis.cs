@@ -8,19 +8,19 @@ namespace EvnoVex.Forms
         {
             try
             {
-                System.Data.DataRowView _LogicalRef = (System.Data.DataRowView)cmbSablon.SelectedItem;
+                System.Data.DataRowView drvSablon = (System.Data.DataRowView)cmbSablon.SelectedItem;
                 string _MsgText = rtxtMsg.Text;
                 // These start as a single empty element. With no template selected, the keyword
                 // loop then runs once with "" and does no replacing.
                 string[] ArrFields = { "" };
                 string[] ArrKeywords = { "" };
 
-                if (_LogicalRef != null)
+                if (drvSablon != null)
                 {
                     // Fields and Keywords are paired by position. Keyword i is filled from column
                     // i of the same template row.
-                    ArrFields = _LogicalRef["Fields"].ToString().Split(';');
-                    ArrKeywords = _LogicalRef["Keywords"].ToString().Split(';');
+                    ArrFields = drvSablon["Fields"].ToString().Split(';');
+                    ArrKeywords = drvSablon["Keywords"].ToString().Split(';');
                 }
 
                 string _Info = "";

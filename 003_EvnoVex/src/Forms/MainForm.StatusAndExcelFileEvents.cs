@@ -40,9 +40,9 @@ namespace EvnoVex.Forms
                 string oldfilter = _DbSms.bindsSms.Filter;
                 String[] aReportList = null;
 
-                String sToTrtelNumber = "";
+                String strToNumber = "";
                 String sDestinationStatus = "";
-                int iCrrctore01 = 0;
+                int iSpaceIndex = 0;
 
                 for (int i = 0; i < dtSmslist.Rows.Count; i++)
                 {
@@ -65,9 +65,9 @@ namespace EvnoVex.Forms
                         if (smsReport == "10") { MessageBox.Show("Sms Gönderilemedi"); return; }
 
                         aReportList = null;
-                        sToTrtelNumber = "";
+                        strToNumber = "";
                         sDestinationStatus = "";
-                        iCrrctore01 = 0;
+                        iSpaceIndex = 0;
 
                         aReportList = smsReport.Split('\n');
                         for (int iCounter = 0; iCounter < aReportList.Length; iCounter++)
@@ -77,17 +77,17 @@ namespace EvnoVex.Forms
                             // space.
                             if (aReportList[iCounter].Length >= 12)
                             {
-                                iCrrctore01 = aReportList[iCounter].IndexOf(" ");
+                                iSpaceIndex = aReportList[iCounter].IndexOf(" ");
                                 // If a line of 12 or more characters has no space, IndexOf returns
                                 // -1 and Substring throws; the exception is not caught here, so
                                 // the whole report loop ends in the outer handler.
-                                sToTrtelNumber = aReportList[iCounter].Substring(0, iCrrctore01);
+                                strToNumber = aReportList[iCounter].Substring(0, iSpaceIndex);
                                 cryp = new Crypto();
                                 // The number from the report is encoded before comparing, so
                                 // matching against ToNumber only works if the stored numbers were
                                 // encoded the same way.
-                                sToTrtelNumber = cryp.GetEncoded(sToTrtelNumber);
-                                sDestinationStatus = aReportList[iCounter].Substring(iCrrctore01 + 1, aReportList[iCounter].Length - (iCrrctore01 + 1));
+                                strToNumber = cryp.GetEncoded(strToNumber);
+                                sDestinationStatus = aReportList[iCounter].Substring(iSpaceIndex + 1, aReportList[iCounter].Length - (iSpaceIndex + 1));
                                 // The filter is reset to the saved user filter before each report
                                 // line; without this, every line would append another "AND
                                 // SmsId=..." to the filter left by the previous line.
@@ -101,7 +101,7 @@ namespace EvnoVex.Forms
                                     else _DbSms.bindsSms.Filter += " AND SmsId='" + dtSmslist.Rows[i]["SmsId"].ToString() + "'";
                                     for (int j = 0; j < _DbSms.bindsSms.List.Count; j++)
                                     {
-                                        if (((DataRowView)_DbSms.bindsSms.List[j])["ToNumber"].ToString() == sToTrtelNumber)
+                                        if (((DataRowView)_DbSms.bindsSms.List[j])["ToNumber"].ToString() == strToNumber)
                                         {
                                             // Only codes 1, 2 and 3 are mapped for Operator2(A);
                                             // any other status leaves SmsStatus unchanged.
@@ -124,7 +124,7 @@ namespace EvnoVex.Forms
                                         }
                                     }
                                 }
-                                catch (Exception exrr) { }
+                                catch (Exception ex) { }
                             }
 
                         }
@@ -148,14 +148,14 @@ namespace EvnoVex.Forms
                             // instead of 0.
                             if (aReportList[iCounter].Length >= 14)
                             {
-                                iCrrctore01 = aReportList[iCounter].IndexOf(" ");
+                                iSpaceIndex = aReportList[iCounter].IndexOf(" ");
                                 // The first two characters of the report line are dropped before
                                 // the number; if the space is at an index below 2, the length
                                 // passed to Substring is negative and it throws.
-                                sToTrtelNumber = aReportList[iCounter].Substring(2, iCrrctore01 - 2);
+                                strToNumber = aReportList[iCounter].Substring(2, iSpaceIndex - 2);
                                 cryp = new Crypto();
-                                sToTrtelNumber = cryp.GetEncoded(sToTrtelNumber);
-                                sDestinationStatus = aReportList[iCounter].Substring(iCrrctore01 + 1, aReportList[iCounter].Length - (iCrrctore01 + 1));
+                                strToNumber = cryp.GetEncoded(strToNumber);
+                                sDestinationStatus = aReportList[iCounter].Substring(iSpaceIndex + 1, aReportList[iCounter].Length - (iSpaceIndex + 1));
                                 _DbSms.bindsSms.Filter = oldfilter;
                                 try
                                 {
@@ -163,7 +163,7 @@ namespace EvnoVex.Forms
                                     else _DbSms.bindsSms.Filter += " AND SmsId='" + dtSmslist.Rows[i]["SmsId"].ToString() + "'";
                                     for (int j = 0; j < _DbSms.bindsSms.List.Count; j++)
                                     {
-                                        if (((DataRowView)_DbSms.bindsSms.List[j])["ToNumber"].ToString() == sToTrtelNumber)
+                                        if (((DataRowView)_DbSms.bindsSms.List[j])["ToNumber"].ToString() == strToNumber)
                                         {
                                             // Only the listed status codes change SmsStatus; any
                                             // other code (8, 9, 10, 14, ...) leaves the row as it
@@ -192,7 +192,7 @@ namespace EvnoVex.Forms
                                         }
                                     }
                                 }
-                                catch (Exception exrr) { }
+                                catch (Exception ex) { }
                             }
 
                         }

@@ -185,9 +185,9 @@ namespace EvnoVex.Forms
         private int Kullanilan = 0;
         private string strStatus = "";
 
-        private int FrmX1 = 0; //Form Screen Width Start Position
-        private int FrmY1 = 0; //Form Screen Height Start Position
-        private int SwTik1 = 0;
+        private int m_intDragStartX = 0; // mouse X inside pnlKaraliste at MouseDown (drag offset)
+        private int m_intDragStartY = 0; // mouse Y inside pnlKaraliste at MouseDown (drag offset)
+        private bool m_bDragging = false; // left button held down on pnlKaraliste
 
         private int m_intMessageId = 0;
 
