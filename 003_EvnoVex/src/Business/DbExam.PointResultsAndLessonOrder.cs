@@ -283,15 +283,15 @@ namespace EvnoVex.Business
                     // This keeps the form responsive while rows are built. Any UI event handled
                     // here can run while the tables are half-built.
                     Application.DoEvents();
-                    DataRow drLechon = dtLessonOrder.NewRow();
-                    drLechon["Ders"] = dtLesson.DefaultView[i]["Caption"];
-                    drLechon["KeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
-                    drLechon["HostKeyCode"] = dtLesson.DefaultView[i]["HostKeyCode"];
-                    drLechon["ObjectType"] = dtLesson.DefaultView[i]["ObjectType"];
-                    drLechon["DefinitionCode"] = dtLesson.DefaultView[i]["DefinitionCode"];
-                    drLechon["ArrangementOrder"] = dtLesson.DefaultView[i]["ArrangementOrder"];
-                    drLechon.EndEdit();
-                    dtLessonOrder.Rows.Add(drLechon);
+                    DataRow drLesson = dtLessonOrder.NewRow();
+                    drLesson["Ders"] = dtLesson.DefaultView[i]["Caption"];
+                    drLesson["KeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
+                    drLesson["HostKeyCode"] = dtLesson.DefaultView[i]["HostKeyCode"];
+                    drLesson["ObjectType"] = dtLesson.DefaultView[i]["ObjectType"];
+                    drLesson["DefinitionCode"] = dtLesson.DefaultView[i]["DefinitionCode"];
+                    drLesson["ArrangementOrder"] = dtLesson.DefaultView[i]["ArrangementOrder"];
+                    drLesson.EndEdit();
+                    dtLessonOrder.Rows.Add(drLesson);
                 }
                 // The sort is numeric because ArrangementOrder is the only int column. String
                 // columns would put "10" before "9".
@@ -317,26 +317,26 @@ namespace EvnoVex.Business
                             // its sub-lessons. That row counts as one more E slot.
                             if (intExamCode == 5 && dtMainLesson.DefaultView[i]["Caption"].ToString() == "LYS5")
                             {
-                                DataRow drLechonH = dtLessonOrder.NewRow();
-                                drLechonH["Ders"] = "BOŞ SORU SAYISI ";
-                                drLechonH["KeyCode"] = 0;
-                                drLechonH["HostKeyCode"] = dtMainLesson.DefaultView[i]["KeyCode"].ToString();
-                                drLechonH["ObjectType"] = -1;
-                                drLechonH["DefinitionCode"] = 0;
-                                dtLessonOrder.Rows.InsertAt(drLechonH, Index);
+                                DataRow drLys5BlankCount = dtLessonOrder.NewRow();
+                                drLys5BlankCount["Ders"] = "BOŞ SORU SAYISI ";
+                                drLys5BlankCount["KeyCode"] = 0;
+                                drLys5BlankCount["HostKeyCode"] = dtMainLesson.DefaultView[i]["KeyCode"].ToString();
+                                drLys5BlankCount["ObjectType"] = -1;
+                                drLys5BlankCount["DefinitionCode"] = 0;
+                                dtLessonOrder.Rows.InsertAt(drLys5BlankCount, Index);
                                 Index++;
                             }
                             for (int y = 0; y < dtLesson.DefaultView.Count; y++)
                             {
                                 Application.DoEvents();
-                                DataRow drLechon = dtLessonOrder.NewRow();
-                                drLechon["Ders"] = dtLesson.DefaultView[y]["Caption"];
-                                drLechon["KeyCode"] = dtLesson.DefaultView[y]["KeyCode"];
-                                drLechon["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
+                                DataRow drLesson = dtLessonOrder.NewRow();
+                                drLesson["Ders"] = dtLesson.DefaultView[y]["Caption"];
+                                drLesson["KeyCode"] = dtLesson.DefaultView[y]["KeyCode"];
+                                drLesson["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
                                 strHostKey = dtLesson.DefaultView[y]["HostKeyCode"].ToString();
-                                drLechon["ObjectType"] = dtLesson.DefaultView[y]["ObjectType"];
-                                drLechon["DefinitionCode"] = dtLesson.DefaultView[y]["DefinitionCode"];
-                                dtLessonOrder.Rows.InsertAt(drLechon, Index);
+                                drLesson["ObjectType"] = dtLesson.DefaultView[y]["ObjectType"];
+                                drLesson["DefinitionCode"] = dtLesson.DefaultView[y]["DefinitionCode"];
+                                dtLessonOrder.Rows.InsertAt(drLesson, Index);
                                 Index++;
                                 #region Boş Soruları Girme
                                 // Sub-lessons with these definition codes get their own blank row
@@ -349,25 +349,25 @@ namespace EvnoVex.Business
                                     dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "18" ||
                                     dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "19")
                                 {
-                                    DataRow drLechonC = dtLessonOrder.NewRow();
-                                    drLechonC["Ders"] = "BOŞ SORU SAYISI ";
-                                    drLechonC["KeyCode"] = 0;
-                                    drLechonC["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
-                                    drLechonC["ObjectType"] = -1;
-                                    drLechonC["DefinitionCode"] = 0;
+                                    DataRow drSubLessonBlankCount = dtLessonOrder.NewRow();
+                                    drSubLessonBlankCount["Ders"] = "BOŞ SORU SAYISI ";
+                                    drSubLessonBlankCount["KeyCode"] = 0;
+                                    drSubLessonBlankCount["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
+                                    drSubLessonBlankCount["ObjectType"] = -1;
+                                    drSubLessonBlankCount["DefinitionCode"] = 0;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "10")
-                                        drLechonC["SoruSayisi"] = 10;
+                                        drSubLessonBlankCount["SoruSayisi"] = 10;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "13")
-                                        drLechonC["SoruSayisi"] = 30;
+                                        drSubLessonBlankCount["SoruSayisi"] = 30;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "14")
-                                        drLechonC["SoruSayisi"] = 30;
+                                        drSubLessonBlankCount["SoruSayisi"] = 30;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "16")
-                                        drLechonC["SoruSayisi"] = 4;
+                                        drSubLessonBlankCount["SoruSayisi"] = 4;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "18")
-                                        drLechonC["SoruSayisi"] = 16;
+                                        drSubLessonBlankCount["SoruSayisi"] = 16;
                                     if (dtLesson.DefaultView[y]["DefinitionCode"].ToString() == "19")
-                                        drLechonC["SoruSayisi"] = 44;
-                                    dtLessonOrder.Rows.InsertAt(drLechonC, Index);
+                                        drSubLessonBlankCount["SoruSayisi"] = 44;
+                                    dtLessonOrder.Rows.InsertAt(drSubLessonBlankCount, Index);
                                     Index++;
                                 } 
                                 #endregion
@@ -375,13 +375,13 @@ namespace EvnoVex.Business
                             // The trailing blank row closes each group. strHostKey is the host key
                             // of the last sub-lesson, which the filter above makes equal to this
                             // main lesson's KeyCode.
-                            DataRow drLechonB = dtLessonOrder.NewRow();
-                            drLechonB["Ders"] = "BOŞ SORU SAYISI";
-                            drLechonB["KeyCode"] = 0;
-                            drLechonB["HostKeyCode"] = strHostKey;
-                            drLechonB["ObjectType"] = -1;
-                            drLechonB["DefinitionCode"] = 0;
-                            dtLessonOrder.Rows.InsertAt(drLechonB, Index);
+                            DataRow drBlankCount = dtLessonOrder.NewRow();
+                            drBlankCount["Ders"] = "BOŞ SORU SAYISI";
+                            drBlankCount["KeyCode"] = 0;
+                            drBlankCount["HostKeyCode"] = strHostKey;
+                            drBlankCount["ObjectType"] = -1;
+                            drBlankCount["DefinitionCode"] = 0;
+                            dtLessonOrder.Rows.InsertAt(drBlankCount, Index);
                         }
                     }
                 }
@@ -492,26 +492,26 @@ namespace EvnoVex.Business
                 for (int i = 0; i < dtLesson.DefaultView.Count; i++)
                 {
                     Application.DoEvents();
-                    DataRow drLechon = dtLessonOrder.NewRow();
-                    drLechon["Ders"] = dtLesson.DefaultView[i]["Caption"];
-                    drLechon["KeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
-                    drLechon["HostKeyCode"] = dtLesson.DefaultView[i]["HostKeyCode"];
-                    drLechon["ObjectType"] = dtLesson.DefaultView[i]["ObjectType"];
-                    drLechon["DefinitionCode"] = dtLesson.DefaultView[i]["DefinitionCode"];
-                    drLechon["ArrangementOrder"] = dtLesson.DefaultView[i]["ArrangementOrder"];
-                    drLechon.EndEdit();
-                    dtLessonOrder.Rows.Add(drLechon);
+                    DataRow drLesson = dtLessonOrder.NewRow();
+                    drLesson["Ders"] = dtLesson.DefaultView[i]["Caption"];
+                    drLesson["KeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
+                    drLesson["HostKeyCode"] = dtLesson.DefaultView[i]["HostKeyCode"];
+                    drLesson["ObjectType"] = dtLesson.DefaultView[i]["ObjectType"];
+                    drLesson["DefinitionCode"] = dtLesson.DefaultView[i]["DefinitionCode"];
+                    drLesson["ArrangementOrder"] = dtLesson.DefaultView[i]["ArrangementOrder"];
+                    drLesson.EndEdit();
+                    dtLessonOrder.Rows.Add(drLesson);
                     if (bToMainLesson)
                     {
-                        DataRow drLechonB = dtLessonOrder.NewRow();
-                        drLechonB["Ders"] = "BOŞ SORU SAYISI";
-                        drLechonB["KeyCode"] = 0;
+                        DataRow drBlankCount = dtLessonOrder.NewRow();
+                        drBlankCount["Ders"] = "BOŞ SORU SAYISI";
+                        drBlankCount["KeyCode"] = 0;
                         // The blank row is keyed to the main lesson it follows, so the final host
                         // filter keeps it with that lesson.
-                        drLechonB["HostKeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
-                        drLechonB["ObjectType"] = -1;
-                        drLechonB["DefinitionCode"] = 0;
-                        dtLessonOrder.Rows.Add(drLechonB);
+                        drBlankCount["HostKeyCode"] = dtLesson.DefaultView[i]["KeyCode"];
+                        drBlankCount["ObjectType"] = -1;
+                        drBlankCount["DefinitionCode"] = 0;
+                        dtLessonOrder.Rows.Add(drBlankCount);
                     }
                 }
                 dtMainLesson.DefaultView.Sort = "ArrangementOrder";
@@ -533,23 +533,23 @@ namespace EvnoVex.Business
                                 for (int y = 0; y < dtLesson.DefaultView.Count; y++)
                                 {
                                     Application.DoEvents();
-                                    DataRow drLechon = dtLessonOrder.NewRow();
-                                    drLechon["Ders"] = dtLesson.DefaultView[y]["Caption"];
-                                    drLechon["KeyCode"] = dtLesson.DefaultView[y]["KeyCode"];
-                                    drLechon["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
+                                    DataRow drLesson = dtLessonOrder.NewRow();
+                                    drLesson["Ders"] = dtLesson.DefaultView[y]["Caption"];
+                                    drLesson["KeyCode"] = dtLesson.DefaultView[y]["KeyCode"];
+                                    drLesson["HostKeyCode"] = dtLesson.DefaultView[y]["HostKeyCode"];
                                     strHostKey = dtLesson.DefaultView[y]["HostKeyCode"].ToString();
-                                    drLechon["ObjectType"] = dtLesson.DefaultView[y]["ObjectType"];
-                                    drLechon["DefinitionCode"] = dtLesson.DefaultView[y]["DefinitionCode"];
-                                    dtLessonOrder.Rows.InsertAt(drLechon, Index);
+                                    drLesson["ObjectType"] = dtLesson.DefaultView[y]["ObjectType"];
+                                    drLesson["DefinitionCode"] = dtLesson.DefaultView[y]["DefinitionCode"];
+                                    dtLessonOrder.Rows.InsertAt(drLesson, Index);
                                     Index++;
                                 }
-                                DataRow drLechonB = dtLessonOrder.NewRow();
-                                drLechonB["Ders"] = "BOŞ SORU SAYISI";
-                                drLechonB["KeyCode"] = 0;
-                                drLechonB["HostKeyCode"] = strHostKey;
-                                drLechonB["ObjectType"] = -1;
-                                drLechonB["DefinitionCode"] = 0;
-                                dtLessonOrder.Rows.InsertAt(drLechonB, Index);
+                                DataRow drBlankCount = dtLessonOrder.NewRow();
+                                drBlankCount["Ders"] = "BOŞ SORU SAYISI";
+                                drBlankCount["KeyCode"] = 0;
+                                drBlankCount["HostKeyCode"] = strHostKey;
+                                drBlankCount["ObjectType"] = -1;
+                                drBlankCount["DefinitionCode"] = 0;
+                                dtLessonOrder.Rows.InsertAt(drBlankCount, Index);
                             }
                         }
                     }

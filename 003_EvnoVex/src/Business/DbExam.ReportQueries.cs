@@ -335,7 +335,7 @@ namespace EvnoVex.Business
 
 		}
  
-        public DataTable GetGrupList1(string intExamNo, string intExamType, string intCourseCode, string strGrpName)
+        public DataTable GetGrupList1(string strExamNo, string strExamType, string strCourseCode, string strGrpName)
         {
             try
             {
@@ -355,9 +355,9 @@ namespace EvnoVex.Business
                 // Exam number, type and course arrive as strings and are sent with AddWithValue.
                 // They go to the server as text parameters, and the procedure's declared parameter
                 // types govern any conversion.
-                xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
-                xCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
-                xCommand.Parameters.AddWithValue("@ExamTypeCode", intExamType);
+                xCommand.Parameters.AddWithValue("@ExamNo", strExamNo);
+                xCommand.Parameters.AddWithValue("@CourseCode", strCourseCode);
+                xCommand.Parameters.AddWithValue("@ExamTypeCode", strExamType);
                 xCommand.Parameters.AddWithValue("@GrpName", strGrpName);
                 SqlDataReader xReader = xCommand.ExecuteReader();
 
@@ -379,7 +379,7 @@ namespace EvnoVex.Business
             {
                 MessageBox.Show("DbExam >>> GetGrupList1() >>>" + err.Message);
                 SqlHelper.BaseConnection.Close();
-                logger.ADD("DbExam.cs", "GetGrupList1(string intExamNo, string intExamType, string intCourseCode, string strGrpName)", err.Source, err.Message);
+                logger.ADD("DbExam.cs", "GetGrupList1(string strExamNo, string strExamType, string strCourseCode, string strGrpName)", err.Source, err.Message);
                 return null;
             }
 
@@ -388,7 +388,7 @@ namespace EvnoVex.Business
         /// <summary>
         /// Same selection and parameters as GetGrupList1, using the ListGrupList4 procedures.
         /// </summary>
-        public DataTable GetGrupList4(string intExamNo, string intExamType, string intCourseCode, string strGrpName)
+        public DataTable GetGrupList4(string strExamNo, string strExamType, string strCourseCode, string strGrpName)
         {
             try
             {
@@ -405,9 +405,9 @@ namespace EvnoVex.Business
                 }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
-                xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
-                xCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
-                xCommand.Parameters.AddWithValue("@ExamTypeCode", intExamType);
+                xCommand.Parameters.AddWithValue("@ExamNo", strExamNo);
+                xCommand.Parameters.AddWithValue("@CourseCode", strCourseCode);
+                xCommand.Parameters.AddWithValue("@ExamTypeCode", strExamType);
                  xCommand.Parameters.AddWithValue("@GrpName", strGrpName);
                 SqlDataReader xReader = xCommand.ExecuteReader();
 
@@ -429,13 +429,13 @@ namespace EvnoVex.Business
             {
                 MessageBox.Show("DbExam >>> GetGrupList4() >>>" + err.Message);
                 SqlHelper.BaseConnection.Close();
-                logger.ADD("DbExam.cs", "GetGrupList4(string intExamNo, string intExamType, string intCourseCode, string strGrpName)", err.Source, err.Message);
+                logger.ADD("DbExam.cs", "GetGrupList4(string strExamNo, string strExamType, string strCourseCode, string strGrpName)", err.Source, err.Message);
                 return null;
             }
 
         }
 
-        public DataTable GetGrupList2(string intExamNo, string intExamType, string intCourseCode, string strGrpName,
+        public DataTable GetGrupList2(string strExamNo, string strExamType, string strCourseCode, string strGrpName,
                                         string strSoruField, string strDogField, string strYanField, string strNetField,
                                         string strPuanField, string strExpr)
         {
@@ -454,9 +454,9 @@ namespace EvnoVex.Business
                 }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
-                xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
-                xCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
-                xCommand.Parameters.AddWithValue("@ExamTypeCode", intExamType);
+                xCommand.Parameters.AddWithValue("@ExamNo", strExamNo);
+                xCommand.Parameters.AddWithValue("@CourseCode", strCourseCode);
+                xCommand.Parameters.AddWithValue("@ExamTypeCode", strExamType);
                 xCommand.Parameters.AddWithValue("@GrpName", strGrpName);
                 
                 xCommand.Parameters.AddWithValue("@SoruField", strSoruField);
@@ -489,12 +489,12 @@ namespace EvnoVex.Business
 			{
 				MessageBox.Show("DbExam >>> GetGrupList2() >>>" + err.Message );
 				SqlHelper.BaseConnection.Close ();
-				logger.ADD("DbExam.cs","GetGrupList2(string intExamNo, string intExamType, string intCourseCode, string strGrpName,string strSoruField, string strDogField, string strYanField, string strNetField, string strPuanField,string strExpr)",err.Source,err.Message);
+				logger.ADD("DbExam.cs","GetGrupList2(string strExamNo, string strExamType, string strCourseCode, string strGrpName,string strSoruField, string strDogField, string strYanField, string strNetField, string strPuanField,string strExpr)",err.Source,err.Message);
 				return null;
 			}
 		}
 
-        public DataTable GetGrupList3(string intExamNo, string intExamType, string intCourseCode, string strGrpName,
+        public DataTable GetGrupList3(string strExamNo, string strExamType, string strCourseCode, string strGrpName,
                                         string strSoruField, string strDogField, string strYanField, string strNetField,
                                         string strPuanField, string strExpr)
         {
@@ -513,9 +513,9 @@ namespace EvnoVex.Business
                 }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
-                xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
-                xCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
-                xCommand.Parameters.AddWithValue("@ExamTypeCode", intExamType);
+                xCommand.Parameters.AddWithValue("@ExamNo", strExamNo);
+                xCommand.Parameters.AddWithValue("@CourseCode", strCourseCode);
+                xCommand.Parameters.AddWithValue("@ExamTypeCode", strExamType);
                 xCommand.Parameters.AddWithValue("@GrpName", strGrpName);
                  
                 xCommand.Parameters.AddWithValue("@SoruField", strSoruField);
@@ -546,7 +546,7 @@ namespace EvnoVex.Business
 			{
 				MessageBox.Show("DbExam >>> GetGrupList3() >>>" + err.Message );
 				SqlHelper.BaseConnection.Close ();
-				logger.ADD("DbExam.cs","GetGrupList3(string intExamNo, string intExamType, string intCourseCode, string strGrpName,string strSoruField, string strDogField, string strYanField, string strNetField, string strPuanField, string strExpr)",err.Source,err.Message);
+				logger.ADD("DbExam.cs","GetGrupList3(string strExamNo, string strExamType, string strCourseCode, string strGrpName,string strSoruField, string strDogField, string strYanField, string strNetField, string strPuanField, string strExpr)",err.Source,err.Message);
 				return null;
 			}
 		}
@@ -637,7 +637,7 @@ namespace EvnoVex.Business
         /// ForSbs and ForKpss procedures respectively. strGrupValue narrows the group named by
         /// strGrpName, and strYabanci is passed through unchanged.
         /// </summary>
-        public DataTable GetDrshSuccessGraphList(string intExamNo, string intExamType, string intCourseCode, 
+        public DataTable GetDrshSuccessGraphList(string strExamNo, string strExamType, string strCourseCode, 
                                                 string strGrpName, string strGrupValue, string strSoruField, string strDogField,
                                                 string strYanField, string strExpr, string strYabanci, 
                                                 string strBranch)
@@ -659,9 +659,9 @@ namespace EvnoVex.Business
                 }
                 xCommand.CommandType = CommandType.StoredProcedure;
                 xCommand.CommandTimeout = 0;
-                xCommand.Parameters.AddWithValue("@ExamNo", intExamNo);
-                xCommand.Parameters.AddWithValue("@CourseCode", intCourseCode);
-                xCommand.Parameters.AddWithValue("@ExamTypeCode", intExamType);
+                xCommand.Parameters.AddWithValue("@ExamNo", strExamNo);
+                xCommand.Parameters.AddWithValue("@CourseCode", strCourseCode);
+                xCommand.Parameters.AddWithValue("@ExamTypeCode", strExamType);
                 // @BranchCode is added only for CourseCode 1. The Sbs and Kpss procedures are
                 // called without it, so strBranch has no effect for them.
                 if (CourseCode == 1)
@@ -693,7 +693,7 @@ namespace EvnoVex.Business
             {
                 MessageBox.Show("DbExam >>> GetDrshSuccessGraphList() >>>" + err.Message);
                 SqlHelper.BaseConnection.Close();
-                logger.ADD("DbExam.cs", "GetDrshSuccessGraphList(string intExamNo, string intExamType, string intCourseCode, string strGrpName,string strGrupValue,string strSoruField, string strDogField, string strYanField, string strExpr,string strYabanci,string strBranch)", err.Source, err.Message);
+                logger.ADD("DbExam.cs", "GetDrshSuccessGraphList(string strExamNo, string strExamType, string strCourseCode, string strGrpName,string strGrupValue,string strSoruField, string strDogField, string strYanField, string strExpr,string strYabanci,string strBranch)", err.Source, err.Message);
                 return null;
             }
 

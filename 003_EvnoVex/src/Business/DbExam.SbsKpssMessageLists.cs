@@ -110,8 +110,8 @@ namespace EvnoVex.Business
                     // here keep DBNull in GenelNetDrc, and only the second pass ranks them.
                     dtReturn.DefaultView.RowFilter = "Yabanci is null OR Yabanci = 0";
                     dtReturn.DefaultView.Sort = "GenelNet DESC";
-                    double genelNetDrcLocal = 0;
-                    int intGenelNetDrcLocal = 0;
+                    double dPreviousGenelNet = 0;
+                    int intRank = 0;
                     // Dense ranking over the filtered and sorted view: equal GenelNet values share
                     // a rank and the next distinct value takes the next rank. For example, nets
                     // 80, 80, 75 give ranks 1, 1, 2. Rows whose GenelNet is DBNull are skipped and
@@ -123,14 +123,14 @@ namespace EvnoVex.Business
                             // The rank moves up only when the value differs from the previous
                             // ranked row, which is how ties keep the same number. The comparison
                             // uses doubles, so values must match exactly to count as a tie.
-                            if (Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]) != genelNetDrcLocal)
-                                intGenelNetDrcLocal++;
-                            dtReturn.DefaultView[i]["GenelNetDrc"] = intGenelNetDrcLocal;
+                            if (Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]) != dPreviousGenelNet)
+                                intRank++;
+                            dtReturn.DefaultView[i]["GenelNetDrc"] = intRank;
                             // Writing a rank column does not change the GenelNet sort key, so row
                             // positions in the view stay the same during the loop. EndEdit commits
                             // each edit as the loop goes.
                             dtReturn.DefaultView[i].EndEdit();
-                            genelNetDrcLocal = Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]);
+                            dPreviousGenelNet = Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]);
                         }
                     }
                     // The filter must be cleared before the second pass so that GenelNetDrcGenel
@@ -140,20 +140,20 @@ namespace EvnoVex.Business
                     dtReturn.DefaultView.Sort = "GenelNet DESC";
                     // The tracking values must be reset here. Otherwise the last value from the
                     // filtered pass would carry into the full ranking.
-                    genelNetDrcLocal = 0;
-                    intGenelNetDrcLocal = 0;
+                    dPreviousGenelNet = 0;
+                    intRank = 0;
                     for (int i = 0; i < dtReturn.DefaultView.Count; i++)
                     {
                         if (dtReturn.DefaultView[i]["GenelNet"] != DBNull.Value)
                         {
-                            if (Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]) != genelNetDrcLocal)
-                                intGenelNetDrcLocal++;
+                            if (Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]) != dPreviousGenelNet)
+                                intRank++;
                             // DataTable column lookup ignores case when no other column differs
                             // only by case, so this name refers to the GenelNetDrcgenel column
                             // added above.
-                            dtReturn.DefaultView[i]["GenelNetDrcGenel"] = intGenelNetDrcLocal;
+                            dtReturn.DefaultView[i]["GenelNetDrcGenel"] = intRank;
                             dtReturn.DefaultView[i].EndEdit();
-                            genelNetDrcLocal = Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]);
+                            dPreviousGenelNet = Convert.ToDouble(dtReturn.DefaultView[i]["GenelNet"]);
                         }
                     }
 

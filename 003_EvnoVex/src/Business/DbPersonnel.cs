@@ -868,14 +868,14 @@ namespace EvnoVex.Business
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Leg", OptionControl.GetOptionString("GecerliKayıtTuru"));
                 cmd.Parameters.AddWithValue("@DefaultUser", Security.DefaultUser);
-                SqlParameter spram1 = new SqlParameter();
-                spram1.IsNullable = true;
-                spram1.ParameterName = "@PersonnelNo";
+                SqlParameter paramPersonnelNo = new SqlParameter();
+                paramPersonnelNo.IsNullable = true;
+                paramPersonnelNo.ParameterName = "@PersonnelNo";
                 if (m_intPersonnelNo > 0)
-                    spram1.Value = m_intPersonnelNo;
+                    paramPersonnelNo.Value = m_intPersonnelNo;
                 else
-                    spram1.Value = DBNull.Value;
-                cmd.Parameters.Add(spram1);
+                    paramPersonnelNo.Value = DBNull.Value;
+                cmd.Parameters.Add(paramPersonnelNo);
 
                 SqlDataReader rdr = cmd.ExecuteReader();
                 DataTable dtTemp = new DataTable();

@@ -136,21 +136,21 @@ namespace EvnoVex.Business
                 myCommand.CommandType = CommandType.StoredProcedure;
                 for (int i = 0; i < paramName.Length; i++)
                 {
-                    SqlParameter mysqlp = new SqlParameter();
-                    mysqlp.ParameterName = paramName[i];
-                    mysqlp.IsNullable = true;
+                    SqlParameter param = new SqlParameter();
+                    param.ParameterName = paramName[i];
+                    param.IsNullable = true;
                     if (paramvalue[i] == null)
                     {
-                        mysqlp.Value = DBNull.Value;
+                        param.Value = DBNull.Value;
                     }
                     else
                     {
                         if (string.IsNullOrEmpty(paramvalue[i].ToString()))
-                            mysqlp.Value = DBNull.Value;
+                            param.Value = DBNull.Value;
                         else
-                            mysqlp.Value = paramvalue[i];
+                            param.Value = paramvalue[i];
                     }
-                    myCommand.Parameters.Add(mysqlp);
+                    myCommand.Parameters.Add(param);
                 }
                 //database den donen degerleri bir dataset atiyoruz
 
