@@ -109,22 +109,22 @@ namespace AutoSms
                                         dtServices.Clear();
                                         adpServices.Fill(dtServices);
 
-                                        for (int struu = 0; struu < dtServices.Rows.Count; struu++)
+                                        for (int intServiceRow = 0; intServiceRow < dtServices.Rows.Count; intServiceRow++)
                                         {
                                             // Gateway URLs are looked up by service name in the
                                             // Services table of the second connection. Names that
                                             // are absent leave the matching Services field as it
                                             // was.
-                                            if (dtServices.Rows[struu]["Servicename"].ToString() == "MUTLUSMSSORGUORJ")
-                                                Services.SMSSORGU = dtServices.Rows[struu]["Url"].ToString();
-                                            if (dtServices.Rows[struu]["Servicename"].ToString() == "MUTLUSMSSORGUKONTOR")
-                                                Services.SMSSORGUKONTOR = dtServices.Rows[struu]["Url"].ToString();
-                                            if (dtServices.Rows[struu]["Servicename"].ToString() == "MUTLUSMSRAPOR")
-                                                Services.SMSRAPOR = dtServices.Rows[struu]["Url"].ToString();
-                                            if (dtServices.Rows[struu]["Servicename"].ToString() == "MUTLUSMSSEND")
-                                                Services.SMSSEND = dtServices.Rows[struu]["Url"].ToString();
-                                            if (dtServices.Rows[struu]["Servicename"].ToString() == "MUTLUKARALISTE")
-                                                Services.SMSKARALISTE = dtServices.Rows[struu]["Url"].ToString();
+                                            if (dtServices.Rows[intServiceRow]["Servicename"].ToString() == "MUTLUSMSSORGUORJ")
+                                                Services.SMSSORGU = dtServices.Rows[intServiceRow]["Url"].ToString();
+                                            if (dtServices.Rows[intServiceRow]["Servicename"].ToString() == "MUTLUSMSSORGUKONTOR")
+                                                Services.SMSSORGUKONTOR = dtServices.Rows[intServiceRow]["Url"].ToString();
+                                            if (dtServices.Rows[intServiceRow]["Servicename"].ToString() == "MUTLUSMSRAPOR")
+                                                Services.SMSRAPOR = dtServices.Rows[intServiceRow]["Url"].ToString();
+                                            if (dtServices.Rows[intServiceRow]["Servicename"].ToString() == "MUTLUSMSSEND")
+                                                Services.SMSSEND = dtServices.Rows[intServiceRow]["Url"].ToString();
+                                            if (dtServices.Rows[intServiceRow]["Servicename"].ToString() == "MUTLUKARALISTE")
+                                                Services.SMSKARALISTE = dtServices.Rows[intServiceRow]["Url"].ToString();
                                         }
                                         conn2.Close();
                                     }
@@ -138,10 +138,10 @@ namespace AutoSms
                                     dtDonems = _Data.ListTerm();
                                     if (dtDonems != null && dtDonems.Rows.Count > 0)
                                     {
-                                        Boolean Isnchkay = false;
+                                        Boolean bSkipTerm = false;
                                         for (int i = 0; i < dtDonems.Rows.Count; i++)
                                         {
-                                            Isnchkay = false;
+                                            bSkipTerm = false;
                                             if (dtDonems.Rows[i]["UseOut"] != DBNull.Value &&
                                                 Convert.ToBoolean(dtDonems.Rows[i]["UseOut"]))
                                             {
@@ -165,10 +165,10 @@ namespace AutoSms
                                                     MessageBox.Show(m_strDonemDb + " döneminde Sms kullanıcı adı ve password bilgisi bulunamadı." +
                                                         "\nBu dönemdeki öğrencilere Otomatik SMS gönderebilmek için " +
                                                         "\nAyarlar-Seçenekler-Mesaj Ayarları ndan bu bilgileri girmelisiniz.");
-                                                    Isnchkay = true;
+                                                    bSkipTerm = true;
                                                 }
 
-                                                if (!Isnchkay)
+                                                if (!bSkipTerm)
                                                 {
                                                     using (SqlConnection conn = _Data.GetServerConnection(1))
                                                     {
@@ -189,7 +189,7 @@ namespace AutoSms
                                                             // never processed.
                                                             if (dtVeri1.Rows[0]["Pasif"] != DBNull.Value && Convert.ToBoolean(dtVeri1.Rows[0]["Pasif"]))
                                                             {
-                                                                Isnchkay = true;
+                                                                bSkipTerm = true;
                                                                 MessageBox.Show("AUTO SMS programını kullanamazsınız");
                                                                 Application.Exit();
                                                                 return;
@@ -197,7 +197,7 @@ namespace AutoSms
                                                         }
                                                     }
                                                 }
-                                                if (!Isnchkay)
+                                                if (!bSkipTerm)
                                                 {
                                                     // The SMS list and the priority table are loaded
                                                     // only when at least one of the three student
@@ -697,10 +697,10 @@ namespace AutoSms
                 String[] arrKeywords = dr["Keywords"].ToString().Split(';');
                 rtxt.Rtf = dr["MessageRtf1"].ToString();
                 string strTelp = "";
-                int stNntmbr = 0;
+                int intStudentNumber = 0;
                 for (int i = 0; i < dvPeoples.Count; i++)
                 {
-                    stNntmbr = Convert.ToInt32(dvPeoples[i]["StudentNumber"]);
+                    intStudentNumber = Convert.ToInt32(dvPeoples[i]["StudentNumber"]);
                     if (dvPeoples.Count > 0)
                     {
                         strSms = rtxt.Text;
@@ -729,7 +729,7 @@ namespace AutoSms
                                     if (dvPeoples[i][field].ToString() != "" && dvPeoples[i][field].ToString() != "<~~>")
                                     {
                                         strTelp = dvPeoples[i][field].ToString();
-                                        AddMessageToDb(strSms, strTelp, stNntmbr, strMsgType);
+                                        AddMessageToDb(strSms, strTelp, intStudentNumber, strMsgType);
                                     }
                                 }
                             }
