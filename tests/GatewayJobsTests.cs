@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J4 account check, J12 queue, J13 sent list, J14 delivery status, J19 blacklist: MainForm in-process against the
+    // Account check, queue, sent list, delivery status, blacklist: MainForm in-process against the
     // gateway stand-in (account demo/demo123, senders OKULUM/DERSHANE, 905329999999 blacklisted; Operator2(A) account
     // demo2/demo234, senders OKULUM/KURS) and the maker's database Maker, whose Services rows point the program at the gateway.
     [Collection("MainForm")]

@@ -14,7 +14,8 @@ using Xunit;
 
 namespace Tests
 {
-    // J5 exam result messages and J6-J11 other messages, MainForm in-process: the template, the recipients chosen in
+    // Exam result messages and the other message kinds (payment, attendance, study hall, TYS login, announcements and
+    // homework, grades), MainForm in-process: the template, the recipients chosen in
     // StudentInExam (the exam in ExamSelecting), the texts with their keywords filled land in the queue (Sms) and are sent
     // to the gateway stand-in (account demo/demo123; the maker's Services rows point the program at it).
     [Collection("MainForm")]
@@ -108,7 +109,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_YksResultGoesToTheGuardiansOfTheStudentsWhoTookTheExam()
+        public void YksResultGoesToTheGuardiansOfTheStudentsWhoTookTheExam()
         {
             using (MainFormFixture f = Start(22, "Sayın veli, Öğrenci_Adı Sınav_Adı sınavında TYT_Net net ve TYT_Puanı puan aldı.",
                 "Öğrenci_Adı;Sınav_Adı;TYT_Net;TYT_Puanı", "StudentName;ExamName;TYTNet;TYT", Exam))
@@ -125,7 +126,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_LgsResultOfAnOutsideParticipantGoesToThePhoneOfTheExamRecord()
+        public void LgsResultOfAnOutsideParticipantGoesToThePhoneOfTheExamRecord()
         {
             using (MainFormFixture f = Start(1, "Öğrenci_Adı Sınav_Adı: Türkçe Türkçe_Net net.", "Öğrenci_Adı;Sınav_Adı;Türkçe_Net", "StudentName;ExamName;TurkceNet", x =>
             {
@@ -144,7 +145,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_PaymentReminderNamesTheNumbersOwnerAndTheInstalmentDueThisMonth()
+        public void PaymentReminderNamesTheNumbersOwnerAndTheInstalmentDueThisMonth()
         {
             DateTime due = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 15);
             using (MainFormFixture f = Start(4, "Sayın GSM_Sahibi_Adi, Öğrenci_Adı için Vade_Tarihi vadeli Kalan TL taksidiniz vardır.",
@@ -158,7 +159,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7_AttendanceMessageCountsTheDaysOfAbsence()
+        public void AttendanceMessageCountsTheDaysOfAbsence()
         {
             using (MainFormFixture f = Start(5, "Öğrenci_Adı bugün Toplam_Gun gün devamsızdır.", "Öğrenci_Adı;Toplam_Gun", "StudentName;LessonTotal", x =>
                 x.Exec(x.Term, "INSERT INTO SchoolContinuity (StudentNumber, ContinuityDate, AllDay, HalfDayMorning) VALUES (201, @p0, 1, 0), (202, @p0, 0, 1)", DateTime.Today)))
@@ -169,7 +170,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_StudyHallReminderGivesTheSessionsDateAndLesson()
+        public void StudyHallReminderGivesTheSessionsDateAndLesson()
         {
             using (MainFormFixture f = Start(6, "Öğrenci_Adı (Sinif) için Etüt_Tarihi Ders_Adi etüdü.", "Öğrenci_Adı;Sinif;Etüt_Tarihi;Ders_Adi", "StudentName;ClassCode;StudyDate;LessonName", x =>
             {
@@ -185,7 +186,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_TysLoginInfoGoesToStudentsWithAnIdentityNumberAndPassword()
+        public void TysLoginInfoGoesToStudentsWithAnIdentityNumberAndPassword()
         {
             using (MainFormFixture f = Start(8, "-", "", ""))
             {
@@ -199,7 +200,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_AnnouncementToAnyoneGoesToTheFirstNumberByPriority()
+        public void AnnouncementToAnyoneGoesToTheFirstNumberByPriority()
         {
             using (MainFormFixture f = Start(8, "Sayın GSM_Sahibi_Adi, yarın toplantı vardır.", "", ""))
             {
@@ -210,7 +211,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_HomeworkReminderGivesTheLessonAndTheHomeworkGivenOnTheChosenDays()
+        public void HomeworkReminderGivesTheLessonAndTheHomeworkGivenOnTheChosenDays()
         {
             using (MainFormFixture f = Start(8, "Öğrenci_Adı için Ders_Adi ödevi: Ödev", "Öğrenci_Adı;Ders_Adi;Ödev", "StudentName;LessonName;Homework", x =>
                 x.Exec(x.Term, "INSERT INTO StudentHomework (StudentNumber, LessonCode, Homework, HomeworkDate, Finished) VALUES (201, 1, 'Sayfa 10-20', @p0, NULL), (202, 2, 'Test 3', @p1, NULL), (202, 1, 'Test 4', @p0, 1)", DateTime.Now, DateTime.Today.AddDays(-3))))
@@ -225,7 +226,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_GradesOfTheChosenLessonGoToTheGuardians()
+        public void GradesOfTheChosenLessonGoToTheGuardians()
         {
             using (MainFormFixture f = Start(12, "Öğrenci_Adı Ders_Adı notları: Not_1 ve Not_2.", "Öğrenci_Adı;Ders_Adı;Not_1;Not_2", "StudentName;LessonName;Point1;Point2", x =>
                 x.Exec(x.Term, "INSERT INTO SchoolNots (StudentNumber, LessonCode, Point1, Point2) VALUES (201, 1, 85, 90), (201, 2, 70, 75), (202, 2, 55, 60)")))

@@ -15,8 +15,8 @@ using Xunit;
 
 namespace Tests
 {
-    // J18 one-off message to every number of chosen terms, J20 Excel SMS (stand-alone mode), J21 reminder note (Ctrl+H),
-    // J22 shortcut keys and the Shortcuts dialog: MainForm in-process against the stand-ins (gateway account demo/demo123).
+    // One-off message to every number of chosen terms, Excel SMS (stand-alone mode), reminder note (Ctrl+H),
+    // shortcut keys and the Shortcuts dialog: MainForm in-process against the stand-ins (gateway account demo/demo123).
     [Collection("MainForm")]
     public class MiscJobsTests : IDisposable
     {
@@ -40,7 +40,7 @@ namespace Tests
             Directory.Delete(temp, true);
         }
 
-        // Gateway URLs in Maker, the form opened, the account checked (J4) as the user does first.
+        // Gateway URLs in Maker, the form opened, the account checked, as the user does first.
         static MainFormFixture Start(bool school, Action<MainFormFixture> seed = null)
         {
             MainFormFixture f = new MainFormFixture(school);

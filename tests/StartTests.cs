@@ -13,8 +13,8 @@ using Xunit;
 
 namespace Tests
 {
-    // J3 start and the first screen, J15 automatic reminder settings, J16 general settings, J17 templates (MainForm in-process),
-    // J23 the module for the host.
+    // Start and the first screen, automatic reminder settings, general settings, templates (MainForm in-process),
+    // the module for the host.
     [Collection("MainForm")]
     public class StartTests
     {

@@ -1,4 +1,4 @@
-// Example: plays the host program through the RenbevikMsg stand-in. It registers the SMS module (J23) and prints
+// Example: plays the host program through the RenbevikMsg stand-in. It registers the SMS module and prints
 // what the host reads from it: name, code, config key, image size and the six definitions.
 using System;
 using EvnoVex;
