@@ -771,6 +771,7 @@ namespace EvnoVex.Business
                     dt.Load(dr);
                     return dt;
                 }
+                dr.Close();
                 return null;
             }
             catch (Exception exp)

@@ -770,6 +770,7 @@ namespace EvnoVex.Business
                     return datatable;
                 }
 
+                xReader.Close();
                 return null;
             }
             catch (Exception err)
