@@ -16,6 +16,25 @@ namespace EvnoVex.Forms
     public partial class MainForm : BaseForm
     {
         #region IzinMesajiHazirla
+        /// <summary>
+        /// Removes this term's rows that were queued with the message text and still have no
+        /// SmsId, after a send that failed. Rows are matched by encoded number and text, so the
+        /// number is encoded the same way as on insert.
+        /// </summary>
+        private void DeleteUnsentRows(SqlConnection conn, DataView dvSend)
+        {
+            pbProgress.Value = 0;
+            for (int j = 0; j < dvSend.Count; j++)
+            {
+                pbProgress.Value++;
+                SqlCommand cmd = new SqlCommand("DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm", conn);
+                cmd.CommandTimeout = 0;
+                cmd.Parameters.AddWithValue("@Gsm", new Crypto().GetEncoded(dvSend[j]["Gsm"].ToString()));
+                cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         private void IzinMesajiHazirla()
         {
             DbService dbService = new DbService();
@@ -452,25 +471,7 @@ namespace EvnoVex.Forms
                                         // removes this term's rows that still have a null
                                         // SmsId.
                                         if ((bErrorOccured) || (!smsesahsu.Success) || (bUpdateBulkIdErrorOccured))
-                                        {
-                                            pbProgress.Value = 0;
-                                            for (int j = 0; j < dtSend.DefaultView.Count; j++)
-                                            {
-                                                pbProgress.Value++;
-                                                // Rows are matched by encoded number and text, so
-                                                // the number must be encoded the same way as on
-                                                // insert.
-                                                strSql = "DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm";
-                                                SqlCommand cmd = new SqlCommand(strSql, conn);
-                                                cmd.CommandTimeout = 0;
-                                                cryp = new Crypto();
-                                                strTlf = cryp.GetEncoded(dtSend.DefaultView[j]["Gsm"].ToString());
-
-                                                cmd.Parameters.AddWithValue("@Gsm", strTlf);
-                                                cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
-                                                cmd.ExecuteNonQuery();
-                                            }
-                                        }
+                                            DeleteUnsentRows(conn, dtSend.DefaultView);
 
                                         // This clears the provider's queued messages so the
                                         // next term's batch does not send them again.
@@ -609,22 +610,8 @@ namespace EvnoVex.Forms
                                             #endregion
                                         }
                                         else
-                                        {
-                                            // As for the other provider, this term's rows that still
-                                            // have a null SmsId are removed when the send failed.
-                                            pbProgress.Value = 0;
-                                            for (int j = 0; j < dtSend.DefaultView.Count; j++)
-                                            {
-                                                pbProgress.Value++;
-                                                strSql = "DELETE FROM Sms WHERE SmsText=@Msg AND SmsId is null AND ToNumber=@Gsm";
-                                                SqlCommand cmd = new SqlCommand(strSql, conn);
-                                                cmd.CommandTimeout = 0;
-                                                cryp = new Crypto();
-                                                cmd.Parameters.AddWithValue("@Gsm", cryp.GetEncoded(dtSend.DefaultView[j]["Gsm"].ToString()));
-                                                cmd.Parameters.AddWithValue("@Msg", rtbMsg.Text);
-                                                cmd.ExecuteNonQuery();
-                                            }
-                                        }
+                                            // As for the other provider, after a failed send.
+                                            DeleteUnsentRows(conn, dtSend.DefaultView);
 
                                         // This clears the provider's queued messages so the
                                         // next term's batch does not send them again.
