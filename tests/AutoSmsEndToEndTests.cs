@@ -51,9 +51,11 @@ namespace Tests
             }
         }
 
-        int RunAutoSms(string arg)
+        // `answer` is the key for the "... Uyarı" yes/no questions ("n": no); the other boxes get Return.
+        int RunAutoSms(string arg, string answer = "Return")
         {
-            return Run("xvfb-run", "-a sh -c 'mono AutoSms.exe " + arg + " & p=$!; while kill -0 $p 2>/dev/null; do sleep 1; xdotool key Return 2>/dev/null; done; wait $p'",
+            return Run("xvfb-run", "-a sh -c 'mono AutoSms.exe " + arg + " & p=$!; while kill -0 $p 2>/dev/null; do sleep 1; " +
+                "if xdotool search --onlyvisible --name \" Uyar\" >/dev/null 2>&1; then xdotool key " + answer + "; else xdotool key Return; fi 2>/dev/null; done; wait $p'",
                 AppDomain.CurrentDomain.BaseDirectory);
         }
 
@@ -89,6 +91,7 @@ namespace Tests
         [Fact]
         public void MailRunSendsTodaysMailsAndStoresThemAsGone()
         {
+            SqlStandInTests.Exec(manager, "UPDATE EmailSetting SET PayWarnMsg = NULL");   // no setting: asked first, Return answers yes
             string mail = Path.Combine(MainFormFixture.StubRun, "mail");
             string[] before = Directory.GetFiles(mail, "*.eml");
             Assert.Equal(0, RunAutoSms("Mail"));
@@ -103,6 +106,25 @@ namespace Tests
             DataTable rows = Query(term, "SELECT ToMail, EmailContent, Gone FROM Email");
             Assert.Equal(sent, rows.Rows.Cast<DataRow>().Select(r => r["ToMail"] + " " + r["EmailContent"]).OrderBy(s => s));
             Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.True((bool)r["Gone"]));
+        }
+
+        [Fact]
+        public void DeclinedMessagesStayUnsentAndOutOfTheNextBatch()
+        {
+            SqlStandInTests.Exec(manager, "UPDATE SmsSetting SET BirRemMsg = 0");   // the birthday SMS is asked first
+            SqlStandInTests.Exec(manager, "UPDATE EmailSetting SET PayRemMsg = 0");  // the reminder mail is asked first
+            int before = MainFormFixture.Jobs().Length;
+            Assert.Equal(0, RunAutoSms("Sms", "n"));
+            Assert.Equal(new[] { "905321110004 " + Reminder, "905321110005 Sayın veli, Deniz için 1 taksit, toplam 1000 TL gecikmiştir.",
+                "905321110004 Sayın Elif Demir, doğum gününüz kutlu olsun!" }, Sent(before).Select(s => s.Substring(s.IndexOf(' ') + 1)));
+            Assert.Equal(DBNull.Value, Query(term, "SELECT SmsId FROM Sms WHERE SmsText = '" + Greeting + "'").Rows[0][0]);
+
+            string mail = Path.Combine(MainFormFixture.StubRun, "mail");
+            int mails = Directory.GetFiles(mail, "*.eml").Length;
+            Assert.Equal(0, RunAutoSms("Mail", "n"));
+            Assert.Equal(mails + 2, Directory.GetFiles(mail, "*.eml").Length);
+            Assert.Equal(new[] { "deniz@example.com True", "elif@example.com False", "mehmet@example.com True" },
+                Query(term, "SELECT ToMail, Gone FROM Email ORDER BY ToMail").Rows.Cast<DataRow>().Select(r => r["ToMail"] + " " + r["Gone"]));
         }
 
         [Fact]

@@ -214,8 +214,8 @@ namespace AutoSms
                                                         BuildSmsPriorityTable();
                                                         // The order is birthday, then reminder, then
                                                         // warning. All three append to the same m_dtSms
-                                                        // queue, and each SendSms sends whatever is still
-                                                        // unstamped.
+                                                        // queue, and each SendSms sends the still unstamped
+                                                        // rows of its own type.
                                                         if (m_dtSetting.DefaultView[0]["BirthdayReminder"] != DBNull.Value &&
                                                             Convert.ToBoolean(m_dtSetting.DefaultView[0]["BirthdayReminder"]))
                                                             BirthDaySmsControl();
@@ -330,7 +330,7 @@ namespace AutoSms
                                                 {
                                                     // The e-mail order is reminder, then birthday, then
                                                     // warning. All three add to m_dtEmail, and SendMail
-                                                    // sends every row still marked as not gone.
+                                                    // sends the rows of its type still marked as not gone.
                                                     m_dtEmail = _Data.ListEmail(m_strDonemDb);
                                                     BuildEmailPriorityTable();
                                                     if (m_dtSetting.DefaultView[0]["SendPayReminder"] != DBNull.Value &&
@@ -494,13 +494,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                        SendSms(dtSender.DefaultView);
+                        SendSms(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -546,13 +546,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                        SendSms(dtSender.DefaultView);
+                        SendSms(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -604,13 +604,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                        SendSms(dtSender.DefaultView);
+                        SendSms(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -661,13 +661,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                        SendSms(dtSender.DefaultView);
+                        SendSms(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -765,7 +765,8 @@ namespace AutoSms
         /// Toplu Sms Göndermeyi sağlar
         /// </summary>
         /// <param name="dv">Dataview sms'in gönderileceği öğrenci listesi</param>
-        private static void SendSms(DataView dv)
+        /// <param name="strMsgType">Mesaj Tipi</param>
+        private static void SendSms(DataView dv, String strMsgType)
         {
             try
             {
@@ -775,10 +776,10 @@ namespace AutoSms
                 Boolean boolStatusCheck = true;
                 int successCount = 0;
                 int errorCount = 0;
-                // Only rows of m_dtSms that have no SmsId yet are sent. The dv argument is not
-                // read here. Every message queued by AddMessageToDb for this term and not yet
-                // stamped with a job id goes out in this batch.
-                m_dtSms.DefaultView.RowFilter = "SmsId is null";
+                // Only rows of m_dtSms of this message type that have no SmsId yet are sent: the
+                // messages queued by AddMessageToDb for dv. Messages of a type the user declined
+                // stay queued, unsent, and are stored so.
+                m_dtSms.DefaultView.RowFilter = "SmsId is null AND MsgType = '" + strMsgType + "'";
                 for (int i = 0; i < m_dtSms.DefaultView.Count; i++)
                 {
                     DataRowView row = m_dtSms.DefaultView[i];
@@ -839,12 +840,12 @@ namespace AutoSms
                                 successCount += m_dtSms.DefaultView.Count;
                                 string jobID = smss.ProcessNo;
                                 int contorCount = Convert.ToInt32(smss.ContorCount);
-                                // The first ContorCount rows of the table, in table order, that
-                                // still have no SmsId receive this job id.
+                                // The first ContorCount rows of the table, in table order, of this
+                                // type that still have no SmsId receive this job id.
                                 for (int i = 0, n = 0; i < m_dtSms.Rows.Count && n < contorCount; i++)
                                 {
-                                    if (m_dtSms.Rows[i]["SmsId"] == DBNull.Value ||
-                                        string.IsNullOrEmpty(m_dtSms.Rows[i]["SmsId"].ToString()))
+                                    if ((m_dtSms.Rows[i]["SmsId"] == DBNull.Value ||
+                                        string.IsNullOrEmpty(m_dtSms.Rows[i]["SmsId"].ToString())) && m_dtSms.Rows[i]["MsgType"].ToString() == strMsgType)
                                     {
                                         m_dtSms.Rows[i]["SmsId"] = jobID;
                                         m_dtSms.Rows[i].EndEdit();
@@ -1031,13 +1032,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                        SendSms(dtSender.DefaultView);
+                        SendSms(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -1118,13 +1119,13 @@ namespace AutoSms
                             if (MessageBox.Show(message, "SMS Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
                                 dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                                SendSms(dtSender.DefaultView);
+                                SendSms(dtSender.DefaultView, strMsgType);
                             }
                         }
                         else
                         {
                             dtSender.DefaultView.RowFilter = "SmsGitsin = 'True'";
-                            SendSms(dtSender.DefaultView);
+                            SendSms(dtSender.DefaultView, strMsgType);
                         }
                     }
                 }
@@ -1300,13 +1301,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "E-Mail Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                            SendMail(dtSender.DefaultView);
+                            SendMail(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                        SendMail(dtSender.DefaultView);
+                        SendMail(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -1429,13 +1430,13 @@ namespace AutoSms
                         if (MessageBox.Show(message, "E-Mail Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                            SendMail(dtSender.DefaultView);
+                            SendMail(dtSender.DefaultView, strMsgType);
                         }
                     }
                     else
                     {
                         dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                        SendMail(dtSender.DefaultView);
+                        SendMail(dtSender.DefaultView, strMsgType);
                     }
                 }
             }
@@ -1534,21 +1535,20 @@ namespace AutoSms
                     if (dtSender.DefaultView.Count > 0)
                     {
                         ReplaceFieldPaymentEmail(dtSender.DefaultView, strMsgType, Convert.ToInt32(row["PayWarnTemp"]));
-                        // PayWarnMsg is converted without a DBNull check. A null value throws, and
-                        // the exception is only written to the console.
-                        if (!Convert.ToBoolean(row["PayWarnMsg"]))
+                        // A null PayWarnMsg also leads to the prompt.
+                        if (row["PayWarnMsg"] == DBNull.Value || !Convert.ToBoolean(row["PayWarnMsg"]))
                         {
                             String message = "DİKKAT! " + dtSender.DefaultView.Count.ToString() + " öğrenciye ödeme geciktirme uyarı E-Mail'i gönderilsinmi?";
                             if (MessageBox.Show(message, "E-Mail Uyarı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
                                 dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                                SendMail(dtSender.DefaultView);
+                                SendMail(dtSender.DefaultView, strMsgType);
                             }
                         }
                         else
                         {
                             dtSender.DefaultView.RowFilter = "MailGitsin = 'True'";
-                            SendMail(dtSender.DefaultView);
+                            SendMail(dtSender.DefaultView, strMsgType);
                         }
                     }
                 }
@@ -1559,15 +1559,15 @@ namespace AutoSms
             }
 
         }
-        private static void SendMail(DataView dv)
+        private static void SendMail(DataView dv, String strMailType)
         {
             string toMail = "";
             try
             {
                 SimpleMailWithAttchment simpleMail = new SimpleMailWithAttchment();
-                // Every e-mail still marked not gone is sent, whatever dv holds. One mail object
-                // is reused, and its fields are overwritten for each message.
-                m_dtEmail.DefaultView.RowFilter = "Gone = 'False'";
+                // Every e-mail of this type still marked not gone is sent: the mails queued for dv.
+                // One mail object is reused, and its fields are overwritten for each message.
+                m_dtEmail.DefaultView.RowFilter = "Gone = 'False' AND EmailType = '" + strMailType + "'";
                 for (int i = 0; i < m_dtEmail.DefaultView.Count; i++)
                 {
                     DataRowView row = m_dtEmail.DefaultView[i];
