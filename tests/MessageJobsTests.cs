@@ -150,11 +150,22 @@ namespace Tests
             DateTime due = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 15);
             using (MainFormFixture f = Start(4, "Sayın GSM_Sahibi_Adi, Öğrenci_Adı için Vade_Tarihi vadeli Kalan TL taksidiniz vardır.",
                 "Öğrenci_Adı;Vade_Tarihi;Kalan", "StudentName;FixedDate;ToplamKalan", x =>
+            {
+                x.Exec(x.Term, "INSERT INTO Student (StudentNumber, StudentName, StudentSurname, GuardianGsm, Deleted, Leg) VALUES (203, 'Ece', 'Sil', '5321110013', 1, 'A')");
                 x.Exec(x.Term, "INSERT INTO Promissory (PromissoryId, StudentNumber, DetailNumber, FixedDate, Total, PayedTotal, PromissoryDefinite, PaymentPlaceCode, Active) VALUES " +
-                    "(1, 201, 1, @p0, 1500, 250, 1, 1, 1), (2, 202, 1, @p0, 900, 900, 1, 1, 1)", due)))
+                    "(1, 201, 1, @p0, 1500, 250, 1, 1, 1), (2, 202, 1, @p0, 900, 900, 1, 1, 1), (3, 203, 1, @p0, 700, 0, 1, 1, 1)", due);
+            }))
             {
                 Prepare(f, "btnTop2_LinkClicked", "btnLeft1_LinkClicked", Tick(null, "cbGuardian"));
                 Assert.Equal(new[] { "5321110002 Sayın Veli Kaya, Ali için " + due.ToString("dd.MM.yyyy") + " vadeli 1250 TL taksidiniz vardır." }, Send(f));
+
+                // "Kaydı silinen": the deleted student's instalment is listed.
+                Prepare(f, "btnTop2_LinkClicked", "btnLeft1_LinkClicked", Tick(s =>
+                {
+                    MainFormFixture.Get<RadioButton>(s, "rbKaydiSilinen").Checked = true;
+                    MainFormFixture.Call(s, "LoadDataForPayment");
+                }, "cbGuardian"));
+                Assert.Equal(new object[] { 203 }, f.Get<DataGridView>("grdPeoples").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StudentNumber"].Value));
             }
         }
 

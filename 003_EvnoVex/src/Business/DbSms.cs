@@ -172,7 +172,7 @@ namespace EvnoVex.Business
                 if (intStudentNumber > 0) SQLST += "AND Student.StudentNumber = @StudentNumber ";
                 if (intRecordType == 0) SQLST += "AND (Student.Deleted='False' OR Student.Deleted is null) ";
                 if (intRecordType == 1) SQLST += "AND (Student.Deleted is not null AND Student.Deleted='True') ";
-                SQLST += "AND (Student.Deleted IS NULL OR Student.Deleted = 0) ORDER BY Student.StudentName, Student.StudentSurname";
+                SQLST += "ORDER BY Student.StudentName, Student.StudentSurname";
 
                 SqlCommand scmd = new SqlCommand(SQLST, SqlHelper.BaseConnection);
                 scmd.CommandType = CommandType.Text;
@@ -572,16 +572,12 @@ namespace EvnoVex.Business
                                 try
                                 {
                                     intSmsno += 1;
-                                    strSQLCmd = "UPDATE Sms SET Smsno = " + intSmsno.ToString() + 
-                                        " WHERE StudentNumber = @StudentNumber" +
-                                        " AND SmsText = @SmsText" +
-                                        " AND ProcessDate = @Date";
+                                    strSQLCmd = "UPDATE Sms SET Smsno = @Smsno WHERE IdSms = @IdSms";
 
                                     scmd = new SqlCommand(strSQLCmd, SqlHelper.BaseConnection);
                                     scmd.CommandType = CommandType.Text;
-                                    scmd.Parameters.AddWithValue("@StudentNumber", dt.Rows[i]["StudentNumber"]);
-                                    scmd.Parameters.AddWithValue("@SmsText", dt.Rows[i]["SmsText"].ToString());
-                                    scmd.Parameters.AddWithValue("Date", Convert.ToDateTime(dt.Rows[i]["ProcessDate"]));
+                                    scmd.Parameters.AddWithValue("@Smsno", intSmsno);
+                                    scmd.Parameters.AddWithValue("@IdSms", dt.Rows[i]["IdSms"]);
                                     scmd.ExecuteNonQuery();
                                 }
                                 catch
