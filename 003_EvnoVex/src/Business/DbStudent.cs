@@ -404,9 +404,9 @@ namespace EvnoVex.Business
         {
             try
             {
-                // This sum covers the whole remaining Total, not Total minus PayedTotal, for rows
-                // that still have an unpaid balance. Both date bounds are inclusive.
-                string strSql = "SELECT SUM(Total) AS TotalDebt FROM Promissory WHERE PromissoryDefinite = 1 AND FixedDate >= @Date1 AND ";
+                // The unpaid part (Total minus PayedTotal) of the rows that still have an unpaid
+                // balance. Both date bounds are inclusive.
+                string strSql = "SELECT SUM(Total-PayedTotal) AS TotalDebt FROM Promissory WHERE PromissoryDefinite = 1 AND FixedDate >= @Date1 AND ";
                 strSql += "FixedDate <= @Date2 AND StudentNumber = @StudentNumber AND Total > PayedTotal AND DetailNumber = @DetailNumber";
                 dc.RefreshCommand();
                 dc.cmd.CommandText = strSql;
