@@ -731,9 +731,9 @@ namespace EvnoVex.Business
                         System.Data.OleDb.OleDbCommandBuilder.DeriveParameters(cmd4);
                         break;
                     case DataProviderType.Oracle:
-                        System.Data.Odbc.OdbcCommand cmd5 = (System.Data.Odbc.OdbcCommand)command;
+                        System.Data.OracleClient.OracleCommand cmd5 = (System.Data.OracleClient.OracleCommand)command;
 
-                        System.Data.Odbc.OdbcCommandBuilder.DeriveParameters(cmd5);
+                        System.Data.OracleClient.OracleCommandBuilder.DeriveParameters(cmd5);
                         break;
                 }
             }
