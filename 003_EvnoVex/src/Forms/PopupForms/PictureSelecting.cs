@@ -52,9 +52,16 @@ namespace EvnoVex.Forms.PopupForms
            
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // Load reads the file synchronously; a file that is not a picture throws here
-                // unhandled.
-                picOgrenci.Load(openFileDialog.FileName);
+                // Load reads the file synchronously; a file that is not a picture is reported
+                // and the preview keeps its picture.
+                try
+                {
+                    picOgrenci.Load(openFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
             }
         }
@@ -135,9 +142,8 @@ namespace EvnoVex.Forms.PopupForms
             {
                 
 
-                // The same handler serves both checkboxes only through selection changes: ticking
-                // a box after a row is already selected does not refresh the images until the
-                // selection moves again. Cells are read via FormattedValue, so the image the grid
+                // Runs on selection changes and again at OK, so a box ticked after the row was
+                // selected is taken too. Cells are read via FormattedValue, so the image the grid
                 // renders is what gets taken.
                 if (chkStudent.Checked == true && rbDatabase.Checked == true)
                     StudentImage = (Image)((DataGridViewImageCell)grdList.CurrentRow.Cells["PhotoStudent"]).FormattedValue;
@@ -170,7 +176,8 @@ namespace EvnoVex.Forms.PopupForms
             m_bCanceled = false;
 
             // Only the file mode yields SelectedPicture; in database mode the result travels
-            // through StudentImage and GuardianImage, which this method leaves untouched.
+            // through StudentImage and GuardianImage, read here from the selected row.
+            grdList_SelectionChanged(null, null);
             if (rbFile.Checked == true && picOgrenci.Image != null )
                 SelectedPicture = picOgrenci.Image;
             else
